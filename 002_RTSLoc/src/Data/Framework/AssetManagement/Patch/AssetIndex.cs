@@ -1,0 +1,6 @@
+namespace Framework.AssetManagement.Patch
+{
+    public class AssetIndex
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace Framework.AssetManagement.Patch
+{
+    public enum PackageType
+    {
+        App,
+        Config
+    }
+}

@@ -1,0 +1,6 @@
+namespace Framework.Data
+{
+    public class FloatData
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using SolvaRexData;
+
+namespace Framework.Data
+{
+    public class LocalizedStringData : GameData
+    {
+    }
+}

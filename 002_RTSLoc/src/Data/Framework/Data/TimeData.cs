@@ -1,0 +1,10 @@
+namespace Framework.Data
+{
+    public class TimeData
+    {
+
+        public enum TimeType
+        {
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace Framework.Data
+{
+    public enum TimeUnit
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Framework.SocialManagement
+{
+    public class Achievement
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Framework.SolvaRexWin
+{
+    public class OBWElementModel
+    {
+    }
+}

@@ -1,0 +1,12 @@
+namespace Framework.SolvaRexWin
+{
+    public enum OBWInputType
+    {
+        AnyCharatcer,
+        DigitsOnly,
+        PasswordStyle,
+        Password,
+        Multiline,
+        None
+    }
+}

@@ -1,0 +1,11 @@
+namespace Framework.SolvaRexWin
+{
+    public enum OBWKeyboardButton
+    {
+        Default,
+        Go,
+        Search,
+        Done,
+        Next
+    }
+}

@@ -1,0 +1,10 @@
+namespace Framework.SolvaRexWin
+{
+    public enum OBWLabelEffect
+    {
+        None,
+        Shadow,
+        Outline,
+        Stroke
+    }
+}

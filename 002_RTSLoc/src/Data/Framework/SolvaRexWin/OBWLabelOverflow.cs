@@ -1,0 +1,10 @@
+namespace Framework.SolvaRexWin
+{
+    public enum OBWLabelOverflow
+    {
+        AlwaysShow,
+        ShrinkContent,
+        ClampContent,
+        ResizeFreely
+    }
+}

@@ -1,0 +1,9 @@
+namespace Framework.SolvaRexWin
+{
+    public enum OBWLabelVerticalAlign
+    {
+        Top,
+        Middle,
+        Bottom
+    }
+}

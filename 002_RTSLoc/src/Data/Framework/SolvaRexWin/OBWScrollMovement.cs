@@ -1,0 +1,10 @@
+namespace Framework.SolvaRexWin
+{
+    public enum OBWScrollMovement
+    {
+        Unrestricted,
+        Horizontal,
+        Vertical,
+        None
+    }
+}

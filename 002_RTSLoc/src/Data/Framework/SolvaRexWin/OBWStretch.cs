@@ -1,0 +1,13 @@
+namespace Framework.SolvaRexWin
+{
+    public enum OBWStretch
+    {
+        None,
+        TopLeft,
+        TopRight,
+        BottomLeft,
+        BottomRight,
+        StretchVertically,
+        StretchHorizontally
+    }
+}

@@ -1,0 +1,9 @@
+namespace Framework.SolvaRexWin
+{
+    public enum OBWTextAlignment
+    {
+        Left,
+        Center,
+        Right
+    }
+}

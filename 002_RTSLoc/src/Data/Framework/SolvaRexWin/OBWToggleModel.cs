@@ -1,0 +1,7 @@
+namespace Framework.SolvaRexWin
+{
+    public class OBWToggleModel : OBWElementModel
+    {
+        public bool Active;
+    }
+}

@@ -1,0 +1,8 @@
+using SolvaRexData;
+
+namespace Framwork.Data
+{
+    public class ABTestingData : GameData
+    {
+    }
+}

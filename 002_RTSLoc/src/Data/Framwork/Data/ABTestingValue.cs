@@ -1,0 +1,6 @@
+namespace Framwork.Data
+{
+    public class ABTestingValue
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace SolvaRexData
+{
+    public abstract class GameData
+    {
+        public string ID;
+    }
+}

@@ -1,0 +1,7 @@
+namespace StarLord.Data
+{
+    public class EntityTypeData
+    {
+        public EntityType EntType;
+    }
+}

@@ -1,0 +1,11 @@
+using Framework.Data;
+
+namespace StarLord.Data
+{
+    public class FireInterface
+    {
+        public Vector3Data Vector;
+        public QuaternionData Rotation;
+        public bool UseMuzzle;
+    }
+}

@@ -1,0 +1,10 @@
+using SolvaRexData;
+
+namespace StarLord.Data
+{
+    public class GachaDropData
+    {
+        public GameDataReference<GachaContentData> ContentData;
+        public int Quantity;
+    }
+}

@@ -1,0 +1,8 @@
+using SolvaRexData;
+
+namespace StarLord.Data
+{
+    public class JobData : GameData
+    {
+    }
+}

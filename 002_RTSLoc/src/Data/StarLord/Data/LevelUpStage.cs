@@ -1,0 +1,8 @@
+namespace StarLord.Data
+{
+    public class LevelUpStage
+    {
+        public int Xp;
+        public int Coins;
+    }
+}

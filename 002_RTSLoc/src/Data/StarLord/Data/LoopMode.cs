@@ -1,0 +1,11 @@
+namespace StarLord.Data
+{
+    public enum LoopMode
+    {
+        Once,
+        Oscillate,
+        Repeat,
+        Loop,
+        PingPong
+    }
+}

@@ -1,0 +1,8 @@
+namespace StarLord.Data
+{
+    public class Range
+    {
+        public int A;
+        public int B;
+    }
+}

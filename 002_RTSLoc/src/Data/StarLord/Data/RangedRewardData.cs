@@ -1,0 +1,10 @@
+namespace StarLord.Data
+{
+    public class RangedRewardData
+    {
+        public Currency Type;
+        public string RefID;
+        public int QuantityMin;
+        public int QuantityMax;
+    }
+}

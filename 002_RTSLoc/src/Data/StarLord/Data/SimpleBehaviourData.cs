@@ -1,0 +1,8 @@
+namespace StarLord.Data
+{
+    public class SimpleBehaviourData
+    {
+        public SimpleBehaviour Move;
+        public SimpleBehaviour Controller;
+    }
+}

@@ -1,0 +1,9 @@
+using SolvaRexData;
+
+namespace StarLord.Data
+{
+    public class SkyBoxData : GameData
+    {
+        public string Material;
+    }
+}

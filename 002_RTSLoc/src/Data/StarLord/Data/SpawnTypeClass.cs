@@ -1,0 +1,7 @@
+namespace StarLord.Data
+{
+    public class SpawnTypeClass
+    {
+        public SpawnType SpawnType;
+    }
+}

@@ -1,0 +1,6 @@
+namespace StarLord.Data
+{
+    public class V3Data
+    {
+    }
+}

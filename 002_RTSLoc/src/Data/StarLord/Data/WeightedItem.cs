@@ -1,0 +1,8 @@
+namespace StarLord.Data
+{
+    public class WeightedItem<T>
+    {
+        public float Weight;
+        public T Item;
+    }
+}
