@@ -4,9 +4,6 @@ using System.Diagnostics.CodeAnalysis;
 using ProtoBuf.Meta;
 using Framework.Data;
 using SolvaRexData;
-using Framework.Systems.Flow;
-using Framework.Systems.UI;
-using Framework.UI;
 using Framework;
 using StarLord.Data;
 

@@ -1,4 +1,3 @@
-using Shared.Extensions;
 using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
@@ -461,7 +460,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 					WeightedItem<MissionPlanetData.MissionPlanetType> current2 = enumerator2.Current;
 					ProtoWriter.WriteFieldHeader(4, WireType.String, t);
 					SubItemToken token2 = ProtoWriter.StartSubItem(current2, t);
-					WriteWeightedItem(current2, t);
+					SerializeWeightedItem(current2, t);
 					ProtoWriter.EndSubItem(token2, t);
 				}
 			}
@@ -556,7 +555,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 					SubItemToken token2 = ProtoReader.StartSubItem(t);
 					// Each weighted mission entry is read into a new instance. The explicit cast
 					// of null selects the generic overload for this element type.
-					WeightedItem<MissionPlanetData.MissionPlanetType> item2 = ReadWeightedItem((WeightedItem<MissionPlanetData.MissionPlanetType>)null, t);
+					WeightedItem<MissionPlanetData.MissionPlanetType> item2 = DeserializeWeightedItem((WeightedItem<MissionPlanetData.MissionPlanetType>)null, t);
 					ProtoReader.EndSubItem(token2, t);
 					list5.Add(item2);
 				}
@@ -753,7 +752,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 					// As with the other lists, a null list or an empty one produces no output.
 					ProtoWriter.WriteFieldHeader(1, WireType.String, t);
 					SubItemToken token2 = ProtoWriter.StartSubItem(current, t);
-					WriteWeightedItem(current, t);
+					SerializeWeightedItem(current, t);
 					ProtoWriter.EndSubItem(token2, t);
 				}
 			}

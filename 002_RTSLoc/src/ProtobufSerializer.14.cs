@@ -1,20 +1,9 @@
 using System;
 using System.Collections.Generic;
 using SolvaRexData;
-using SolvaRexData.Attributes;
-using SolvaRexData.Binary;
-using SolvaRexData.Input;
-using SolvaRexData.Matchstick;
-using SolvaRexData.Models;
-using SolvaRexData.Native;
-using SolvaRexData.Options;
-using SolvaRexData.Scenario;
-using SolvaRexData.TransformationPaths;
-using SolvaRexData.Utility;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using StarLord.Data;
-using SolvaRexData.Roguelike;
 
 public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 {
@@ -56,7 +45,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                     {
                         List<StarLord.Data.WeightedItem<StarLord.Data.MissionContentGenerator>> target = list;
                         SubItemToken token = ProtoReader.StartSubItem(source);
-                        StarLord.Data.WeightedItem<StarLord.Data.MissionContentGenerator> item = ReadWeightedItemMissionContentGenerator(null, source);
+                        StarLord.Data.WeightedItem<StarLord.Data.MissionContentGenerator> item = DeserializeWeightedItem((StarLord.Data.WeightedItem<StarLord.Data.MissionContentGenerator>)null, source);
                         ProtoReader.EndSubItem(token, source);
                         target.Add(item);
                     }
@@ -151,7 +140,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                     // Each element becomes its own length-delimited sub-message under field 2. A
                     // reader must therefore handle repeated field-2 headers, not a packed block.
                     SubItemToken token = ProtoWriter.StartSubItem(val, dest);
-                    WriteDictItemDrawConfigString(val, dest);
+                    SerializeDictItem(val, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
             }
@@ -224,7 +213,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                     {
                         List<DictItem<DrawConfig<string>>> target = list;
                         SubItemToken token = ProtoReader.StartSubItem(source);
-                        DictItem<DrawConfig<string>> item = ReadDictItemDrawConfigString(null, source);
+                        DictItem<DrawConfig<string>> item = DeserializeDictItem(null, source);
                         ProtoReader.EndSubItem(token, source);
                         target.Add(item);
                     }
@@ -360,7 +349,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                     // subtype share this list.
                     ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                     SubItemToken token = ProtoWriter.StartSubItem(val, dest);
-                    WriteWeightedItemMissionWaveGenerator(val, dest);
+                    WriteWeightedItem(val, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
             }
@@ -398,7 +387,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                     {
                         List<StarLord.Data.WeightedItem<StarLord.Data.MissionWaveGenerator>> target = list;
                         SubItemToken token = ProtoReader.StartSubItem(source);
-                        StarLord.Data.WeightedItem<StarLord.Data.MissionWaveGenerator> item = ReadWeightedItemMissionWaveGenerator(null, source);
+                        StarLord.Data.WeightedItem<StarLord.Data.MissionWaveGenerator> item = ReadWeightedItem((StarLord.Data.WeightedItem<StarLord.Data.MissionWaveGenerator>)null, source);
                         ProtoReader.EndSubItem(token, source);
                         target.Add(item);
                     }

@@ -160,87 +160,87 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             } else if(obj is SolvaRexData.GameDataReference<StarLord.Data.SpawnInterface> t3) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(200, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoWriter.StartSubItem(null, dest);
-                SerializeItemOfGameDataReferenceSpawnInterface(t3, dest);
+                SerializeGameDataReference(t3, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token3, dest);
             } else if(obj is SolvaRexData.GameDataReference<StarLord.Data.ShopCategoryData> t2) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(300, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem(null, dest);
-                SerializeItemOfGameDataReferenceShopCategoryData(t2, dest);
+                SerializeGameDataReference(t2, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
             } else if(obj is SolvaRexData.GameDataReference<StarLord.Data.GachaContentData> t1) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(400, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoWriter.StartSubItem(null, dest);
-                SerializeItemOfGameDataReferenceGachaContentData(t1, dest);
+                SerializeGameDataReference(t1, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token1, dest);
             } else if(obj is SolvaRexData.GameDataReference<Framework.Data.SoundData> t8) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(500, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.SubItemToken token8 = global::ProtoBuf.ProtoWriter.StartSubItem(null, dest);
-                SerializeItemOfGameDataReferenceSoundData(t8, dest);
+                SerializeGameDataReference(t8, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token8, dest);
             } else if(obj is SolvaRexData.GameDataReference<StarLord.Data.ElementData> t7) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(600, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.SubItemToken token7 = global::ProtoBuf.ProtoWriter.StartSubItem(null, dest);
-                SerializeItemOfGameDataReferenceElementData(t7, dest);
+                SerializeGameDataReference(t7, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token7, dest);
             } else if(obj is SolvaRexData.GameDataReference<StarLord.Data.LevelUpTableData> t6) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(700, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.SubItemToken token6 = global::ProtoBuf.ProtoWriter.StartSubItem(null, dest);
-                SerializeItemOfGameDataReferenceLevelUpTableData(t6, dest);
+                SerializeGameDataReference(t6, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token6, dest);
             } else if(obj is SolvaRexData.GameDataReference<StarLord.Data.ShotTypeData> t5) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(800, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.SubItemToken token5 = global::ProtoBuf.ProtoWriter.StartSubItem(null, dest);
-                SerializeItemOfGameDataReferenceShotTypeData(t5, dest);
+                SerializeGameDataReference(t5, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token5, dest);
             } else if(obj is SolvaRexData.GameDataReference<StarLord.Data.BehaviourData> t9) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(900, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.SubItemToken token9 = global::ProtoBuf.ProtoWriter.StartSubItem(null, dest);
-                SerializeItemOfGameDataReferenceBehaviourData(t9, dest);
+                SerializeGameDataReference(t9, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token9, dest);
             } else if(obj is SolvaRexData.GameDataReference<StarLord.Data.SkillData> t0) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1000, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.SubItemToken token0 = global::ProtoBuf.ProtoWriter.StartSubItem(null, dest);
-                SerializeItemOfGameDataReferenceSkillData(t0, dest);
+                SerializeGameDataReference(t0, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token0, dest);
             } else if(obj is SolvaRexData.GameDataReference<StarLord.Data.ProjectileData> t10) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1100, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.SubItemToken token10 = global::ProtoBuf.ProtoWriter.StartSubItem(null, dest);
-                SerializeItemOfGameDataReferenceProjectileData(t10, dest);
+                SerializeGameDataReference(t10, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token10, dest);
             } else if(obj is SolvaRexData.GameDataReference<StarLord.Data.SkyBoxData> t11) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1200, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.SubItemToken token11 = global::ProtoBuf.ProtoWriter.StartSubItem(null, dest);
-                SerializeItemOfGameDataReferenceSkyBoxData(t11, dest);
+                SerializeGameDataReference(t11, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token11, dest);
             } else if(obj is SolvaRexData.GameDataReference<StarLord.Data.PilotData> t12) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1300, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.SubItemToken token12 = global::ProtoBuf.ProtoWriter.StartSubItem(null, dest);
-                SerializeItemOfGameDataReferencePilotData(t12, dest);
+                SerializeGameDataReference(t12, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token12, dest);
             } else if(obj is SolvaRexData.GameDataReference<StarLord.Data.PlanetData> t13) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1400, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.SubItemToken token13 = global::ProtoBuf.ProtoWriter.StartSubItem(null, dest);
-                SerializeItemOfGameDataReferencePlanetData(t13, dest);
+                SerializeGameDataReference(t13, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token13, dest);
             } else if(obj is SolvaRexData.GameDataReference<StarLord.Data.DropTableDataMissionWaveGenerator> t14) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1500, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.SubItemToken token14 = global::ProtoBuf.ProtoWriter.StartSubItem(null, dest);
-                SerializeItemOfGameDataReferenceDropTableDataMissionWaveGenerator(t14, dest);
+                SerializeGameDataReference(t14, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token14, dest);
             } else if(obj is SolvaRexData.GameDataReference<StarLord.Data.MissionsData> t15) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1600, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.SubItemToken token15 = global::ProtoBuf.ProtoWriter.StartSubItem(null, dest);
-                SerializeItemOfGameDataReferenceMissionsData(t15, dest);
+                SerializeGameDataReference(t15, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token15, dest);
             } else if(obj is SolvaRexData.GameDataReference<StarLord.Data.UnitsPoolData> t16) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1700, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.SubItemToken token16 = global::ProtoBuf.ProtoWriter.StartSubItem(null, dest);
-                SerializeItemOfGameDataReferenceUnitsPoolData(t16, dest);
+                SerializeGameDataReference(t16, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token16, dest);
             } else if(obj is SolvaRexData.GameDataReference<StarLord.Data.GameTutorialFlowData> t17) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1800, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.SubItemToken token17 = global::ProtoBuf.ProtoWriter.StartSubItem(null, dest);
-                SerializeItemOfGameDataReferenceGameTutorialFlowData(t17, dest);
+                SerializeGameDataReference(t17, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token17, dest);
             } else {
             // Only the exact non-generic base type gets past this point. Any other subclass,

@@ -19,7 +19,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     /// belongs to the runtime type of value. The key alone picks the writer; value's real type is
     /// never inspected.
     /// </summary>
-    protected internal void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
+    protected override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
     {
         // A key with no case, such as a negative number or anything above 168, matches nothing.
         // The switch then ends without writing anything and without throwing, so a wrong key gives
@@ -38,9 +38,8 @@ public sealed partial class ProtobufSerializer : TypeModel
             case 6: WriteTutorialData((StarLord.Data.TutorialData)value, dest); break;
             case 7: WriteMissionsData((StarLord.Data.MissionsData)value, dest); break;
             case 8: WriteUnitsPoolData((StarLord.Data.UnitsPoolData)value, dest); break;
-            // Keys 34 and 36 call the same WriteDropTableData name with different type arguments.
-            // The cast is the only thing that tells them apart, so swapping the two keys would
-            // make both casts fail.
+            // Keys 34 and 36 write DropTableData with different type arguments, each through its
+            // own writer, so swapping the two keys would make both casts fail.
             case 9: WriteWaveData((StarLord.Data.WaveData)value, dest); break;
             // DropTableDataMissionWaveGenerator has its own writer at key 35, separate from the
             // generic DropTableData<MissionWaveGenerator> at key 36. A value goes to only one of
@@ -55,7 +54,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             case 17: WriteSkyBoxData((StarLord.Data.SkyBoxData)value, dest); break;
             case 18: WriteFxData((StarLord.Data.FxData)value, dest); break;
             case 19: WriteEnvironmentData((StarLord.Data.EnvironmentData)value, dest); break;
-            // Keys 45 to 62 all go to WriteTypedGameDataReference and differ only in the generic
+            // Keys 45 to 62 all go to a typed reference writer and differ only in the generic
             // argument of the cast. A reference must arrive with the key for its exact target
             // type, because a GameDataReference of one type argument cannot be cast to another.
             case 20: WriteGachaData((StarLord.Data.GachaData)value, dest); break;
@@ -74,7 +73,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             case 33: WriteDropTableDataMissionContentGenerator((StarLord.Data.DropTableDataMissionContentGenerator)value, dest); break;
             case 34: WriteDropTableData((StarLord.Data.DropTableData<StarLord.Data.MissionContentGenerator>)value, dest); break;
             case 35: WriteDropTableDataMissionWaveGenerator((StarLord.Data.DropTableDataMissionWaveGenerator)value, dest); break;
-            case 36: WriteDropTableData((StarLord.Data.DropTableData<StarLord.Data.MissionWaveGenerator>)value, dest); break;
+            case 36: WriteDropTableDataOfMissionWaveGenerator((StarLord.Data.DropTableData<StarLord.Data.MissionWaveGenerator>)value, dest); break;
             case 37: WriteMissionWaveData((StarLord.Data.MissionWaveData)value, dest); break;
             // WriteWeightedConditionalItem and WriteWeightedConditionsItem, at the next key, are
             // different writers with near-identical names. Each also takes a different item type,
@@ -89,24 +88,24 @@ public sealed partial class ProtobufSerializer : TypeModel
             case 42: WriteSoundData((Framework.Data.SoundData)value, dest); break;
             case 43: WriteABTestingData((Framwork.Data.ABTestingData)value, dest); break;
             case 44: WriteLocalizedStringData((Framework.Data.LocalizedStringData)value, dest); break;
-            case 45: WriteTypedGameDataReference((SolvaRexData.GameDataReference<StarLord.Data.DroneData>)value, dest); break;
-            case 46: WriteTypedGameDataReference((SolvaRexData.GameDataReference<StarLord.Data.SpawnInterface>)value, dest); break;
-            case 47: WriteTypedGameDataReference((SolvaRexData.GameDataReference<StarLord.Data.ShopCategoryData>)value, dest); break;
-            case 48: WriteTypedGameDataReference((SolvaRexData.GameDataReference<StarLord.Data.GachaContentData>)value, dest); break;
-            case 49: WriteTypedGameDataReference((SolvaRexData.GameDataReference<Framework.Data.SoundData>)value, dest); break;
-            case 50: WriteTypedGameDataReference((SolvaRexData.GameDataReference<StarLord.Data.ElementData>)value, dest); break;
-            case 51: WriteTypedGameDataReference((SolvaRexData.GameDataReference<StarLord.Data.LevelUpTableData>)value, dest); break;
-            case 52: WriteTypedGameDataReference((SolvaRexData.GameDataReference<StarLord.Data.ShotTypeData>)value, dest); break;
-            case 53: WriteTypedGameDataReference((SolvaRexData.GameDataReference<StarLord.Data.BehaviourData>)value, dest); break;
-            case 54: WriteTypedGameDataReference((SolvaRexData.GameDataReference<StarLord.Data.SkillData>)value, dest); break;
-            case 55: WriteTypedGameDataReference((SolvaRexData.GameDataReference<StarLord.Data.ProjectileData>)value, dest); break;
-            case 56: WriteTypedGameDataReference((SolvaRexData.GameDataReference<StarLord.Data.SkyBoxData>)value, dest); break;
-            case 57: WriteTypedGameDataReference((SolvaRexData.GameDataReference<StarLord.Data.PilotData>)value, dest); break;
-            case 58: WriteTypedGameDataReference((SolvaRexData.GameDataReference<StarLord.Data.PlanetData>)value, dest); break;
-            case 59: WriteTypedGameDataReference((SolvaRexData.GameDataReference<StarLord.Data.DropTableDataMissionWaveGenerator>)value, dest); break;
-            case 60: WriteTypedGameDataReference((SolvaRexData.GameDataReference<StarLord.Data.MissionsData>)value, dest); break;
-            case 61: WriteTypedGameDataReference((SolvaRexData.GameDataReference<StarLord.Data.UnitsPoolData>)value, dest); break;
-            case 62: WriteTypedGameDataReference((SolvaRexData.GameDataReference<StarLord.Data.GameTutorialFlowData>)value, dest); break;
+            case 45: SerializeItemOfGameDataReferenceDroneData((SolvaRexData.GameDataReference<StarLord.Data.DroneData>)value, dest); break;
+            case 46: SerializeGameDataReference((SolvaRexData.GameDataReference<StarLord.Data.SpawnInterface>)value, dest); break;
+            case 47: SerializeGameDataReference((SolvaRexData.GameDataReference<StarLord.Data.ShopCategoryData>)value, dest); break;
+            case 48: SerializeGameDataReference((SolvaRexData.GameDataReference<StarLord.Data.GachaContentData>)value, dest); break;
+            case 49: SerializeGameDataReference((SolvaRexData.GameDataReference<Framework.Data.SoundData>)value, dest); break;
+            case 50: SerializeGameDataReference((SolvaRexData.GameDataReference<StarLord.Data.ElementData>)value, dest); break;
+            case 51: SerializeGameDataReference((SolvaRexData.GameDataReference<StarLord.Data.LevelUpTableData>)value, dest); break;
+            case 52: SerializeGameDataReference((SolvaRexData.GameDataReference<StarLord.Data.ShotTypeData>)value, dest); break;
+            case 53: SerializeGameDataReference((SolvaRexData.GameDataReference<StarLord.Data.BehaviourData>)value, dest); break;
+            case 54: SerializeGameDataReference((SolvaRexData.GameDataReference<StarLord.Data.SkillData>)value, dest); break;
+            case 55: SerializeGameDataReference((SolvaRexData.GameDataReference<StarLord.Data.ProjectileData>)value, dest); break;
+            case 56: SerializeGameDataReference((SolvaRexData.GameDataReference<StarLord.Data.SkyBoxData>)value, dest); break;
+            case 57: SerializeGameDataReference((SolvaRexData.GameDataReference<StarLord.Data.PilotData>)value, dest); break;
+            case 58: SerializeGameDataReference((SolvaRexData.GameDataReference<StarLord.Data.PlanetData>)value, dest); break;
+            case 59: SerializeGameDataReference((SolvaRexData.GameDataReference<StarLord.Data.DropTableDataMissionWaveGenerator>)value, dest); break;
+            case 60: SerializeGameDataReference((SolvaRexData.GameDataReference<StarLord.Data.MissionsData>)value, dest); break;
+            case 61: SerializeGameDataReference((SolvaRexData.GameDataReference<StarLord.Data.UnitsPoolData>)value, dest); break;
+            case 62: SerializeGameDataReference((SolvaRexData.GameDataReference<StarLord.Data.GameTutorialFlowData>)value, dest); break;
             case 63: WriteWeightedConditionalItem((StarLord.Data.WeightedConditionalItem<StarLord.Data.GachaDropData>)value, dest); break;
             case 64: WriteWeightedConditionsItem((StarLord.Data.WeightedConditionsItem<StarLord.Data.RangedRewardData>)value, dest); break;
             case 65: WriteOBWButtonModel((Framework.SolvaRexWin.OBWButtonModel)value, dest); break;
@@ -168,7 +167,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             case 113: WriteMissionWaveUnit((StarLord.Data.MissionWaveGenerator.MissionWaveUnit)value, dest); break;
             case 114: WriteEnemyConfig((StarLord.Data.MissionWaveData.EnemyConfig)value, dest); break;
             case 115: WriteStringData((Framework.Data.StringData)value, dest); break;
-            case 116: WriteWeightedItem((StarLord.Data.WeightedItem<StarLord.Data.MissionTypeData>)value, dest); break;
+            case 116: SerializeItemOfWeightedItemMissionTypeData((StarLord.Data.WeightedItem<StarLord.Data.MissionTypeData>)value, dest); break;
             case 117: WriteGameDataReference((SolvaRexData.GameDataReference)value, dest); break;
             case 118: WriteColor4Data((Framework.Data.Color4Data)value, dest); break;
             // Keys 144 to 165 and 168 cast to enum types, and 166 and 167 cast to KeyValuePair,
@@ -183,11 +182,11 @@ public sealed partial class ProtobufSerializer : TypeModel
             case 121: WriteWeightedItem((StarLord.Data.WeightedItem<StarLord.Data.GachaDropData>)value, dest); break;
             case 122: WriteWeightedItem((StarLord.Data.WeightedItem<StarLord.Data.RangedRewardData>)value, dest); break;
             case 123: WriteQuaternionData((Framework.Data.QuaternionData)value, dest); break;
-            case 124: WriteWeightedItem((StarLord.Data.WeightedItem<StarLord.Data.MissionPlanetData.MissionPlanetType>)value, dest); break;
-            case 125: WriteWeightedItem((StarLord.Data.WeightedItem<StarLord.Data.MissionContentGenerator>)value, dest); break;
-            case 126: WriteDictItem((StarLord.Data.DictItem<StarLord.Data.DrawConfig<System.String>>)value, dest); break;
+            case 124: SerializeWeightedItem((StarLord.Data.WeightedItem<StarLord.Data.MissionPlanetData.MissionPlanetType>)value, dest); break;
+            case 125: SerializeWeightedItem((StarLord.Data.WeightedItem<StarLord.Data.MissionContentGenerator>)value, dest); break;
+            case 126: SerializeDictItem((StarLord.Data.DictItem<StarLord.Data.DrawConfig<System.String>>)value, dest); break;
             case 127: WriteWeightedItem((StarLord.Data.WeightedItem<StarLord.Data.MissionWaveGenerator>)value, dest); break;
-            case 128: WriteDrawConfig((StarLord.Data.DrawConfig<System.String>)value, dest); break;
+            case 128: SerializeDrawConfig((StarLord.Data.DrawConfig<System.String>)value, dest); break;
             case 129: WriteABTestingValue((Framwork.Data.ABTestingValue)value, dest); break;
             case 130: WriteAchievement((Framework.SocialManagement.Achievement)value, dest); break;
             case 131: WriteOBWBehaviorModel((Framework.SolvaRexWin.OBWBehaviorModel)value, dest); break;

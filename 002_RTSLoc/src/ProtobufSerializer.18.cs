@@ -23,7 +23,7 @@ public sealed partial class ProtobufSerializer
     /// reader it reaches returns the result, boxed for value types. A key with no case falls
     /// through and returns null rather than throwing.
     /// </summary>
-    protected internal override object Deserialize(int tag, object obj, ProtoReader source)
+    protected override object Deserialize(int tag, object obj, ProtoReader source)
     {
         // Each case number maps to exactly one type. Renumbering, inserting or reordering cases
         // changes which reader a given key reaches, so every key must keep its current type.
@@ -107,7 +107,7 @@ public sealed partial class ProtobufSerializer
                 // the type the cast names. Here that is DropTableConditionsData<RangedRewardData>.
                 // Changing the cast's type argument would route the data to a different reader
                 // with no other change at this line.
-                return Read((global::StarLord.Data.DropTableConditionsData<global::StarLord.Data.RangedRewardData>)obj, source);
+                return ReadDropTableConditionsData((global::StarLord.Data.DropTableConditionsData<global::StarLord.Data.RangedRewardData>)obj, source);
                 
             case 23:
                 return ReadProjectileData((global::StarLord.Data.ProjectileData)obj, source);
@@ -152,13 +152,13 @@ public sealed partial class ProtobufSerializer
             case 34:
                 // The overloaded Read is chosen by the cast to DrawConfig<string>. The same
                 // generic with another type argument would need its own case and reader.
-                return Read((global::StarLord.Data.DropTableData<global::StarLord.Data.MissionContentGenerator>)obj, source);
+                return ReadDropTableDataOfMissionContentGenerator((global::StarLord.Data.DropTableData<global::StarLord.Data.MissionContentGenerator>)obj, source);
                 
             case 35:
                 return ReadDropTableDataMissionWaveGenerator((global::StarLord.Data.DropTableDataMissionWaveGenerator)obj, source);
                 
             case 36:
-                return Read((global::StarLord.Data.DropTableData<global::StarLord.Data.MissionWaveGenerator>)obj, source);
+                return ReadDropTableDataOfMissionWaveGenerator((global::StarLord.Data.DropTableData<global::StarLord.Data.MissionWaveGenerator>)obj, source);
                 
             case 37:
                 return ReadMissionWaveData((global::StarLord.Data.MissionWaveData)obj, source);
@@ -189,66 +189,66 @@ public sealed partial class ProtobufSerializer
                 return ReadLocalizedStringData((global::Framework.Data.LocalizedStringData)obj, source);
                 
             case 45:
-                return Read((global::SolvaRexData.GameDataReference<global::StarLord.Data.DroneData>)obj, source);
+                return DeserializeItemOfGameDataReferenceDroneData((global::SolvaRexData.GameDataReference<global::StarLord.Data.DroneData>)obj, source);
                 
             case 46:
                 // TimeType is nested in TimeData, while TimeUnit under key 165 sits directly in
                 // the namespace. The casts must keep these full paths.
-                return Read((global::SolvaRexData.GameDataReference<global::StarLord.Data.SpawnInterface>)obj, source);
+                return DeserializeGameDataReference((global::SolvaRexData.GameDataReference<global::StarLord.Data.SpawnInterface>)obj, source);
                 
             case 47:
-                return Read((global::SolvaRexData.GameDataReference<global::StarLord.Data.ShopCategoryData>)obj, source);
+                return DeserializeGameDataReference((global::SolvaRexData.GameDataReference<global::StarLord.Data.ShopCategoryData>)obj, source);
                 
             case 48:
-                return Read((global::SolvaRexData.GameDataReference<global::StarLord.Data.GachaContentData>)obj, source);
+                return DeserializeGameDataReference((global::SolvaRexData.GameDataReference<global::StarLord.Data.GachaContentData>)obj, source);
                 
             case 49:
-                return Read((global::SolvaRexData.GameDataReference<global::Framework.Data.SoundData>)obj, source);
+                return DeserializeGameDataReference((global::SolvaRexData.GameDataReference<global::Framework.Data.SoundData>)obj, source);
                 
             case 50:
-                return Read((global::SolvaRexData.GameDataReference<global::StarLord.Data.ElementData>)obj, source);
+                return DeserializeGameDataReference((global::SolvaRexData.GameDataReference<global::StarLord.Data.ElementData>)obj, source);
                 
             case 51:
-                return Read((global::SolvaRexData.GameDataReference<global::StarLord.Data.LevelUpTableData>)obj, source);
+                return DeserializeGameDataReference((global::SolvaRexData.GameDataReference<global::StarLord.Data.LevelUpTableData>)obj, source);
                 
             case 52:
-                return Read((global::SolvaRexData.GameDataReference<global::StarLord.Data.ShotTypeData>)obj, source);
+                return DeserializeGameDataReference((global::SolvaRexData.GameDataReference<global::StarLord.Data.ShotTypeData>)obj, source);
                 
             case 53:
-                return Read((global::SolvaRexData.GameDataReference<global::StarLord.Data.BehaviourData>)obj, source);
+                return DeserializeGameDataReference((global::SolvaRexData.GameDataReference<global::StarLord.Data.BehaviourData>)obj, source);
                 
             case 54:
-                return Read((global::SolvaRexData.GameDataReference<global::StarLord.Data.SkillData>)obj, source);
+                return DeserializeGameDataReference((global::SolvaRexData.GameDataReference<global::StarLord.Data.SkillData>)obj, source);
                 
             case 55:
-                return Read((global::SolvaRexData.GameDataReference<global::StarLord.Data.ProjectileData>)obj, source);
+                return DeserializeGameDataReference((global::SolvaRexData.GameDataReference<global::StarLord.Data.ProjectileData>)obj, source);
                 
             case 56:
-                return Read((global::SolvaRexData.GameDataReference<global::StarLord.Data.SkyBoxData>)obj, source);
+                return DeserializeGameDataReference((global::SolvaRexData.GameDataReference<global::StarLord.Data.SkyBoxData>)obj, source);
                 
             case 57:
-                return Read((global::SolvaRexData.GameDataReference<global::StarLord.Data.PilotData>)obj, source);
+                return DeserializeGameDataReference((global::SolvaRexData.GameDataReference<global::StarLord.Data.PilotData>)obj, source);
                 
             case 58:
-                return Read((global::SolvaRexData.GameDataReference<global::StarLord.Data.PlanetData>)obj, source);
+                return DeserializeGameDataReference((global::SolvaRexData.GameDataReference<global::StarLord.Data.PlanetData>)obj, source);
                 
             case 59:
-                return Read((global::SolvaRexData.GameDataReference<global::StarLord.Data.DropTableDataMissionWaveGenerator>)obj, source);
+                return DeserializeGameDataReference((global::SolvaRexData.GameDataReference<global::StarLord.Data.DropTableDataMissionWaveGenerator>)obj, source);
                 
             case 60:
-                return Read((global::SolvaRexData.GameDataReference<global::StarLord.Data.MissionsData>)obj, source);
+                return DeserializeGameDataReference((global::SolvaRexData.GameDataReference<global::StarLord.Data.MissionsData>)obj, source);
                 
             case 61:
-                return Read((global::SolvaRexData.GameDataReference<global::StarLord.Data.UnitsPoolData>)obj, source);
+                return DeserializeGameDataReference((global::SolvaRexData.GameDataReference<global::StarLord.Data.UnitsPoolData>)obj, source);
                 
             case 62:
-                return Read((global::SolvaRexData.GameDataReference<global::StarLord.Data.GameTutorialFlowData>)obj, source);
+                return DeserializeGameDataReference((global::SolvaRexData.GameDataReference<global::StarLord.Data.GameTutorialFlowData>)obj, source);
                 
             case 63:
-                return Read((global::StarLord.Data.WeightedConditionalItem<global::StarLord.Data.GachaDropData>)obj, source);
+                return ReadWeightedConditionalItem((global::StarLord.Data.WeightedConditionalItem<global::StarLord.Data.GachaDropData>)obj, source);
                 
             case 64:
-                return Read((global::StarLord.Data.WeightedConditionsItem<global::StarLord.Data.RangedRewardData>)obj, source);
+                return ReadWeightedConditionsItem((global::StarLord.Data.WeightedConditionsItem<global::StarLord.Data.RangedRewardData>)obj, source);
                 
             case 65:
                 return ReadOBWButtonModel((global::Framework.SolvaRexWin.OBWButtonModel)obj, source);
@@ -404,7 +404,7 @@ public sealed partial class ProtobufSerializer
                 return ReadStringData((global::Framework.Data.StringData)obj, source);
                 
             case 116:
-                return Read((global::StarLord.Data.WeightedItem<global::StarLord.Data.MissionTypeData>)obj, source);
+                return DeserializeItemOfWeightedItemMissionTypeData((global::StarLord.Data.WeightedItem<global::StarLord.Data.MissionTypeData>)obj, source);
                 
             case 117:
                 return ReadGameDataReference((global::SolvaRexData.GameDataReference)obj, source);
@@ -419,28 +419,28 @@ public sealed partial class ProtobufSerializer
                 return ReadVector3Data((global::Framework.Data.Vector3Data)obj, source);
                 
             case 121:
-                return Read((global::StarLord.Data.WeightedItem<global::StarLord.Data.GachaDropData>)obj, source);
+                return ReadWeightedItem((global::StarLord.Data.WeightedItem<global::StarLord.Data.GachaDropData>)obj, source);
                 
             case 122:
-                return Read((global::StarLord.Data.WeightedItem<global::StarLord.Data.RangedRewardData>)obj, source);
+                return ReadWeightedItem((global::StarLord.Data.WeightedItem<global::StarLord.Data.RangedRewardData>)obj, source);
                 
             case 123:
                 return ReadQuaternionData((global::Framework.Data.QuaternionData)obj, source);
                 
             case 124:
-                return Read((global::StarLord.Data.WeightedItem<global::StarLord.Data.MissionPlanetData.MissionPlanetType>)obj, source);
+                return DeserializeWeightedItem((global::StarLord.Data.WeightedItem<global::StarLord.Data.MissionPlanetData.MissionPlanetType>)obj, source);
                 
             case 125:
-                return Read((global::StarLord.Data.WeightedItem<global::StarLord.Data.MissionContentGenerator>)obj, source);
+                return DeserializeWeightedItem((global::StarLord.Data.WeightedItem<global::StarLord.Data.MissionContentGenerator>)obj, source);
                 
             case 126:
-                return Read((global::StarLord.Data.DictItem<global::StarLord.Data.DrawConfig<string>>)obj, source);
+                return DeserializeDictItem((global::StarLord.Data.DictItem<global::StarLord.Data.DrawConfig<string>>)obj, source);
                 
             case 127:
-                return Read((global::StarLord.Data.WeightedItem<global::StarLord.Data.MissionWaveGenerator>)obj, source);
+                return ReadWeightedItem((global::StarLord.Data.WeightedItem<global::StarLord.Data.MissionWaveGenerator>)obj, source);
                 
             case 128:
-                return Read((global::StarLord.Data.DrawConfig<string>)obj, source);
+                return DeserializeDrawConfig((global::StarLord.Data.DrawConfig<string>)obj, source);
                 
             case 129:
                 return ReadABTestingValue((global::Framwork.Data.ABTestingValue)obj, source);

@@ -22,7 +22,7 @@ using Framwork.Data;
 /// Serializer model whose type lookup is a fixed table, filled once in the static constructor and
 /// never changed afterwards by the code shown here.
 /// </summary>
-public sealed class ProtobufSerializer : TypeModel
+public sealed partial class ProtobufSerializer : TypeModel
 {
     #region Static Fields
 
@@ -150,7 +150,7 @@ public sealed class ProtobufSerializer : TypeModel
         knownTypes.Add(typeof(GameTutorialData), 83);
         knownTypes.Add(typeof(PhylacteryData), 84);
         knownTypes.Add(typeof(MissionTypeData), 85);
-        knownTypes.Add(typeof(Range), 86);
+        knownTypes.Add(typeof(StarLord.Data.Range), 86);
         knownTypes.Add(typeof(WaveList), 87);
         knownTypes.Add(typeof(UnitGroupDesc), 88);
         knownTypes.Add(typeof(LevelUpStage), 89);
@@ -244,6 +244,20 @@ public sealed class ProtobufSerializer : TypeModel
         // PackageType, an enum, takes the last key, 168.
         knownTypes.Add(typeof(KeyValuePair<string, PackageInfo>), 167);
         knownTypes.Add(typeof(PackageType), 168);
+    }
+
+    #endregion
+
+    #region Methods
+
+    /// <summary>
+    /// Answers the key of a type from the table, or -1 for a type not in it; protobuf-net then
+    /// raises its own error for that type.
+    /// </summary>
+    protected override int GetKeyImpl(Type key)
+    {
+        int value;
+        return knownTypes.TryGetValue(key, out value) ? value : -1;
     }
 
     #endregion

@@ -692,7 +692,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 				}
 				DropTableData<MissionContentGenerator> dropTableData = (DropTableData<MissionContentGenerator>)extensibleFieldResult;
 				token = ProtoReader.StartSubItem(reader);
-				DropTableData<MissionContentGenerator> dropTableData2 = ProtobufSerializer.ReadDropTableData(dropTableData, reader);
+				DropTableData<MissionContentGenerator> dropTableData2 = ProtobufSerializer.ReadDropTableDataOfMissionContentGenerator(dropTableData, reader);
 				ProtoReader.EndSubItem(token, reader);
 				extensibleFieldResult = dropTableData2;
 				continue;
@@ -708,9 +708,9 @@ public sealed partial class ProtobufSerializer : TypeModel
 				}
 				DropTableData<MissionWaveGenerator> dropTableData3 = (DropTableData<MissionWaveGenerator>)extensibleFieldResult;
 				token = ProtoReader.StartSubItem(reader);
-				// This call resolves to the reader for the MissionWaveGenerator closed type,
-				// chosen by the argument's static type. It is not the one used for field 3900.
-				DropTableData<MissionWaveGenerator> dropTableData4 = ProtobufSerializer.ReadDropTableData(dropTableData3, reader);
+				// This call goes to the reader for the MissionWaveGenerator closed type. It is not
+				// the one used for field 3900.
+				DropTableData<MissionWaveGenerator> dropTableData4 = ProtobufSerializer.ReadDropTableDataOfMissionWaveGenerator(dropTableData3, reader);
 				ProtoReader.EndSubItem(token, reader);
 				extensibleFieldResult = dropTableData4;
 				continue;

@@ -813,7 +813,7 @@ static void WriteMissionsData(StarLord.Data.MissionsData s, global::ProtoBuf.Pro
 		{
 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, t);
 var __pbn__token = ProtoBuf.ProtoWriter.StartSubItem(__pbn__MissionTypeList_i, t);
-		global::ProtobufSerializer.WriteRangeWeightedItem__StarLord_Data_MissionTypeData_(__pbn__MissionTypeList_i, t);
+		global::ProtobufSerializer.SerializeItemOfWeightedItemMissionTypeData(__pbn__MissionTypeList_i, t);
 		ProtoBuf.ProtoWriter.EndSubItem(__pbn__token, t);
 		}
 	}
@@ -859,7 +859,7 @@ static StarLord.Data.MissionsData ReadMissionsData(StarLord.Data.MissionsData s,
 				{
 					{
 						var __pbn__sub_tok = ProtoBuf.ProtoReader.StartSubItem(t);
-						var __pbn__tmp = global::ProtobufSerializer.ReadRangeWeightedItem__StarLord_Data_MissionTypeData_(null, t);
+						var __pbn__tmp = global::ProtobufSerializer.DeserializeItemOfWeightedItemMissionTypeData(null, t);
 						ProtoBuf.ProtoReader.EndSubItem(__pbn__sub_tok, t);
 						__pbn__MissionTypeList.Add(__pbn__tmp);
 					}

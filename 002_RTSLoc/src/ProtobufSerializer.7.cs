@@ -21,7 +21,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         }
         // Value fields such as Speed are always written, even when zero, so a reader gets an
         // explicit zero rather than relying on an absent field.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, t);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, t);
         // Negative ints are written as plain varints, not zigzag, so a value like -1 takes ten
         // bytes on the wire.
         global::ProtoBuf.ProtoWriter.WriteInt32(s.Speed, t);
@@ -97,9 +97,9 @@ public sealed partial class ProtobufSerializer : TypeModel {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.String, t);
             global::ProtoBuf.ProtoWriter.WriteString(s.Skybox, t);
         }
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, t);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, t);
         global::ProtoBuf.ProtoWriter.WriteInt32(s.FogNear, t);
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, t);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, t);
         global::ProtoBuf.ProtoWriter.WriteInt32(s.FogFar, t);
         if (s.WaterMaterial != null) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.String, t);
@@ -156,7 +156,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
             foreach(var val in list) {
                 // Each probability gets its own header, so three entries cost three headers plus
                 // three varints, not one packed block.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Varint, t);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Variant, t);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, t);
             }
         }
@@ -198,7 +198,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(35, global::ProtoBuf.WireType.String, t);
             global::ProtoBuf.ProtoWriter.WriteString(s.MapObject, t);
         }
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(36, global::ProtoBuf.WireType.Varint, t);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(36, global::ProtoBuf.WireType.Variant, t);
         // The bool is always written as a varint 0 or 1, even when false.
         global::ProtoBuf.ProtoWriter.WriteBoolean(s.UseCustomLighting, t);
         if (s.CustomLightDirection != null) {

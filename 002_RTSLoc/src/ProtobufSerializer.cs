@@ -8,57 +8,6 @@ using System.Collections.Generic;
 public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 {
     /// <summary>
-    /// Maps every content type this serializer handles to a dense index from 0 to 42; the indices
-    /// are positional, so inserting a type in the middle shifts every later entry.
-    /// </summary>
-    private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, int>()
-    {
-        {typeof(Framework.Data.ABTestingData), 0},
-        {typeof(Framework.Data.LocalizedStringData), 1},
-        {typeof(Framework.Data.SoundData), 2},
-        {typeof(Framwork.Data.ABTestingData), 3},
-        {typeof(StarLord.Data.BehaviourData), 4},
-        {typeof(StarLord.Data.BossArmData), 5},
-        {typeof(StarLord.Data.CollectionGroupData), 6},
-        {typeof(StarLord.Data.CollectionLineData), 7},
-        {typeof(StarLord.Data.ConditionData), 8},
-        {typeof(StarLord.Data.DroneData), 9},
-        {typeof(StarLord.Data.DropTableConditionsData<StarLord.Data.RangedRewardData>), 10},
-        {typeof(StarLord.Data.DropTableData<StarLord.Data.MissionContentGenerator>), 11},
-        {typeof(StarLord.Data.DropTableData<StarLord.Data.MissionWaveGenerator>), 12},
-        {typeof(StarLord.Data.ElementData), 13},
-        {typeof(StarLord.Data.EnvironmentData), 14},
-        {typeof(StarLord.Data.EvoRecipeData), 15},
-        {typeof(StarLord.Data.EventMap), 16},
-        {typeof(StarLord.Data.FireInterfaceData), 17},
-        {typeof(StarLord.Data.FxData), 18},
-        {typeof(StarLord.Data.GachaData), 19},
-        {typeof(StarLord.Data.GameTutorialFlowData), 20},
-        {typeof(StarLord.Data.JobData), 21},
-        {typeof(StarLord.Data.LevelUpTableData), 22},
-        {typeof(StarLord.Data.MissionPlanetData), 23},
-        {typeof(StarLord.Data.MissionsData), 24},
-        {typeof(StarLord.Data.MissionWaveData), 25},
-        {typeof(StarLord.Data.PilotBossData), 26},
-        {typeof(StarLord.Data.PilotData), 27},
-        {typeof(StarLord.Data.PlanetData), 28},
-        {typeof(StarLord.Data.PlanetProgressionData), 29},
-        {typeof(StarLord.Data.ProjectileData), 30},
-        {typeof(StarLord.Data.ScriptData), 31},
-        {typeof(StarLord.Data.ShopCategoryData), 32},
-        {typeof(StarLord.Data.ShopItemData), 33},
-        {typeof(StarLord.Data.ShotTypeData), 34},
-        {typeof(StarLord.Data.SkillData), 35},
-        {typeof(StarLord.Data.SkyBoxData), 36},
-        {typeof(StarLord.Data.SpawnInterface), 37},
-        {typeof(StarLord.Data.TutorialData), 38},
-        {typeof(StarLord.Data.TutorialFlowData), 39},
-        {typeof(StarLord.Data.UnitsPoolData), 40},
-        {typeof(StarLord.Data.WaveData), 41},
-        {typeof(StarLord.Data.XpTableData), 42},
-    };
-    
-    /// <summary>
     /// Writes only ConditionData's own two fields; callers wrap the output in a sub-message, so
     /// this method emits no header or length of its own.
     /// </summary>
@@ -406,21 +355,21 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             // argument needs a new branch and number of its own.
             ProtoWriter.WriteFieldHeader(3800, WireType.String, t);
             var token = ProtoWriter.StartSubItem(null, t);
-            Write_RangedRewardData_(_38, t);
+            WriteDropTableConditionsData(_38, t);
             ProtoWriter.EndSubItem(token, t);
         }
         else if(s is global::StarLord.Data.DropTableData<global::StarLord.Data.MissionContentGenerator> _39)
         {
             ProtoWriter.WriteFieldHeader(3900, WireType.String, t);
             var token = ProtoWriter.StartSubItem(null, t);
-            Write_MissionContentGenerator_(_39, t);
+            WriteDropTableData(_39, t);
             ProtoWriter.EndSubItem(token, t);
         }
         else if(s is global::StarLord.Data.DropTableData<global::StarLord.Data.MissionWaveGenerator> _40)
         {
             ProtoWriter.WriteFieldHeader(4000, WireType.String, t);
             var token = ProtoWriter.StartSubItem(null, t);
-            Write_MissionWaveGenerator_(_40, t);
+            WriteDropTableDataOfMissionWaveGenerator(_40, t);
             ProtoWriter.EndSubItem(token, t);
         }
         else if(s is global::Framwork.Data.ABTestingData _41)

@@ -9,7 +9,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 	/// first field or the end of input is reached. The method never returns null, even for an empty
 	/// message.
 	/// </summary>
-	private static global::Framework.ValvaLin.OBWSkeletonModel ReadOBWSkeletonModel(global::Framework.ValvaLin.OBWSkeletonModel s, ProtoReader t)
+	private static global::Framework.SolvaRexWin.OBWSkeletonModel ReadOBWSkeletonModel(global::Framework.SolvaRexWin.OBWSkeletonModel s, ProtoReader t)
 	{
 		// The switch below must use the same field numbers as the writer. Renumbering one side
 		// only would make existing data land in the wrong property or be skipped.
@@ -26,7 +26,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 				// set, so reference tracking sees the same object that is returned.
 				if (s == null)
 				{
-					Framework.ValvaLin.OBWSkeletonModel oBWSkeletonModel = new Framework.ValvaLin.OBWSkeletonModel();
+					Framework.SolvaRexWin.OBWSkeletonModel oBWSkeletonModel = new Framework.SolvaRexWin.OBWSkeletonModel();
 					ProtoReader.NoteObject(oBWSkeletonModel, t);
 					s = oBWSkeletonModel;
 				}
@@ -37,7 +37,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			{
 				if (s == null)
 				{
-					Framework.ValvaLin.OBWSkeletonModel oBWSkeletonModel2 = new Framework.ValvaLin.OBWSkeletonModel();
+					Framework.SolvaRexWin.OBWSkeletonModel oBWSkeletonModel2 = new Framework.SolvaRexWin.OBWSkeletonModel();
 					ProtoReader.NoteObject(oBWSkeletonModel2, t);
 					s = oBWSkeletonModel2;
 				}
@@ -54,7 +54,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			{
 				if (s == null)
 				{
-					Framework.ValvaLin.OBWSkeletonModel oBWSkeletonModel3 = new Framework.ValvaLin.OBWSkeletonModel();
+					Framework.SolvaRexWin.OBWSkeletonModel oBWSkeletonModel3 = new Framework.SolvaRexWin.OBWSkeletonModel();
 					ProtoReader.NoteObject(oBWSkeletonModel3, t);
 					s = oBWSkeletonModel3;
 				}
@@ -69,7 +69,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			{
 				if (s == null)
 				{
-					Framework.ValvaLin.OBWSkeletonModel oBWSkeletonModel4 = new Framework.ValvaLin.OBWSkeletonModel();
+					Framework.SolvaRexWin.OBWSkeletonModel oBWSkeletonModel4 = new Framework.SolvaRexWin.OBWSkeletonModel();
 					ProtoReader.NoteObject(oBWSkeletonModel4, t);
 					s = oBWSkeletonModel4;
 				}
@@ -84,7 +84,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			{
 				if (s == null)
 				{
-					Framework.ValvaLin.OBWSkeletonModel oBWSkeletonModel5 = new Framework.ValvaLin.OBWSkeletonModel();
+					Framework.SolvaRexWin.OBWSkeletonModel oBWSkeletonModel5 = new Framework.SolvaRexWin.OBWSkeletonModel();
 					ProtoReader.NoteObject(oBWSkeletonModel5, t);
 					s = oBWSkeletonModel5;
 				}
@@ -99,7 +99,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			{
 				if (s == null)
 				{
-					Framework.ValvaLin.OBWSkeletonModel oBWSkeletonModel6 = new Framework.ValvaLin.OBWSkeletonModel();
+					Framework.SolvaRexWin.OBWSkeletonModel oBWSkeletonModel6 = new Framework.SolvaRexWin.OBWSkeletonModel();
 					ProtoReader.NoteObject(oBWSkeletonModel6, t);
 					s = oBWSkeletonModel6;
 				}
@@ -113,7 +113,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			// non-null however the fields are ordered.
 			if (s == null)
 			{
-				Framework.ValvaLin.OBWSkeletonModel oBWSkeletonModel7 = new Framework.ValvaLin.OBWSkeletonModel();
+				Framework.SolvaRexWin.OBWSkeletonModel oBWSkeletonModel7 = new Framework.SolvaRexWin.OBWSkeletonModel();
 				ProtoReader.NoteObject(oBWSkeletonModel7, t);
 				s = oBWSkeletonModel7;
 			}
@@ -125,7 +125,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 		// constructor defaults.
 		if (s == null)
 		{
-			Framework.ValvaLin.OBWSkeletonModel oBWSkeletonModel8 = new Framework.ValvaLin.OBWSkeletonModel();
+			Framework.SolvaRexWin.OBWSkeletonModel oBWSkeletonModel8 = new Framework.SolvaRexWin.OBWSkeletonModel();
 			ProtoReader.NoteObject(oBWSkeletonModel8, t);
 			s = oBWSkeletonModel8;
 		}
@@ -135,13 +135,13 @@ public sealed partial class ProtobufSerializer : TypeModel
 	/// Writes a toggle model as a single field. Active is always written, even when false, so a
 	/// reader never falls back to a default for it.
 	/// </summary>
-	private static void WriteOBWToggleModel(global::Framework.ValvaLin.OBWToggleModel s, ProtoWriter t)
+	private static void WriteOBWToggleModel(global::Framework.SolvaRexWin.OBWToggleModel s, ProtoWriter t)
 	{
 		// Only the exact type is accepted. A derived instance throws here instead of being written
 		// with its extra state silently dropped.
-		if (s.GetType() != typeof(Framework.ValvaLin.OBWToggleModel))
+		if (s.GetType() != typeof(Framework.SolvaRexWin.OBWToggleModel))
 		{
-			ThrowUnexpectedSubtype(typeof(global::Framework.ValvaLin.OBWToggleModel), s.GetType());
+			ThrowUnexpectedSubtype(typeof(global::Framework.SolvaRexWin.OBWToggleModel), s.GetType());
 		}
 		bool Active = s.Active;
 		// The header byte is (1 << 3) | 0 = 0x08, followed by one varint byte: 0 or 1.
@@ -152,7 +152,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 	/// Mirrors WriteOBWToggleModel. Field 1 is the only known field, and the result is non-null
 	/// even for empty input.
 	/// </summary>
-	private static global::Framework.ValvaLin.OBWToggleModel ReadOBWToggleModel(global::Framework.ValvaLin.OBWToggleModel s, ProtoReader t)
+	private static global::Framework.SolvaRexWin.OBWToggleModel ReadOBWToggleModel(global::Framework.SolvaRexWin.OBWToggleModel s, ProtoReader t)
 	{
 		int num;
 		while ((num = t.ReadFieldHeader()) > 0)
@@ -163,7 +163,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			{
 				if (s == null)
 				{
-					Framework.ValvaLin.OBWToggleModel oBWToggleModel = new Framework.ValvaLin.OBWToggleModel();
+					Framework.SolvaRexWin.OBWToggleModel oBWToggleModel = new Framework.SolvaRexWin.OBWToggleModel();
 					ProtoReader.NoteObject(oBWToggleModel, t);
 					s = oBWToggleModel;
 				}
@@ -173,7 +173,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			}
 			if (s == null)
 			{
-				Framework.ValvaLin.OBWToggleModel oBWToggleModel2 = new Framework.ValvaLin.OBWToggleModel();
+				Framework.SolvaRexWin.OBWToggleModel oBWToggleModel2 = new Framework.SolvaRexWin.OBWToggleModel();
 				ProtoReader.NoteObject(oBWToggleModel2, t);
 				s = oBWToggleModel2;
 			}
@@ -181,7 +181,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 		}
 		if (s == null)
 		{
-			Framework.ValvaLin.OBWToggleModel oBWToggleModel3 = new Framework.ValvaLin.OBWToggleModel();
+			Framework.SolvaRexWin.OBWToggleModel oBWToggleModel3 = new Framework.SolvaRexWin.OBWToggleModel();
 			ProtoReader.NoteObject(oBWToggleModel3, t);
 			s = oBWToggleModel3;
 		}
@@ -191,11 +191,11 @@ public sealed partial class ProtobufSerializer : TypeModel
 	/// Writes an image model. Uri is omitted when null. All other fields are value types and are
 	/// always written, including zeros.
 	/// </summary>
-	private static void WriteOBWImageModel(global::Framework.ValvaLin.OBWImageModel s, ProtoWriter t)
+	private static void WriteOBWImageModel(global::Framework.SolvaRexWin.OBWImageModel s, ProtoWriter t)
 	{
-		if (s.GetType() != typeof(Framework.ValvaLin.OBWImageModel))
+		if (s.GetType() != typeof(Framework.SolvaRexWin.OBWImageModel))
 		{
-			ThrowUnexpectedSubtype(typeof(global::Framework.ValvaLin.OBWImageModel), s.GetType());
+			ThrowUnexpectedSubtype(typeof(global::Framework.SolvaRexWin.OBWImageModel), s.GetType());
 		}
 		string Uri = s.Uri;
 		if (Uri != null)
@@ -230,11 +230,11 @@ public sealed partial class ProtobufSerializer : TypeModel
 	/// while numbers and enums are always written. ReadOBWEditTextModel must use the same numbers
 	/// and enum codes.
 	/// </summary>
-	private static void WriteOBWEditTextModel(global::Framework.ValvaLin.OBWEditTextModel s, ProtoWriter t)
+	private static void WriteOBWEditTextModel(global::Framework.SolvaRexWin.OBWEditTextModel s, ProtoWriter t)
 	{
-		if (s.GetType() != typeof(Framework.ValvaLin.OBWEditTextModel))
+		if (s.GetType() != typeof(Framework.SolvaRexWin.OBWEditTextModel))
 		{
-			ThrowUnexpectedSubtype(typeof(global::Framework.ValvaLin.OBWEditTextModel), s.GetType());
+			ThrowUnexpectedSubtype(typeof(global::Framework.SolvaRexWin.OBWEditTextModel), s.GetType());
 		}
 		string PlaceHolder = s.PlaceHolder;
 		if (PlaceHolder != null)
@@ -267,20 +267,20 @@ public sealed partial class ProtobufSerializer : TypeModel
 		ProtoWriter.WriteInt32(TextSize, t);
 		// The header is written before the enum value is checked. An undefined value therefore
 		// throws partway through the message, leaving the output incomplete.
-		global::Framework.ValvaLin.OBWTextAlignment TextAlignment = s.TextAlignment;
+		global::Framework.SolvaRexWin.OBWTextAlignment TextAlignment = s.TextAlignment;
 		ProtoWriter.WriteFieldHeader(6, WireType.Variant, t);
 		// The wire code is the position in this switch, not the enum's own numeric value. For
 		// example, Right is always written as 2. Reordering the enum members does not change the
 		// wire format, but changing these codes breaks existing data.
 		switch (TextAlignment)
 		{
-		case Framework.ValvaLin.OBWTextAlignment.Left:
+		case Framework.SolvaRexWin.OBWTextAlignment.Left:
 			ProtoWriter.WriteInt32(0, t);
 			break;
-		case Framework.ValvaLin.OBWTextAlignment.Center:
+		case Framework.SolvaRexWin.OBWTextAlignment.Center:
 			ProtoWriter.WriteInt32(1, t);
 			break;
-		case Framework.ValvaLin.OBWTextAlignment.Right:
+		case Framework.SolvaRexWin.OBWTextAlignment.Right:
 			ProtoWriter.WriteInt32(2, t);
 			break;
 		default:
@@ -305,19 +305,19 @@ public sealed partial class ProtobufSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(9, WireType.String, t);
 			ProtoWriter.WriteString(StrokeOrShadowColor, t);
 		}
-		global::Framework.ValvaLin.OBWLabelEffect Effect = s.Effect;
+		global::Framework.SolvaRexWin.OBWLabelEffect Effect = s.Effect;
 		ProtoWriter.WriteFieldHeader(10, WireType.Variant, t);
 		// The codes here are Stroke 0, Shadow 1, None 2. None is not 0, so an absent field 10 on
 		// read would leave Effect at the model's default, not at None.
 		switch (Effect)
 		{
-		case Framework.ValvaLin.OBWLabelEffect.Stroke:
+		case Framework.SolvaRexWin.OBWLabelEffect.Stroke:
 			ProtoWriter.WriteInt32(0, t);
 			break;
-		case Framework.ValvaLin.OBWLabelEffect.Shadow:
+		case Framework.SolvaRexWin.OBWLabelEffect.Shadow:
 			ProtoWriter.WriteInt32(1, t);
 			break;
-		case Framework.ValvaLin.OBWLabelEffect.None:
+		case Framework.SolvaRexWin.OBWLabelEffect.None:
 			ProtoWriter.WriteInt32(2, t);
 			break;
 		default:
@@ -330,81 +330,81 @@ public sealed partial class ProtobufSerializer : TypeModel
 		float EffectY = s.EffectY;
 		ProtoWriter.WriteFieldHeader(12, WireType.Fixed32, t);
 		ProtoWriter.WriteSingle(EffectY, t);
-		global::Framework.ValvaLin.OBWInputType InputType = s.InputType;
+		global::Framework.SolvaRexWin.OBWInputType InputType = s.InputType;
 		ProtoWriter.WriteFieldHeader(13, WireType.Variant, t);
 		// The codes here are Password 0, Multiline 1, None 2. They must stay aligned with case 13
 		// in the reader.
 		switch (InputType)
 		{
-		case Framework.ValvaLin.OBWInputType.Password:
+		case Framework.SolvaRexWin.OBWInputType.Password:
 			ProtoWriter.WriteInt32(0, t);
 			break;
-		case Framework.ValvaLin.OBWInputType.Multiline:
+		case Framework.SolvaRexWin.OBWInputType.Multiline:
 			ProtoWriter.WriteInt32(1, t);
 			break;
-		case Framework.ValvaLin.OBWInputType.None:
+		case Framework.SolvaRexWin.OBWInputType.None:
 			ProtoWriter.WriteInt32(2, t);
 			break;
 		default:
 			ProtoWriter.ThrowEnumException(t, InputType);
 			break;
 		}
-		global::Framework.ValvaLin.OBWKeyboardType KeyboardType = s.KeyboardType;
+		global::Framework.SolvaRexWin.OBWKeyboardType KeyboardType = s.KeyboardType;
 		ProtoWriter.WriteFieldHeader(14, WireType.Variant, t);
 		// The keyboard codes run from 0 to 7, with None last at 7. Adding a member requires a new
 		// case in both this switch and the reader's case 14, or values of that member will throw.
 		switch (KeyboardType)
 		{
-		case Framework.ValvaLin.OBWKeyboardType.Numeric:
+		case Framework.SolvaRexWin.OBWKeyboardType.Numeric:
 			ProtoWriter.WriteInt32(0, t);
 			break;
-		case Framework.ValvaLin.OBWKeyboardType.Email:
+		case Framework.SolvaRexWin.OBWKeyboardType.Email:
 			ProtoWriter.WriteInt32(1, t);
 			break;
-		case Framework.ValvaLin.OBWKeyboardType.Url:
+		case Framework.SolvaRexWin.OBWKeyboardType.Url:
 			ProtoWriter.WriteInt32(2, t);
 			break;
-		case Framework.ValvaLin.OBWKeyboardType.PhoneNumber:
+		case Framework.SolvaRexWin.OBWKeyboardType.PhoneNumber:
 			ProtoWriter.WriteInt32(3, t);
 			break;
-		case Framework.ValvaLin.OBWKeyboardType.NumberPad:
+		case Framework.SolvaRexWin.OBWKeyboardType.NumberPad:
 			ProtoWriter.WriteInt32(4, t);
 			break;
-		case Framework.ValvaLin.OBWKeyboardType.DecimalPad:
+		case Framework.SolvaRexWin.OBWKeyboardType.DecimalPad:
 			ProtoWriter.WriteInt32(5, t);
 			break;
-		case Framework.ValvaLin.OBWKeyboardType.AsciiCapable:
+		case Framework.SolvaRexWin.OBWKeyboardType.AsciiCapable:
 			ProtoWriter.WriteInt32(6, t);
 			break;
-		case Framework.ValvaLin.OBWKeyboardType.None:
+		case Framework.SolvaRexWin.OBWKeyboardType.None:
 			ProtoWriter.WriteInt32(7, t);
 			break;
 		default:
 			ProtoWriter.ThrowEnumException(t, KeyboardType);
 			break;
 		}
-		global::Framework.ValvaLin.OBWValidationType ValidationType = s.ValidationType;
+		global::Framework.SolvaRexWin.OBWValidationType ValidationType = s.ValidationType;
 		ProtoWriter.WriteFieldHeader(15, WireType.Variant, t);
 		// The validation codes run from 0 to 5, with None at 5. They must match the reader's case
 		// 15.
 		switch (ValidationType)
 		{
-		case Framework.ValvaLin.OBWValidationType.Integer:
+		case Framework.SolvaRexWin.OBWValidationType.Integer:
 			ProtoWriter.WriteInt32(0, t);
 			break;
-		case Framework.ValvaLin.OBWValidationType.Float:
+		case Framework.SolvaRexWin.OBWValidationType.Float:
 			ProtoWriter.WriteInt32(1, t);
 			break;
-		case Framework.ValvaLin.OBWValidationType.Currency:
+		case Framework.SolvaRexWin.OBWValidationType.Currency:
 			ProtoWriter.WriteInt32(2, t);
 			break;
-		case Framework.ValvaLin.OBWValidationType.EmailAddress:
+		case Framework.SolvaRexWin.OBWValidationType.EmailAddress:
 			ProtoWriter.WriteInt32(3, t);
 			break;
-		case Framework.ValvaLin.OBWValidationType.PhoneNumber:
+		case Framework.SolvaRexWin.OBWValidationType.PhoneNumber:
 			ProtoWriter.WriteInt32(4, t);
 			break;
-		case Framework.ValvaLin.OBWValidationType.None:
+		case Framework.SolvaRexWin.OBWValidationType.None:
 			ProtoWriter.WriteInt32(5, t);
 			break;
 		default:
@@ -427,19 +427,19 @@ public sealed partial class ProtobufSerializer : TypeModel
 		int MaxCharacters = s.MaxCharacters;
 		ProtoWriter.WriteFieldHeader(18, WireType.Variant, t);
 		ProtoWriter.WriteInt32(MaxCharacters, t);
-		global::Framework.ValvaLin.OBWKeyboardButton KeyboardButton = s.KeyboardButton;
+		global::Framework.SolvaRexWin.OBWKeyboardButton KeyboardButton = s.KeyboardButton;
 		ProtoWriter.WriteFieldHeader(19, WireType.Variant, t);
 		// The codes here are Search 0, Done 1, Next 2. The writer's default case throws for any
 		// other value.
 		switch (KeyboardButton)
 		{
-		case Framework.ValvaLin.OBWKeyboardButton.Search:
+		case Framework.SolvaRexWin.OBWKeyboardButton.Search:
 			ProtoWriter.WriteInt32(0, t);
 			break;
-		case Framework.ValvaLin.OBWKeyboardButton.Done:
+		case Framework.SolvaRexWin.OBWKeyboardButton.Done:
 			ProtoWriter.WriteInt32(1, t);
 			break;
-		case Framework.ValvaLin.OBWKeyboardButton.Next:
+		case Framework.SolvaRexWin.OBWKeyboardButton.Next:
 			ProtoWriter.WriteInt32(2, t);
 			break;
 		default:
@@ -451,7 +451,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 	/// Reads an edit-text model. The loop only exits through the return when ReadFieldHeader
 	/// reports the end of the message, and that path creates the instance if no field did.
 	/// </summary>
-	private static global::Framework.ValvaLin.OBWEditTextModel ReadOBWEditTextModel(global::Framework.ValvaLin.OBWEditTextModel s, ProtoReader t)
+	private static global::Framework.SolvaRexWin.OBWEditTextModel ReadOBWEditTextModel(global::Framework.SolvaRexWin.OBWEditTextModel s, ProtoReader t)
 	{
 		while (true)
 		{
@@ -464,7 +464,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 				{
 					if (s == null)
 					{
-						Framework.ValvaLin.OBWEditTextModel oBWEditTextModel = new Framework.ValvaLin.OBWEditTextModel();
+						Framework.SolvaRexWin.OBWEditTextModel oBWEditTextModel = new Framework.SolvaRexWin.OBWEditTextModel();
 						ProtoReader.NoteObject(oBWEditTextModel, t);
 						s = oBWEditTextModel;
 					}
@@ -479,7 +479,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 				{
 					if (s == null)
 					{
-						Framework.ValvaLin.OBWEditTextModel oBWEditTextModel2 = new Framework.ValvaLin.OBWEditTextModel();
+						Framework.SolvaRexWin.OBWEditTextModel oBWEditTextModel2 = new Framework.SolvaRexWin.OBWEditTextModel();
 						ProtoReader.NoteObject(oBWEditTextModel2, t);
 						s = oBWEditTextModel2;
 					}
@@ -494,7 +494,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 				{
 					if (s == null)
 					{
-						Framework.ValvaLin.OBWEditTextModel oBWEditTextModel3 = new Framework.ValvaLin.OBWEditTextModel();
+						Framework.SolvaRexWin.OBWEditTextModel oBWEditTextModel3 = new Framework.SolvaRexWin.OBWEditTextModel();
 						ProtoReader.NoteObject(oBWEditTextModel3, t);
 						s = oBWEditTextModel3;
 					}
@@ -509,7 +509,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 				{
 					if (s == null)
 					{
-						Framework.ValvaLin.OBWEditTextModel oBWEditTextModel4 = new Framework.ValvaLin.OBWEditTextModel();
+						Framework.SolvaRexWin.OBWEditTextModel oBWEditTextModel4 = new Framework.SolvaRexWin.OBWEditTextModel();
 						ProtoReader.NoteObject(oBWEditTextModel4, t);
 						s = oBWEditTextModel4;
 					}
@@ -524,7 +524,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 				{
 					if (s == null)
 					{
-						Framework.ValvaLin.OBWEditTextModel oBWEditTextModel5 = new Framework.ValvaLin.OBWEditTextModel();
+						Framework.SolvaRexWin.OBWEditTextModel oBWEditTextModel5 = new Framework.SolvaRexWin.OBWEditTextModel();
 						ProtoReader.NoteObject(oBWEditTextModel5, t);
 						s = oBWEditTextModel5;
 					}
@@ -535,7 +535,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 				{
 					if (s == null)
 					{
-						Framework.ValvaLin.OBWEditTextModel oBWEditTextModel6 = new Framework.ValvaLin.OBWEditTextModel();
+						Framework.SolvaRexWin.OBWEditTextModel oBWEditTextModel6 = new Framework.SolvaRexWin.OBWEditTextModel();
 						ProtoReader.NoteObject(oBWEditTextModel6, t);
 						s = oBWEditTextModel6;
 					}
@@ -546,16 +546,16 @@ public sealed partial class ProtobufSerializer : TypeModel
 					switch (num2)
 					{
 					case 0:
-						s.TextAlignment = global::Framework.ValvaLin.OBWTextAlignment.Left;
+						s.TextAlignment = global::Framework.SolvaRexWin.OBWTextAlignment.Left;
 						break;
 					case 1:
-						s.TextAlignment = global::Framework.ValvaLin.OBWTextAlignment.Center;
+						s.TextAlignment = global::Framework.SolvaRexWin.OBWTextAlignment.Center;
 						break;
 					case 2:
-						s.TextAlignment = global::Framework.ValvaLin.OBWTextAlignment.Right;
+						s.TextAlignment = global::Framework.SolvaRexWin.OBWTextAlignment.Right;
 						break;
 					default:
-						t.ThrowEnumException(typeof(Framework.ValvaLin.OBWTextAlignment), num2);
+						t.ThrowEnumException(typeof(Framework.SolvaRexWin.OBWTextAlignment), num2);
 						break;
 					}
 					continue;
@@ -564,7 +564,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 				{
 					if (s == null)
 					{
-						Framework.ValvaLin.OBWEditTextModel oBWEditTextModel7 = new Framework.ValvaLin.OBWEditTextModel();
+						Framework.SolvaRexWin.OBWEditTextModel oBWEditTextModel7 = new Framework.SolvaRexWin.OBWEditTextModel();
 						ProtoReader.NoteObject(oBWEditTextModel7, t);
 						s = oBWEditTextModel7;
 					}
@@ -579,7 +579,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 				{
 					if (s == null)
 					{
-						Framework.ValvaLin.OBWEditTextModel oBWEditTextModel8 = new Framework.ValvaLin.OBWEditTextModel();
+						Framework.SolvaRexWin.OBWEditTextModel oBWEditTextModel8 = new Framework.SolvaRexWin.OBWEditTextModel();
 						ProtoReader.NoteObject(oBWEditTextModel8, t);
 						s = oBWEditTextModel8;
 					}
@@ -594,7 +594,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 				{
 					if (s == null)
 					{
-						Framework.ValvaLin.OBWEditTextModel oBWEditTextModel9 = new Framework.ValvaLin.OBWEditTextModel();
+						Framework.SolvaRexWin.OBWEditTextModel oBWEditTextModel9 = new Framework.SolvaRexWin.OBWEditTextModel();
 						ProtoReader.NoteObject(oBWEditTextModel9, t);
 						s = oBWEditTextModel9;
 					}
@@ -609,7 +609,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 				{
 					if (s == null)
 					{
-						Framework.ValvaLin.OBWEditTextModel oBWEditTextModel10 = new Framework.ValvaLin.OBWEditTextModel();
+						Framework.SolvaRexWin.OBWEditTextModel oBWEditTextModel10 = new Framework.SolvaRexWin.OBWEditTextModel();
 						ProtoReader.NoteObject(oBWEditTextModel10, t);
 						s = oBWEditTextModel10;
 					}
@@ -617,16 +617,16 @@ public sealed partial class ProtobufSerializer : TypeModel
 					switch (num3)
 					{
 					case 0:
-						s.Effect = global::Framework.ValvaLin.OBWLabelEffect.Stroke;
+						s.Effect = global::Framework.SolvaRexWin.OBWLabelEffect.Stroke;
 						break;
 					case 1:
-						s.Effect = global::Framework.ValvaLin.OBWLabelEffect.Shadow;
+						s.Effect = global::Framework.SolvaRexWin.OBWLabelEffect.Shadow;
 						break;
 					case 2:
-						s.Effect = global::Framework.ValvaLin.OBWLabelEffect.None;
+						s.Effect = global::Framework.SolvaRexWin.OBWLabelEffect.None;
 						break;
 					default:
-						t.ThrowEnumException(typeof(Framework.ValvaLin.OBWLabelEffect), num3);
+						t.ThrowEnumException(typeof(Framework.SolvaRexWin.OBWLabelEffect), num3);
 						break;
 					}
 					continue;
@@ -635,7 +635,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 				{
 					if (s == null)
 					{
-						Framework.ValvaLin.OBWEditTextModel oBWEditTextModel11 = new Framework.ValvaLin.OBWEditTextModel();
+						Framework.SolvaRexWin.OBWEditTextModel oBWEditTextModel11 = new Framework.SolvaRexWin.OBWEditTextModel();
 						ProtoReader.NoteObject(oBWEditTextModel11, t);
 						s = oBWEditTextModel11;
 					}
@@ -646,7 +646,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 				{
 					if (s == null)
 					{
-						Framework.ValvaLin.OBWEditTextModel oBWEditTextModel12 = new Framework.ValvaLin.OBWEditTextModel();
+						Framework.SolvaRexWin.OBWEditTextModel oBWEditTextModel12 = new Framework.SolvaRexWin.OBWEditTextModel();
 						ProtoReader.NoteObject(oBWEditTextModel12, t);
 						s = oBWEditTextModel12;
 					}
@@ -657,7 +657,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 				{
 					if (s == null)
 					{
-						Framework.ValvaLin.OBWEditTextModel oBWEditTextModel13 = new Framework.ValvaLin.OBWEditTextModel();
+						Framework.SolvaRexWin.OBWEditTextModel oBWEditTextModel13 = new Framework.SolvaRexWin.OBWEditTextModel();
 						ProtoReader.NoteObject(oBWEditTextModel13, t);
 						s = oBWEditTextModel13;
 					}
@@ -667,16 +667,16 @@ public sealed partial class ProtobufSerializer : TypeModel
 					switch (num4)
 					{
 					case 0:
-						s.InputType = global::Framework.ValvaLin.OBWInputType.Password;
+						s.InputType = global::Framework.SolvaRexWin.OBWInputType.Password;
 						break;
 					case 1:
-						s.InputType = global::Framework.ValvaLin.OBWInputType.Multiline;
+						s.InputType = global::Framework.SolvaRexWin.OBWInputType.Multiline;
 						break;
 					case 2:
-						s.InputType = global::Framework.ValvaLin.OBWInputType.None;
+						s.InputType = global::Framework.SolvaRexWin.OBWInputType.None;
 						break;
 					default:
-						t.ThrowEnumException(typeof(Framework.ValvaLin.OBWInputType), num4);
+						t.ThrowEnumException(typeof(Framework.SolvaRexWin.OBWInputType), num4);
 						break;
 					}
 					continue;
@@ -685,7 +685,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 				{
 					if (s == null)
 					{
-						Framework.ValvaLin.OBWEditTextModel oBWEditTextModel14 = new Framework.ValvaLin.OBWEditTextModel();
+						Framework.SolvaRexWin.OBWEditTextModel oBWEditTextModel14 = new Framework.SolvaRexWin.OBWEditTextModel();
 						ProtoReader.NoteObject(oBWEditTextModel14, t);
 						s = oBWEditTextModel14;
 					}
@@ -695,31 +695,31 @@ public sealed partial class ProtobufSerializer : TypeModel
 					switch (num5)
 					{
 					case 0:
-						s.KeyboardType = global::Framework.ValvaLin.OBWKeyboardType.Numeric;
+						s.KeyboardType = global::Framework.SolvaRexWin.OBWKeyboardType.Numeric;
 						break;
 					case 1:
-						s.KeyboardType = global::Framework.ValvaLin.OBWKeyboardType.Email;
+						s.KeyboardType = global::Framework.SolvaRexWin.OBWKeyboardType.Email;
 						break;
 					case 2:
-						s.KeyboardType = global::Framework.ValvaLin.OBWKeyboardType.Url;
+						s.KeyboardType = global::Framework.SolvaRexWin.OBWKeyboardType.Url;
 						break;
 					case 3:
-						s.KeyboardType = global::Framework.ValvaLin.OBWKeyboardType.PhoneNumber;
+						s.KeyboardType = global::Framework.SolvaRexWin.OBWKeyboardType.PhoneNumber;
 						break;
 					case 4:
-						s.KeyboardType = global::Framework.ValvaLin.OBWKeyboardType.NumberPad;
+						s.KeyboardType = global::Framework.SolvaRexWin.OBWKeyboardType.NumberPad;
 						break;
 					case 5:
-						s.KeyboardType = global::Framework.ValvaLin.OBWKeyboardType.DecimalPad;
+						s.KeyboardType = global::Framework.SolvaRexWin.OBWKeyboardType.DecimalPad;
 						break;
 					case 6:
-						s.KeyboardType = global::Framework.ValvaLin.OBWKeyboardType.AsciiCapable;
+						s.KeyboardType = global::Framework.SolvaRexWin.OBWKeyboardType.AsciiCapable;
 						break;
 					case 7:
-						s.KeyboardType = global::Framework.ValvaLin.OBWKeyboardType.None;
+						s.KeyboardType = global::Framework.SolvaRexWin.OBWKeyboardType.None;
 						break;
 					default:
-						t.ThrowEnumException(typeof(Framework.ValvaLin.OBWKeyboardType), num5);
+						t.ThrowEnumException(typeof(Framework.SolvaRexWin.OBWKeyboardType), num5);
 						break;
 					}
 					continue;
@@ -728,7 +728,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 				{
 					if (s == null)
 					{
-						Framework.ValvaLin.OBWEditTextModel oBWEditTextModel15 = new Framework.ValvaLin.OBWEditTextModel();
+						Framework.SolvaRexWin.OBWEditTextModel oBWEditTextModel15 = new Framework.SolvaRexWin.OBWEditTextModel();
 						ProtoReader.NoteObject(oBWEditTextModel15, t);
 						s = oBWEditTextModel15;
 					}
@@ -736,25 +736,25 @@ public sealed partial class ProtobufSerializer : TypeModel
 					switch (num6)
 					{
 					case 0:
-						s.ValidationType = global::Framework.ValvaLin.OBWValidationType.Integer;
+						s.ValidationType = global::Framework.SolvaRexWin.OBWValidationType.Integer;
 						break;
 					case 1:
-						s.ValidationType = global::Framework.ValvaLin.OBWValidationType.Float;
+						s.ValidationType = global::Framework.SolvaRexWin.OBWValidationType.Float;
 						break;
 					case 2:
-						s.ValidationType = global::Framework.ValvaLin.OBWValidationType.Currency;
+						s.ValidationType = global::Framework.SolvaRexWin.OBWValidationType.Currency;
 						break;
 					case 3:
-						s.ValidationType = global::Framework.ValvaLin.OBWValidationType.EmailAddress;
+						s.ValidationType = global::Framework.SolvaRexWin.OBWValidationType.EmailAddress;
 						break;
 					case 4:
-						s.ValidationType = global::Framework.ValvaLin.OBWValidationType.PhoneNumber;
+						s.ValidationType = global::Framework.SolvaRexWin.OBWValidationType.PhoneNumber;
 						break;
 					case 5:
-						s.ValidationType = global::Framework.ValvaLin.OBWValidationType.None;
+						s.ValidationType = global::Framework.SolvaRexWin.OBWValidationType.None;
 						break;
 					default:
-						t.ThrowEnumException(typeof(Framework.ValvaLin.OBWValidationType), num6);
+						t.ThrowEnumException(typeof(Framework.SolvaRexWin.OBWValidationType), num6);
 						break;
 					}
 					continue;
@@ -763,7 +763,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 				{
 					if (s == null)
 					{
-						Framework.ValvaLin.OBWEditTextModel oBWEditTextModel16 = new Framework.ValvaLin.OBWEditTextModel();
+						Framework.SolvaRexWin.OBWEditTextModel oBWEditTextModel16 = new Framework.SolvaRexWin.OBWEditTextModel();
 						ProtoReader.NoteObject(oBWEditTextModel16, t);
 						s = oBWEditTextModel16;
 					}
@@ -778,7 +778,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 				{
 					if (s == null)
 					{
-						Framework.ValvaLin.OBWEditTextModel oBWEditTextModel17 = new Framework.ValvaLin.OBWEditTextModel();
+						Framework.SolvaRexWin.OBWEditTextModel oBWEditTextModel17 = new Framework.SolvaRexWin.OBWEditTextModel();
 						ProtoReader.NoteObject(oBWEditTextModel17, t);
 						s = oBWEditTextModel17;
 					}
@@ -789,7 +789,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 				{
 					if (s == null)
 					{
-						Framework.ValvaLin.OBWEditTextModel oBWEditTextModel18 = new Framework.ValvaLin.OBWEditTextModel();
+						Framework.SolvaRexWin.OBWEditTextModel oBWEditTextModel18 = new Framework.SolvaRexWin.OBWEditTextModel();
 						ProtoReader.NoteObject(oBWEditTextModel18, t);
 						s = oBWEditTextModel18;
 					}
@@ -800,7 +800,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 				{
 					if (s == null)
 					{
-						Framework.ValvaLin.OBWEditTextModel oBWEditTextModel19 = new Framework.ValvaLin.OBWEditTextModel();
+						Framework.SolvaRexWin.OBWEditTextModel oBWEditTextModel19 = new Framework.SolvaRexWin.OBWEditTextModel();
 						ProtoReader.NoteObject(oBWEditTextModel19, t);
 						s = oBWEditTextModel19;
 					}
@@ -808,16 +808,16 @@ public sealed partial class ProtobufSerializer : TypeModel
 					switch (num7)
 					{
 					case 0:
-						s.KeyboardButton = global::Framework.ValvaLin.OBWKeyboardButton.Search;
+						s.KeyboardButton = global::Framework.SolvaRexWin.OBWKeyboardButton.Search;
 						break;
 					case 1:
-						s.KeyboardButton = global::Framework.ValvaLin.OBWKeyboardButton.Done;
+						s.KeyboardButton = global::Framework.SolvaRexWin.OBWKeyboardButton.Done;
 						break;
 					case 2:
-						s.KeyboardButton = global::Framework.ValvaLin.OBWKeyboardButton.Next;
+						s.KeyboardButton = global::Framework.SolvaRexWin.OBWKeyboardButton.Next;
 						break;
 					default:
-						t.ThrowEnumException(typeof(Framework.ValvaLin.OBWKeyboardButton), num7);
+						t.ThrowEnumException(typeof(Framework.SolvaRexWin.OBWKeyboardButton), num7);
 						break;
 					}
 					continue;
@@ -827,7 +827,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 				// same as in the other readers.
 				if (s == null)
 				{
-					Framework.ValvaLin.OBWEditTextModel oBWEditTextModel20 = new Framework.ValvaLin.OBWEditTextModel();
+					Framework.SolvaRexWin.OBWEditTextModel oBWEditTextModel20 = new Framework.SolvaRexWin.OBWEditTextModel();
 					ProtoReader.NoteObject(oBWEditTextModel20, t);
 					s = oBWEditTextModel20;
 				}
@@ -838,7 +838,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			}
 			if (s == null)
 			{
-				Framework.ValvaLin.OBWEditTextModel oBWEditTextModel21 = new Framework.ValvaLin.OBWEditTextModel();
+				Framework.SolvaRexWin.OBWEditTextModel oBWEditTextModel21 = new Framework.SolvaRexWin.OBWEditTextModel();
 				ProtoReader.NoteObject(oBWEditTextModel21, t);
 				s = oBWEditTextModel21;
 			}

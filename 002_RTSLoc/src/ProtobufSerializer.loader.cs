@@ -57,7 +57,7 @@ return s;
 /// </summary>
 private static void WriteSpawnType(global::StarLord.Data.SpawnType s, global::ProtoBuf.ProtoWriter t)
 {
-ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, t);
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, t);
 global::ProtoBuf.ProtoWriter.WriteInt32((int)s, t);
 }
 /// <summary>
@@ -67,7 +67,7 @@ global::ProtoBuf.ProtoWriter.WriteInt32((int)s, t);
 /// </summary>
 private static void WriteCurrency(global::StarLord.Data.Currency s, global::ProtoBuf.ProtoWriter t)
 {
-ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, t);
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, t);
 switch(s)
 {
 case global::StarLord.Data.Currency.Gold: global::ProtoBuf.ProtoWriter.WriteInt32(0, t); break;
@@ -86,12 +86,12 @@ default: global::ProtoBuf.ProtoWriter.ThrowEnumException(t, s); break;
 /// </summary>
 private static void WriteEntityType(global::EntityType s, global::ProtoBuf.ProtoWriter t)
 {
-ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, t);
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, t);
 global::ProtoBuf.ProtoWriter.WriteInt32((int)s, t);
 }
 private static void WriteSizeCategory(global::SizeCategory s, global::ProtoBuf.ProtoWriter t)
 {
-ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, t);
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, t);
 global::ProtoBuf.ProtoWriter.WriteInt32((int)s, t);
 }
 /// <summary>
@@ -100,7 +100,7 @@ global::ProtoBuf.ProtoWriter.WriteInt32((int)s, t);
 /// </summary>
 private static void WriteVoiceType(global::VoiceType s, global::ProtoBuf.ProtoWriter t)
 {
-ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, t);
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, t);
 switch(s)
 {
 case global::VoiceType.Greet: global::ProtoBuf.ProtoWriter.WriteInt32(0, t); break;
@@ -120,7 +120,7 @@ default: global::ProtoBuf.ProtoWriter.ThrowEnumException(t, s); break;
 /// </summary>
 private static void WriteFireStyle(global::StarLord.Data.FireStyle s, global::ProtoBuf.ProtoWriter t)
 {
-ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, t);
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, t);
 switch(s)
 {
 case global::StarLord.Data.FireStyle.Meta1: global::ProtoBuf.ProtoWriter.WriteInt32(0, t); break;
@@ -132,7 +132,7 @@ default: global::ProtoBuf.ProtoWriter.ThrowEnumException(t, s); break;
 }
 private static void WriteLoopMode(global::StarLord.Data.LoopMode s, global::ProtoBuf.ProtoWriter t)
 {
-ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, t);
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, t);
 switch(s)
 {
 case global::StarLord.Data.LoopMode.Once: global::ProtoBuf.ProtoWriter.WriteInt32(0, t); break;
@@ -147,138 +147,138 @@ default: global::ProtoBuf.ProtoWriter.ThrowEnumException(t, s); break;
 /// adds 1, with unlisted values rejected. A new member must get the next free number in both the
 /// writer and the reader.
 /// </summary>
-private static void WriteOBWTextAlignment(global::Framework.OhBiWin.OBWTextAlignment s, global::ProtoBuf.ProtoWriter t)
+private static void WriteOBWTextAlignment(global::Framework.SolvaRexWin.OBWTextAlignment s, global::ProtoBuf.ProtoWriter t)
 {
-ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, t);
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, t);
 switch(s)
 {
-case global::Framework.OhBiWin.OBWTextAlignment.Left: global::ProtoBuf.ProtoWriter.WriteInt32(0, t); break;
-case global::Framework.OhBiWin.OBWTextAlignment.Center: global::ProtoBuf.ProtoWriter.WriteInt32(1, t); break;
-case global::Framework.OhBiWin.OBWTextAlignment.Right: global::ProtoBuf.ProtoWriter.WriteInt32(2, t); break;
+case global::Framework.SolvaRexWin.OBWTextAlignment.Left: global::ProtoBuf.ProtoWriter.WriteInt32(0, t); break;
+case global::Framework.SolvaRexWin.OBWTextAlignment.Center: global::ProtoBuf.ProtoWriter.WriteInt32(1, t); break;
+case global::Framework.SolvaRexWin.OBWTextAlignment.Right: global::ProtoBuf.ProtoWriter.WriteInt32(2, t); break;
 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(t, s); break;
 
 }
 }
-private static void WriteOBWLabelOverflow(global::Framework.OhBiWin.OBWLabelOverflow s, global::ProtoBuf.ProtoWriter t)
+private static void WriteOBWLabelOverflow(global::Framework.SolvaRexWin.OBWLabelOverflow s, global::ProtoBuf.ProtoWriter t)
 {
-ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, t);
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, t);
 switch(s)
 {
-case global::Framework.OhBiWin.OBWLabelOverflow.AlwaysShow: global::ProtoBuf.ProtoWriter.WriteInt32(0, t); break;
-case global::Framework.OhBiWin.OBWLabelOverflow.ShrinkContent: global::ProtoBuf.ProtoWriter.WriteInt32(1, t); break;
-case global::Framework.OhBiWin.OBWLabelOverflow.ClampContent: global::ProtoBuf.ProtoWriter.WriteInt32(2, t); break;
-case global::Framework.OhBiWin.OBWLabelOverflow.ResizeFreely: global::ProtoBuf.ProtoWriter.WriteInt32(3, t); break;
+case global::Framework.SolvaRexWin.OBWLabelOverflow.AlwaysShow: global::ProtoBuf.ProtoWriter.WriteInt32(0, t); break;
+case global::Framework.SolvaRexWin.OBWLabelOverflow.ShrinkContent: global::ProtoBuf.ProtoWriter.WriteInt32(1, t); break;
+case global::Framework.SolvaRexWin.OBWLabelOverflow.ClampContent: global::ProtoBuf.ProtoWriter.WriteInt32(2, t); break;
+case global::Framework.SolvaRexWin.OBWLabelOverflow.ResizeFreely: global::ProtoBuf.ProtoWriter.WriteInt32(3, t); break;
 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(t, s); break;
 
 }
 }
-private static void WriteOBWLabelEffect(global::Framework.OhBiWin.OBWLabelEffect s, global::ProtoBuf.ProtoWriter t)
+private static void WriteOBWLabelEffect(global::Framework.SolvaRexWin.OBWLabelEffect s, global::ProtoBuf.ProtoWriter t)
 {
-ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, t);
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, t);
 switch(s)
 {
-case global::Framework.OhBiWin.OBWLabelEffect.None: global::ProtoBuf.ProtoWriter.WriteInt32(0, t); break;
-case global::Framework.OhBiWin.OBWLabelEffect.Shadow: global::ProtoBuf.ProtoWriter.WriteInt32(1, t); break;
-case global::Framework.OhBiWin.OBWLabelEffect.Outline: global::ProtoBuf.ProtoWriter.WriteInt32(2, t); break;
+case global::Framework.SolvaRexWin.OBWLabelEffect.None: global::ProtoBuf.ProtoWriter.WriteInt32(0, t); break;
+case global::Framework.SolvaRexWin.OBWLabelEffect.Shadow: global::ProtoBuf.ProtoWriter.WriteInt32(1, t); break;
+case global::Framework.SolvaRexWin.OBWLabelEffect.Outline: global::ProtoBuf.ProtoWriter.WriteInt32(2, t); break;
 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(t, s); break;
 
 }
 }
-private static void WriteOBWStretch(global::Framework.OhBiWin.OBWStretch s, global::ProtoBuf.ProtoWriter t)
+private static void WriteOBWStretch(global::Framework.SolvaRexWin.OBWStretch s, global::ProtoBuf.ProtoWriter t)
 {
-ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, t);
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, t);
 switch(s)
 {
-case global::Framework.OhBiWin.OBWStretch.None: global::ProtoBuf.ProtoWriter.WriteInt32(0, t); break;
-case global::Framework.OhBiWin.OBWStretch.TopLeft: global::ProtoBuf.ProtoWriter.WriteInt32(1, t); break;
-case global::Framework.OhBiWin.OBWStretch.TopRight: global::ProtoBuf.ProtoWriter.WriteInt32(2, t); break;
-case global::Framework.OhBiWin.OBWStretch.BottomLeft: global::ProtoBuf.ProtoWriter.WriteInt32(3, t); break;
-case global::Framework.OhBiWin.OBWStretch.BottomRight: global::ProtoBuf.ProtoWriter.WriteInt32(4, t); break;
-case global::Framework.OhBiWin.OBWStretch.StretchVertically: global::ProtoBuf.ProtoWriter.WriteInt32(5, t); break;
-case global::Framework.OhBiWin.OBWStretch.StretchHorizontally: global::ProtoBuf.ProtoWriter.WriteInt32(6, t); break;
+case global::Framework.SolvaRexWin.OBWStretch.None: global::ProtoBuf.ProtoWriter.WriteInt32(0, t); break;
+case global::Framework.SolvaRexWin.OBWStretch.TopLeft: global::ProtoBuf.ProtoWriter.WriteInt32(1, t); break;
+case global::Framework.SolvaRexWin.OBWStretch.TopRight: global::ProtoBuf.ProtoWriter.WriteInt32(2, t); break;
+case global::Framework.SolvaRexWin.OBWStretch.BottomLeft: global::ProtoBuf.ProtoWriter.WriteInt32(3, t); break;
+case global::Framework.SolvaRexWin.OBWStretch.BottomRight: global::ProtoBuf.ProtoWriter.WriteInt32(4, t); break;
+case global::Framework.SolvaRexWin.OBWStretch.StretchVertically: global::ProtoBuf.ProtoWriter.WriteInt32(5, t); break;
+case global::Framework.SolvaRexWin.OBWStretch.StretchHorizontally: global::ProtoBuf.ProtoWriter.WriteInt32(6, t); break;
 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(t, s); break;
 
 }
 }
-private static void WriteOBWInputType(global::Framework.OhBiWin.OBWInputType s, global::ProtoBuf.ProtoWriter t)
+private static void WriteOBWInputType(global::Framework.SolvaRexWin.OBWInputType s, global::ProtoBuf.ProtoWriter t)
 {
-ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, t);
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, t);
 switch(s)
 {
 // The member name is used exactly as declared in the enum; the wire number is 0.
-case global::Framework.OhBiWin.OBWInputType.AnyCharatcer: global::ProtoBuf.ProtoWriter.WriteInt32(0, t); break;
-case global::Framework.OhBiWin.OBWInputType.DigitsOnly: global::ProtoBuf.ProtoWriter.WriteInt32(1, t); break;
-case global::Framework.OhBiWin.OBWInputType.PasswordStyle: global::ProtoBuf.ProtoWriter.WriteInt32(2, t); break;
+case global::Framework.SolvaRexWin.OBWInputType.AnyCharatcer: global::ProtoBuf.ProtoWriter.WriteInt32(0, t); break;
+case global::Framework.SolvaRexWin.OBWInputType.DigitsOnly: global::ProtoBuf.ProtoWriter.WriteInt32(1, t); break;
+case global::Framework.SolvaRexWin.OBWInputType.PasswordStyle: global::ProtoBuf.ProtoWriter.WriteInt32(2, t); break;
 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(t, s); break;
 
 }
 }
-private static void WriteOBWKeyboardType(global::Framework.OhBiWin.OBWKeyboardType s, global::ProtoBuf.ProtoWriter t)
+private static void WriteOBWKeyboardType(global::Framework.SolvaRexWin.OBWKeyboardType s, global::ProtoBuf.ProtoWriter t)
 {
-ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, t);
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, t);
 switch(s)
 {
-case global::Framework.OhBiWin.OBWKeyboardType.Ascii: global::ProtoBuf.ProtoWriter.WriteInt32(0, t); break;
+case global::Framework.SolvaRexWin.OBWKeyboardType.Ascii: global::ProtoBuf.ProtoWriter.WriteInt32(0, t); break;
 // The member name is used exactly as declared in the enum; the wire number is 1.
-case global::Framework.OhBiWin.OBWKeyboardType.NumbersAndPuntuation: global::ProtoBuf.ProtoWriter.WriteInt32(1, t); break;
-case global::Framework.OhBiWin.OBWKeyboardType.Url: global::ProtoBuf.ProtoWriter.WriteInt32(2, t); break;
-case global::Framework.OhBiWin.OBWKeyboardType.NumberPad: global::ProtoBuf.ProtoWriter.WriteInt32(3, t); break;
-case global::Framework.OhBiWin.OBWKeyboardType.PhonePad: global::ProtoBuf.ProtoWriter.WriteInt32(4, t); break;
-case global::Framework.OhBiWin.OBWKeyboardType.NamePhonePad: global::ProtoBuf.ProtoWriter.WriteInt32(5, t); break;
-case global::Framework.OhBiWin.OBWKeyboardType.EmailAddress: global::ProtoBuf.ProtoWriter.WriteInt32(6, t); break;
-case global::Framework.OhBiWin.OBWKeyboardType.Social: global::ProtoBuf.ProtoWriter.WriteInt32(7, t); break;
+case global::Framework.SolvaRexWin.OBWKeyboardType.NumbersAndPuntuation: global::ProtoBuf.ProtoWriter.WriteInt32(1, t); break;
+case global::Framework.SolvaRexWin.OBWKeyboardType.Url: global::ProtoBuf.ProtoWriter.WriteInt32(2, t); break;
+case global::Framework.SolvaRexWin.OBWKeyboardType.NumberPad: global::ProtoBuf.ProtoWriter.WriteInt32(3, t); break;
+case global::Framework.SolvaRexWin.OBWKeyboardType.PhonePad: global::ProtoBuf.ProtoWriter.WriteInt32(4, t); break;
+case global::Framework.SolvaRexWin.OBWKeyboardType.NamePhonePad: global::ProtoBuf.ProtoWriter.WriteInt32(5, t); break;
+case global::Framework.SolvaRexWin.OBWKeyboardType.EmailAddress: global::ProtoBuf.ProtoWriter.WriteInt32(6, t); break;
+case global::Framework.SolvaRexWin.OBWKeyboardType.Social: global::ProtoBuf.ProtoWriter.WriteInt32(7, t); break;
 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(t, s); break;
 
 }
 }
-private static void WriteOBWValidationType(global::Framework.OhBiWin.OBWValidationType s, global::ProtoBuf.ProtoWriter t)
+private static void WriteOBWValidationType(global::Framework.SolvaRexWin.OBWValidationType s, global::ProtoBuf.ProtoWriter t)
 {
-ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, t);
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, t);
 switch(s)
 {
-case global::Framework.OhBiWin.OBWValidationType.None: global::ProtoBuf.ProtoWriter.WriteInt32(0, t); break;
-case global::Framework.OhBiWin.OBWValidationType.Integer: global::ProtoBuf.ProtoWriter.WriteInt32(1, t); break;
-case global::Framework.OhBiWin.OBWValidationType.Decimal: global::ProtoBuf.ProtoWriter.WriteInt32(2, t); break;
-case global::Framework.OhBiWin.OBWValidationType.Name: global::ProtoBuf.ProtoWriter.WriteInt32(3, t); break;
-case global::Framework.OhBiWin.OBWValidationType.Email: global::ProtoBuf.ProtoWriter.WriteInt32(4, t); break;
-case global::Framework.OhBiWin.OBWValidationType.AlphaNumeric: global::ProtoBuf.ProtoWriter.WriteInt32(5, t); break;
+case global::Framework.SolvaRexWin.OBWValidationType.None: global::ProtoBuf.ProtoWriter.WriteInt32(0, t); break;
+case global::Framework.SolvaRexWin.OBWValidationType.Integer: global::ProtoBuf.ProtoWriter.WriteInt32(1, t); break;
+case global::Framework.SolvaRexWin.OBWValidationType.Decimal: global::ProtoBuf.ProtoWriter.WriteInt32(2, t); break;
+case global::Framework.SolvaRexWin.OBWValidationType.Name: global::ProtoBuf.ProtoWriter.WriteInt32(3, t); break;
+case global::Framework.SolvaRexWin.OBWValidationType.Email: global::ProtoBuf.ProtoWriter.WriteInt32(4, t); break;
+case global::Framework.SolvaRexWin.OBWValidationType.AlphaNumeric: global::ProtoBuf.ProtoWriter.WriteInt32(5, t); break;
 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(t, s); break;
 
 }
 }
-private static void WriteOBWKeyboardButton(global::Framework.OhBiWin.OBWKeyboardButton s, global::ProtoBuf.ProtoWriter t)
+private static void WriteOBWKeyboardButton(global::Framework.SolvaRexWin.OBWKeyboardButton s, global::ProtoBuf.ProtoWriter t)
 {
-ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, t);
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, t);
 switch(s)
 {
-case global::Framework.OhBiWin.OBWKeyboardButton.Default: global::ProtoBuf.ProtoWriter.WriteInt32(0, t); break;
-case global::Framework.OhBiWin.OBWKeyboardButton.Go: global::ProtoBuf.ProtoWriter.WriteInt32(1, t); break;
-case global::Framework.OhBiWin.OBWKeyboardButton.Search: global::ProtoBuf.ProtoWriter.WriteInt32(2, t); break;
+case global::Framework.SolvaRexWin.OBWKeyboardButton.Default: global::ProtoBuf.ProtoWriter.WriteInt32(0, t); break;
+case global::Framework.SolvaRexWin.OBWKeyboardButton.Go: global::ProtoBuf.ProtoWriter.WriteInt32(1, t); break;
+case global::Framework.SolvaRexWin.OBWKeyboardButton.Search: global::ProtoBuf.ProtoWriter.WriteInt32(2, t); break;
 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(t, s); break;
 
 }
 }
-private static void WriteOBWLabelVerticalAlign(global::Framework.OhBiWin.OBWLabelVerticalAlign s, global::ProtoBuf.ProtoWriter t)
+private static void WriteOBWLabelVerticalAlign(global::Framework.SolvaRexWin.OBWLabelVerticalAlign s, global::ProtoBuf.ProtoWriter t)
 {
-ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, t);
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, t);
 switch(s)
 {
-case global::Framework.OhBiWin.OBWLabelVerticalAlign.Top: global::ProtoBuf.ProtoWriter.WriteInt32(0, t); break;
-case global::Framework.OhBiWin.OBWLabelVerticalAlign.Middle: global::ProtoBuf.ProtoWriter.WriteInt32(1, t); break;
-case global::Framework.OhBiWin.OBWLabelVerticalAlign.Bottom: global::ProtoBuf.ProtoWriter.WriteInt32(2, t); break;
+case global::Framework.SolvaRexWin.OBWLabelVerticalAlign.Top: global::ProtoBuf.ProtoWriter.WriteInt32(0, t); break;
+case global::Framework.SolvaRexWin.OBWLabelVerticalAlign.Middle: global::ProtoBuf.ProtoWriter.WriteInt32(1, t); break;
+case global::Framework.SolvaRexWin.OBWLabelVerticalAlign.Bottom: global::ProtoBuf.ProtoWriter.WriteInt32(2, t); break;
 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(t, s); break;
 
 }
 }
-private static void WriteOBWScrollMovement(global::Framework.OhBiWin.OBWScrollMovement s, global::ProtoBuf.ProtoWriter t)
+private static void WriteOBWScrollMovement(global::Framework.SolvaRexWin.OBWScrollMovement s, global::ProtoBuf.ProtoWriter t)
 {
-ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, t);
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, t);
 switch(s)
 {
-case global::Framework.OhBiWin.OBWScrollMovement.Unrestricted: global::ProtoBuf.ProtoWriter.WriteInt32(0, t); break;
-case global::Framework.OhBiWin.OBWScrollMovement.Horizontal: global::ProtoBuf.ProtoWriter.WriteInt32(1, t); break;
-case global::Framework.OhBiWin.OBWScrollMovement.Vertical: global::ProtoBuf.ProtoWriter.WriteInt32(2, t); break;
-case global::Framework.OhBiWin.OBWScrollMovement.None: global::ProtoBuf.ProtoWriter.WriteInt32(3, t); break;
+case global::Framework.SolvaRexWin.OBWScrollMovement.Unrestricted: global::ProtoBuf.ProtoWriter.WriteInt32(0, t); break;
+case global::Framework.SolvaRexWin.OBWScrollMovement.Horizontal: global::ProtoBuf.ProtoWriter.WriteInt32(1, t); break;
+case global::Framework.SolvaRexWin.OBWScrollMovement.Vertical: global::ProtoBuf.ProtoWriter.WriteInt32(2, t); break;
+case global::Framework.SolvaRexWin.OBWScrollMovement.None: global::ProtoBuf.ProtoWriter.WriteInt32(3, t); break;
 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(t, s); break;
 
 }
@@ -361,71 +361,71 @@ default: t.ThrowEnumException(typeof(global::StarLord.Data.LoopMode), v); return
 
 }
 }
-private static global::Framework.OhBiWin.OBWTextAlignment ReadOBWTextAlignment(global::Framework.OhBiWin.OBWTextAlignment s, global::ProtoBuf.ProtoReader t)
+private static global::Framework.SolvaRexWin.OBWTextAlignment ReadOBWTextAlignment(global::Framework.SolvaRexWin.OBWTextAlignment s, global::ProtoBuf.ProtoReader t)
 {
 int v = t.ReadInt32();
 switch(v)
 {
-case 0: return global::Framework.OhBiWin.OBWTextAlignment.Left;
-case 1: return global::Framework.OhBiWin.OBWTextAlignment.Center;
-case 2: return global::Framework.OhBiWin.OBWTextAlignment.Right;
-default: t.ThrowEnumException(typeof(global::Framework.OhBiWin.OBWTextAlignment), v); return default;
+case 0: return global::Framework.SolvaRexWin.OBWTextAlignment.Left;
+case 1: return global::Framework.SolvaRexWin.OBWTextAlignment.Center;
+case 2: return global::Framework.SolvaRexWin.OBWTextAlignment.Right;
+default: t.ThrowEnumException(typeof(global::Framework.SolvaRexWin.OBWTextAlignment), v); return default;
 
 }
 }
-private static global::Framework.OhBiWin.OBWLabelOverflow ReadOBWLabelOverflow(global::Framework.OhBiWin.OBWLabelOverflow s, global::ProtoBuf.ProtoReader t)
+private static global::Framework.SolvaRexWin.OBWLabelOverflow ReadOBWLabelOverflow(global::Framework.SolvaRexWin.OBWLabelOverflow s, global::ProtoBuf.ProtoReader t)
 {
 int v = t.ReadInt32();
 switch(v)
 {
-case 0: return global::Framework.OhBiWin.OBWLabelOverflow.AlwaysShow;
-case 1: return global::Framework.OhBiWin.OBWLabelOverflow.ShrinkContent;
-case 2: return global::Framework.OhBiWin.OBWLabelOverflow.ClampContent;
-case 3: return global::Framework.OhBiWin.OBWLabelOverflow.ResizeFreely;
-default: t.ThrowEnumException(typeof(global::Framework.OhBiWin.OBWLabelOverflow), v); return default;
+case 0: return global::Framework.SolvaRexWin.OBWLabelOverflow.AlwaysShow;
+case 1: return global::Framework.SolvaRexWin.OBWLabelOverflow.ShrinkContent;
+case 2: return global::Framework.SolvaRexWin.OBWLabelOverflow.ClampContent;
+case 3: return global::Framework.SolvaRexWin.OBWLabelOverflow.ResizeFreely;
+default: t.ThrowEnumException(typeof(global::Framework.SolvaRexWin.OBWLabelOverflow), v); return default;
 
 }
 }
-private static global::Framework.OhBiWin.OBWLabelEffect ReadOBWLabelEffect(global::Framework.OhBiWin.OBWLabelEffect s, global::ProtoBuf.ProtoReader t)
+private static global::Framework.SolvaRexWin.OBWLabelEffect ReadOBWLabelEffect(global::Framework.SolvaRexWin.OBWLabelEffect s, global::ProtoBuf.ProtoReader t)
 {
 int v = t.ReadInt32();
 switch(v)
 {
-case 0: return global::Framework.OhBiWin.OBWLabelEffect.None;
-case 1: return global::Framework.OhBiWin.OBWLabelEffect.Shadow;
-case 2: return global::Framework.OhBiWin.OBWLabelEffect.Outline;
-default: t.ThrowEnumException(typeof(global::Framework.OhBiWin.OBWLabelEffect), v); return default;
+case 0: return global::Framework.SolvaRexWin.OBWLabelEffect.None;
+case 1: return global::Framework.SolvaRexWin.OBWLabelEffect.Shadow;
+case 2: return global::Framework.SolvaRexWin.OBWLabelEffect.Outline;
+default: t.ThrowEnumException(typeof(global::Framework.SolvaRexWin.OBWLabelEffect), v); return default;
 
 }
 }
 /// <summary>
 /// Seven values, 0 to 6, matching WriteOBWStretch case for case.
 /// </summary>
-private static global::Framework.OhBiWin.OBWStretch ReadOBWStretch(global::Framework.OhBiWin.OBWStretch s, global::ProtoBuf.ProtoReader t)
+private static global::Framework.SolvaRexWin.OBWStretch ReadOBWStretch(global::Framework.SolvaRexWin.OBWStretch s, global::ProtoBuf.ProtoReader t)
 {
 int v = t.ReadInt32();
 switch(v)
 {
-case 0: return global::Framework.OhBiWin.OBWStretch.None;
-case 1: return global::Framework.OhBiWin.OBWStretch.TopLeft;
-case 2: return global::Framework.OhBiWin.OBWStretch.TopRight;
-case 3: return global::Framework.OhBiWin.OBWStretch.BottomLeft;
-case 4: return global::Framework.OhBiWin.OBWStretch.BottomRight;
-case 5: return global::Framework.OhBiWin.OBWStretch.StretchVertically;
-case 6: return global::Framework.OhBiWin.OBWStretch.StretchHorizontally;
-default: t.ThrowEnumException(typeof(global::Framework.OhBiWin.OBWStretch), v); return default;
+case 0: return global::Framework.SolvaRexWin.OBWStretch.None;
+case 1: return global::Framework.SolvaRexWin.OBWStretch.TopLeft;
+case 2: return global::Framework.SolvaRexWin.OBWStretch.TopRight;
+case 3: return global::Framework.SolvaRexWin.OBWStretch.BottomLeft;
+case 4: return global::Framework.SolvaRexWin.OBWStretch.BottomRight;
+case 5: return global::Framework.SolvaRexWin.OBWStretch.StretchVertically;
+case 6: return global::Framework.SolvaRexWin.OBWStretch.StretchHorizontally;
+default: t.ThrowEnumException(typeof(global::Framework.SolvaRexWin.OBWStretch), v); return default;
 
 }
 }
-private static global::Framework.OhBiWin.OBWInputType ReadOBWInputType(global::Framework.OhBiWin.OBWInputType s, global::ProtoBuf.ProtoReader t)
+private static global::Framework.SolvaRexWin.OBWInputType ReadOBWInputType(global::Framework.SolvaRexWin.OBWInputType s, global::ProtoBuf.ProtoReader t)
 {
 int v = t.ReadInt32();
 switch(v)
 {
-case 0: return global::Framework.OhBiWin.OBWInputType.AnyCharatcer;
-case 1: return global::Framework.OhBiWin.OBWInputType.DigitsOnly;
-case 2: return global::Framework.OhBiWin.OBWInputType.PasswordStyle;
-default: t.ThrowEnumException(typeof(global::Framework.OhBiWin.OBWInputType), v); return default;
+case 0: return global::Framework.SolvaRexWin.OBWInputType.AnyCharatcer;
+case 1: return global::Framework.SolvaRexWin.OBWInputType.DigitsOnly;
+case 2: return global::Framework.SolvaRexWin.OBWInputType.PasswordStyle;
+default: t.ThrowEnumException(typeof(global::Framework.SolvaRexWin.OBWInputType), v); return default;
 
 }
 }
@@ -433,62 +433,62 @@ default: t.ThrowEnumException(typeof(global::Framework.OhBiWin.OBWInputType), v)
 /// Eight values, 0 to 7. Seven is the highest accepted; 8 and above, or any negative number,
 /// throws.
 /// </summary>
-private static global::Framework.OhBiWin.OBWKeyboardType ReadOBWKeyboardType(global::Framework.OhBiWin.OBWKeyboardType s, global::ProtoBuf.ProtoReader t)
+private static global::Framework.SolvaRexWin.OBWKeyboardType ReadOBWKeyboardType(global::Framework.SolvaRexWin.OBWKeyboardType s, global::ProtoBuf.ProtoReader t)
 {
 int v = t.ReadInt32();
 switch(v)
 {
-case 0: return global::Framework.OhBiWin.OBWKeyboardType.Ascii;
-case 1: return global::Framework.OhBiWin.OBWKeyboardType.NumbersAndPuntuation;
-case 2: return global::Framework.OhBiWin.OBWKeyboardType.Url;
-case 3: return global::Framework.OhBiWin.OBWKeyboardType.NumberPad;
-case 4: return global::Framework.OhBiWin.OBWKeyboardType.PhonePad;
-case 5: return global::Framework.OhBiWin.OBWKeyboardType.NamePhonePad;
-case 6: return global::Framework.OhBiWin.OBWKeyboardType.EmailAddress;
-case 7: return global::Framework.OhBiWin.OBWKeyboardType.Social;
-default: t.ThrowEnumException(typeof(global::Framework.OhBiWin.OBWKeyboardType), v); return default;
+case 0: return global::Framework.SolvaRexWin.OBWKeyboardType.Ascii;
+case 1: return global::Framework.SolvaRexWin.OBWKeyboardType.NumbersAndPuntuation;
+case 2: return global::Framework.SolvaRexWin.OBWKeyboardType.Url;
+case 3: return global::Framework.SolvaRexWin.OBWKeyboardType.NumberPad;
+case 4: return global::Framework.SolvaRexWin.OBWKeyboardType.PhonePad;
+case 5: return global::Framework.SolvaRexWin.OBWKeyboardType.NamePhonePad;
+case 6: return global::Framework.SolvaRexWin.OBWKeyboardType.EmailAddress;
+case 7: return global::Framework.SolvaRexWin.OBWKeyboardType.Social;
+default: t.ThrowEnumException(typeof(global::Framework.SolvaRexWin.OBWKeyboardType), v); return default;
 
 }
 }
-private static global::Framework.OhBiWin.OBWValidationType ReadOBWValidationType(global::Framework.OhBiWin.OBWValidationType s, global::ProtoBuf.ProtoReader t)
+private static global::Framework.SolvaRexWin.OBWValidationType ReadOBWValidationType(global::Framework.SolvaRexWin.OBWValidationType s, global::ProtoBuf.ProtoReader t)
 {
 int v = t.ReadInt32();
 switch(v)
 {
-case 0: return global::Framework.OhBiWin.OBWValidationType.None;
-case 1: return global::Framework.OhBiWin.OBWValidationType.Integer;
-case 2: return global::Framework.OhBiWin.OBWValidationType.Decimal;
-case 3: return global::Framework.OhBiWin.OBWValidationType.Name;
-case 4: return global::Framework.OhBiWin.OBWValidationType.Email;
-case 5: return global::Framework.OhBiWin.OBWValidationType.AlphaNumeric;
-default: t.ThrowEnumException(typeof(global::Framework.OhBiWin.OBWValidationType), v); return default;
+case 0: return global::Framework.SolvaRexWin.OBWValidationType.None;
+case 1: return global::Framework.SolvaRexWin.OBWValidationType.Integer;
+case 2: return global::Framework.SolvaRexWin.OBWValidationType.Decimal;
+case 3: return global::Framework.SolvaRexWin.OBWValidationType.Name;
+case 4: return global::Framework.SolvaRexWin.OBWValidationType.Email;
+case 5: return global::Framework.SolvaRexWin.OBWValidationType.AlphaNumeric;
+default: t.ThrowEnumException(typeof(global::Framework.SolvaRexWin.OBWValidationType), v); return default;
 
 }
 }
-private static global::Framework.OhBiWin.OBWKeyboardButton ReadOBWKeyboardButton(global::Framework.OhBiWin.OBWKeyboardButton s, global::ProtoBuf.ProtoReader t)
+private static global::Framework.SolvaRexWin.OBWKeyboardButton ReadOBWKeyboardButton(global::Framework.SolvaRexWin.OBWKeyboardButton s, global::ProtoBuf.ProtoReader t)
 {
 int v = t.ReadInt32();
 switch(v)
 {
-case 0: return global::Framework.OhBiWin.OBWKeyboardButton.Default;
-case 1: return global::Framework.OhBiWin.OBWKeyboardButton.Go;
-case 2: return global::Framework.OhBiWin.OBWKeyboardButton.Search;
-default: t.ThrowEnumException(typeof(global::Framework.OhBiWin.OBWKeyboardButton), v); return default;
+case 0: return global::Framework.SolvaRexWin.OBWKeyboardButton.Default;
+case 1: return global::Framework.SolvaRexWin.OBWKeyboardButton.Go;
+case 2: return global::Framework.SolvaRexWin.OBWKeyboardButton.Search;
+default: t.ThrowEnumException(typeof(global::Framework.SolvaRexWin.OBWKeyboardButton), v); return default;
 
 }
 }
 /// <summary>
 /// Three values; a stored 3 is rejected here even though other alignment-like enums accept it.
 /// </summary>
-private static global::Framework.OhBiWin.OBWLabelVerticalAlign ReadOBWLabelVerticalAlign(global::Framework.OhBiWin.OBWLabelVerticalAlign s, global::ProtoBuf.ProtoReader t)
+private static global::Framework.SolvaRexWin.OBWLabelVerticalAlign ReadOBWLabelVerticalAlign(global::Framework.SolvaRexWin.OBWLabelVerticalAlign s, global::ProtoBuf.ProtoReader t)
 {
 int v = t.ReadInt32();
 switch(v)
 {
-case 0: return global::Framework.OhBiWin.OBWLabelVerticalAlign.Top;
-case 1: return global::Framework.OhBiWin.OBWLabelVerticalAlign.Middle;
-case 2: return global::Framework.OhBiWin.OBWLabelVerticalAlign.Bottom;
-default: t.ThrowEnumException(typeof(global::Framework.OhBiWin.OBWLabelVerticalAlign), v); return default;
+case 0: return global::Framework.SolvaRexWin.OBWLabelVerticalAlign.Top;
+case 1: return global::Framework.SolvaRexWin.OBWLabelVerticalAlign.Middle;
+case 2: return global::Framework.SolvaRexWin.OBWLabelVerticalAlign.Bottom;
+default: t.ThrowEnumException(typeof(global::Framework.SolvaRexWin.OBWLabelVerticalAlign), v); return default;
 
 }
 }

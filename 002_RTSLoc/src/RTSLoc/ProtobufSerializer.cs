@@ -5,8 +5,6 @@ using ProtoBuf.Meta;
 using StarLord.Data;
 using Object = System.Object;
 
-namespace RTSLoc
-{
 	public sealed partial class ProtobufSerializer : TypeModel
 	{
 
@@ -124,7 +122,7 @@ namespace RTSLoc
 				TypeModel.ThrowUnexpectedSubtype(typeof(StarLord.Data.SpawnTypeClass), s.GetType());
 			}
 			StarLord.Data.SpawnType spawnType = s.SpawnType;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, t);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, t);
 			// The enum is written as its underlying int, so renumbering SpawnType members changes
 			// what stored data means.
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)spawnType, t);
@@ -175,7 +173,7 @@ namespace RTSLoc
 				TypeModel.ThrowUnexpectedSubtype(typeof(StarLord.Data.ShotTypeData), s.GetType());
 			}
 			int level = s.Level;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, t);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, t);
 			// Level is always written, even when zero.
 			global::ProtoBuf.ProtoWriter.WriteInt32(level, t);
 			List<StarLord.Data.ShotData> shot = s.Shot;
@@ -279,7 +277,7 @@ namespace RTSLoc
 				global::ProtoBuf.ProtoWriter.EndSubItem(subItemToken, t);
 			}
 			StarLord.Data.FireStyle fireStyle = s.FireStyle;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, t);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, t);
 			StarLord.Data.FireStyle fireStyle2 = fireStyle;
 			// FireStyle is mapped explicitly: CentreFire 0, BarrelRoll 1, Spread 2. Any other
 			// value throws, so a new enum member needs a case here and in ReadShotData.
@@ -593,7 +591,7 @@ namespace RTSLoc
 				}
 			}
 			LoopMode loopMode = s.LoopMode;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, t);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, t);
 			LoopMode loopMode2 = loopMode;
 			// LoopMode is mapped explicitly: Once 0, Loop 1, PingPong 2; any other value throws,
 			// so a new mode needs a case here and in the reader.
@@ -797,4 +795,3 @@ namespace RTSLoc
 			return s;
 		}
 	}
-}

@@ -2,11 +2,11 @@ namespace Framework.SolvaRexWin
 {
     public enum OBWInputType
     {
+        None,
         AnyCharatcer,
         DigitsOnly,
         PasswordStyle,
         Password,
-        Multiline,
-        None
+        Multiline
     }
 }

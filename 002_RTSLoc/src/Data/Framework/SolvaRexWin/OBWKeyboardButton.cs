@@ -2,9 +2,9 @@ namespace Framework.SolvaRexWin
 {
     public enum OBWKeyboardButton
     {
+        Search,
         Default,
         Go,
-        Search,
         Done,
         Next
     }

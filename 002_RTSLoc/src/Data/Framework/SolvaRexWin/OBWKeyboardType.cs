@@ -2,9 +2,9 @@ namespace Framework.SolvaRexWin
 {
     public enum OBWKeyboardType
     {
+        Url,
         Ascii,
         NumbersAndPuntuation,
-        Url,
         NumberPad,
         PhonePad,
         NamePhonePad,

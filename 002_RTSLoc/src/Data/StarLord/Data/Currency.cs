@@ -2,12 +2,12 @@ namespace StarLord.Data
 {
     public enum Currency
     {
+        Random,
         Gold,
         Diamond,
         Energy,
         Token,
         Rmb,
-        Random,
         Coin1,
         Coin2,
         Coin3,

@@ -2,10 +2,10 @@ namespace StarLord.Data
 {
     public enum FireStyle
     {
+        CentreFire,
         Meta1,
         Meta2,
         Meta3,
-        CentreFire,
         BarrelRoll,
         Spread
     }
