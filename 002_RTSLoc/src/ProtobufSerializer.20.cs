@@ -43,9 +43,11 @@ public sealed partial class ProtobufSerializer : TypeModel
     }
 
     /// <summary>
-    /// Writes a message whose type has no fields of its own: only the exact type is accepted.
+    /// Accepts only the exact type, as every writer does: a derived type throws instead of being
+    /// written without its own fields. For a type with no fields of its own this is all its
+    /// writer does.
     /// </summary>
-    private static void WriteEmptyMessage<T>(T s)
+    private static void CheckExactType<T>(T s)
     {
         if (s.GetType() != typeof(T))
             ThrowUnexpectedSubtype(typeof(T), s.GetType());
@@ -72,7 +74,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     /// </summary>
     static void SerializeGameDataReference<T>(GameDataReference<T> value, ProtoWriter writer) where T : GameData
     {
-        WriteEmptyMessage(value);
+        CheckExactType(value);
         T data = value.Data;
         if (data != null)
         {
@@ -209,7 +211,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         if (s is WeightedConditionalItem<GachaDropData> conditional)
             WriteSubtype(conditional, 100, t, WriteWeightedConditionalItem);
         else
-            WriteEmptyMessage(s);
+            CheckExactType(s);
         WriteWeightedItemFields(s, t, WriteGachaDropData);
     }
 
@@ -227,7 +229,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         if (s is WeightedConditionsItem<RangedRewardData> conditions)
             WriteSubtype(conditions, 100, t, WriteWeightedConditionsItem);
         else
-            WriteEmptyMessage(s);
+            CheckExactType(s);
         WriteWeightedItemFields(s, t, WriteRangedRewardData);
     }
 
@@ -239,7 +241,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 
     private static void WriteWeightedItem(WeightedItem<MissionWaveGenerator> s, ProtoWriter t)
     {
-        WriteEmptyMessage(s);
+        CheckExactType(s);
         WriteWeightedItemFields(s, t, WriteMissionWaveGenerator);
     }
 
@@ -249,22 +251,22 @@ public sealed partial class ProtobufSerializer : TypeModel
     }
 
     // The types below have no fields of their own.
-    private static void WriteWeightedConditionalItem(WeightedConditionalItem<GachaDropData> s, ProtoWriter t) { WriteEmptyMessage(s); }
+    private static void WriteWeightedConditionalItem(WeightedConditionalItem<GachaDropData> s, ProtoWriter t) { CheckExactType(s); }
     private static WeightedConditionalItem<GachaDropData> ReadWeightedConditionalItem(WeightedConditionalItem<GachaDropData> s, ProtoReader t) { return ReadEmptyMessage(s, t); }
-    private static void WriteWeightedConditionsItem(WeightedConditionsItem<RangedRewardData> s, ProtoWriter t) { WriteEmptyMessage(s); }
+    private static void WriteWeightedConditionsItem(WeightedConditionsItem<RangedRewardData> s, ProtoWriter t) { CheckExactType(s); }
     private static WeightedConditionsItem<RangedRewardData> ReadWeightedConditionsItem(WeightedConditionsItem<RangedRewardData> s, ProtoReader t) { return ReadEmptyMessage(s, t); }
-    static void SerializeDrawConfig(DrawConfig<string> value, ProtoWriter writer) { WriteEmptyMessage(value); }
+    static void SerializeDrawConfig(DrawConfig<string> value, ProtoWriter writer) { CheckExactType(value); }
     static DrawConfig<string> DeserializeDrawConfig(DrawConfig<string> value, ProtoReader reader) { return ReadEmptyMessage(value, reader); }
-    private static void WriteStringMember(GraphicData.StringMember s, ProtoWriter t) { WriteEmptyMessage(s); }
+    private static void WriteStringMember(GraphicData.StringMember s, ProtoWriter t) { CheckExactType(s); }
     private static GraphicData.StringMember ReadStringMember(GraphicData.StringMember s, ProtoReader t) { return ReadEmptyMessage(s, t); }
-    private static void WriteColorMember(GraphicData.ColorMember s, ProtoWriter t) { WriteEmptyMessage(s); }
+    private static void WriteColorMember(GraphicData.ColorMember s, ProtoWriter t) { CheckExactType(s); }
     private static GraphicData.ColorMember ReadColorMember(GraphicData.ColorMember s, ProtoReader t) { return ReadEmptyMessage(s, t); }
-    private static void WriteMissionType(PlanetProgressionData.MissionType s, ProtoWriter t) { WriteEmptyMessage(s); }
+    private static void WriteMissionType(PlanetProgressionData.MissionType s, ProtoWriter t) { CheckExactType(s); }
     private static PlanetProgressionData.MissionType ReadMissionType(PlanetProgressionData.MissionType s, ProtoReader t) { return ReadEmptyMessage(s, t); }
-    private static void WriteMissionPlanetType(MissionPlanetData.MissionPlanetType s, ProtoWriter t) { WriteEmptyMessage(s); }
+    private static void WriteMissionPlanetType(MissionPlanetData.MissionPlanetType s, ProtoWriter t) { CheckExactType(s); }
     private static MissionPlanetData.MissionPlanetType ReadMissionPlanetType(MissionPlanetData.MissionPlanetType s, ProtoReader t) { return ReadEmptyMessage(s, t); }
-    private static void WriteMissionWaveUnit(MissionWaveGenerator.MissionWaveUnit s, ProtoWriter t) { WriteEmptyMessage(s); }
+    private static void WriteMissionWaveUnit(MissionWaveGenerator.MissionWaveUnit s, ProtoWriter t) { CheckExactType(s); }
     private static MissionWaveGenerator.MissionWaveUnit ReadMissionWaveUnit(MissionWaveGenerator.MissionWaveUnit s, ProtoReader t) { return ReadEmptyMessage(s, t); }
-    private static void WriteEnemyConfig(MissionWaveData.EnemyConfig s, ProtoWriter t) { WriteEmptyMessage(s); }
+    private static void WriteEnemyConfig(MissionWaveData.EnemyConfig s, ProtoWriter t) { CheckExactType(s); }
     private static MissionWaveData.EnemyConfig ReadEnemyConfig(MissionWaveData.EnemyConfig s, ProtoReader t) { return ReadEmptyMessage(s, t); }
 }

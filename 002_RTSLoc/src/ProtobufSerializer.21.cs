@@ -27,7 +27,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         else if (s is OBWScrollBarModel scrollBar) WriteSubtype(scrollBar, 1100, t, WriteOBWScrollBarModel);
         else if (s is OBWSpriteModel sprite) WriteSubtype(sprite, 1200, t, WriteOBWSpriteModel);
         else if (s is OBWPrefabModel prefab) WriteSubtype(prefab, 1300, t, WriteOBWPrefabModel);
-        else WriteEmptyMessage(s);
+        else CheckExactType(s);
     }
 
     /// <summary>
@@ -69,7 +69,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     /// </summary>
     private static void WriteOBWSkeletonModel(OBWSkeletonModel s, ProtoWriter t)
     {
-        WriteEmptyMessage(s);
+        CheckExactType(s);
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, t);
         ProtoWriter.WriteBoolean(s.Loop, t);
         WriteStringField(2, s.TexturePath, t);
@@ -108,25 +108,25 @@ public sealed partial class ProtobufSerializer : TypeModel
     }
 
     // The models below have no fields of their own.
-    private static void WriteOBWButtonModel(OBWButtonModel s, ProtoWriter t) { WriteEmptyMessage(s); }
+    private static void WriteOBWButtonModel(OBWButtonModel s, ProtoWriter t) { CheckExactType(s); }
     private static OBWButtonModel ReadOBWButtonModel(OBWButtonModel s, ProtoReader t) { return ReadEmptyMessage(s, t); }
-    private static void WriteOBWContainerModel(OBWContainerModel s, ProtoWriter t) { WriteEmptyMessage(s); }
+    private static void WriteOBWContainerModel(OBWContainerModel s, ProtoWriter t) { CheckExactType(s); }
     private static OBWContainerModel ReadOBWContainerModel(OBWContainerModel s, ProtoReader t) { return ReadEmptyMessage(s, t); }
-    private static void WriteOBWReferenceModel(OBWReferenceModel s, ProtoWriter t) { WriteEmptyMessage(s); }
+    private static void WriteOBWReferenceModel(OBWReferenceModel s, ProtoWriter t) { CheckExactType(s); }
     private static OBWReferenceModel ReadOBWReferenceModel(OBWReferenceModel s, ProtoReader t) { return ReadEmptyMessage(s, t); }
-    private static void WriteOBWLabelModel(OBWLabelModel s, ProtoWriter t) { WriteEmptyMessage(s); }
+    private static void WriteOBWLabelModel(OBWLabelModel s, ProtoWriter t) { CheckExactType(s); }
     private static OBWLabelModel ReadOBWLabelModel(OBWLabelModel s, ProtoReader t) { return ReadEmptyMessage(s, t); }
-    private static void WriteOBWProgressBarModel(OBWProgressBarModel s, ProtoWriter t) { WriteEmptyMessage(s); }
+    private static void WriteOBWProgressBarModel(OBWProgressBarModel s, ProtoWriter t) { CheckExactType(s); }
     private static OBWProgressBarModel ReadOBWProgressBarModel(OBWProgressBarModel s, ProtoReader t) { return ReadEmptyMessage(s, t); }
-    private static void WriteOBWScrollAreaModel(OBWScrollAreaModel s, ProtoWriter t) { WriteEmptyMessage(s); }
+    private static void WriteOBWScrollAreaModel(OBWScrollAreaModel s, ProtoWriter t) { CheckExactType(s); }
     private static OBWScrollAreaModel ReadOBWScrollAreaModel(OBWScrollAreaModel s, ProtoReader t) { return ReadEmptyMessage(s, t); }
-    private static void WriteOBWScrollBarModel(OBWScrollBarModel s, ProtoWriter t) { WriteEmptyMessage(s); }
+    private static void WriteOBWScrollBarModel(OBWScrollBarModel s, ProtoWriter t) { CheckExactType(s); }
     private static OBWScrollBarModel ReadOBWScrollBarModel(OBWScrollBarModel s, ProtoReader t) { return ReadEmptyMessage(s, t); }
-    private static void WriteOBWSpriteModel(OBWSpriteModel s, ProtoWriter t) { WriteEmptyMessage(s); }
+    private static void WriteOBWSpriteModel(OBWSpriteModel s, ProtoWriter t) { CheckExactType(s); }
     private static OBWSpriteModel ReadOBWSpriteModel(OBWSpriteModel s, ProtoReader t) { return ReadEmptyMessage(s, t); }
-    private static void WriteOBWPrefabModel(OBWPrefabModel s, ProtoWriter t) { WriteEmptyMessage(s); }
+    private static void WriteOBWPrefabModel(OBWPrefabModel s, ProtoWriter t) { CheckExactType(s); }
     private static OBWPrefabModel ReadOBWPrefabModel(OBWPrefabModel s, ProtoReader t) { return ReadEmptyMessage(s, t); }
-    private static void WriteOBWBehaviorModel(OBWBehaviorModel s, ProtoWriter t) { WriteEmptyMessage(s); }
+    private static void WriteOBWBehaviorModel(OBWBehaviorModel s, ProtoWriter t) { CheckExactType(s); }
     private static OBWBehaviorModel ReadOBWBehaviorModel(OBWBehaviorModel s, ProtoReader t) { return ReadEmptyMessage(s, t); }
 
     /// <summary>

@@ -14,45 +14,45 @@ using Framwork.Data;
 public sealed partial class ProtobufSerializer : TypeModel
 {
     // The types below have no fields of their own.
-    private static void WriteSoundData(SoundData s, ProtoWriter t) { WriteEmptyMessage(s); }
+    private static void WriteSoundData(SoundData s, ProtoWriter t) { CheckExactType(s); }
     private static SoundData ReadSoundData(SoundData s, ProtoReader t) { return ReadEmptyMessage(s, t); }
-    private static void WriteABTestingData(ABTestingData s, ProtoWriter t) { WriteEmptyMessage(s); }
+    private static void WriteABTestingData(ABTestingData s, ProtoWriter t) { CheckExactType(s); }
     private static ABTestingData ReadABTestingData(ABTestingData s, ProtoReader t) { return ReadEmptyMessage(s, t); }
-    private static void WriteLocalizedStringData(LocalizedStringData s, ProtoWriter t) { WriteEmptyMessage(s); }
+    private static void WriteLocalizedStringData(LocalizedStringData s, ProtoWriter t) { CheckExactType(s); }
     private static LocalizedStringData ReadLocalizedStringData(LocalizedStringData s, ProtoReader t) { return ReadEmptyMessage(s, t); }
-    private static void WriteABTestingValue(ABTestingValue s, ProtoWriter t) { WriteEmptyMessage(s); }
+    private static void WriteABTestingValue(ABTestingValue s, ProtoWriter t) { CheckExactType(s); }
     private static ABTestingValue ReadABTestingValue(ABTestingValue s, ProtoReader t) { return ReadEmptyMessage(s, t); }
-    private static void WriteAchievement(Achievement s, ProtoWriter t) { WriteEmptyMessage(s); }
+    private static void WriteAchievement(Achievement s, ProtoWriter t) { CheckExactType(s); }
     private static Achievement ReadAchievement(Achievement s, ProtoReader t) { return ReadEmptyMessage(s, t); }
-    private static void WriteInAppBundleData(InAppBundleData s, ProtoWriter t) { WriteEmptyMessage(s); }
+    private static void WriteInAppBundleData(InAppBundleData s, ProtoWriter t) { CheckExactType(s); }
     private static InAppBundleData ReadInAppBundleData(InAppBundleData s, ProtoReader t) { return ReadEmptyMessage(s, t); }
-    private static void WriteSpineSwitchableData(SpineSwitchableData s, ProtoWriter t) { WriteEmptyMessage(s); }
+    private static void WriteSpineSwitchableData(SpineSwitchableData s, ProtoWriter t) { CheckExactType(s); }
     private static SpineSwitchableData ReadSpineSwitchableData(SpineSwitchableData s, ProtoReader t) { return ReadEmptyMessage(s, t); }
-    private static void WriteSpineSwitchablePresetData(SpineSwitchablePresetData s, ProtoWriter t) { WriteEmptyMessage(s); }
+    private static void WriteSpineSwitchablePresetData(SpineSwitchablePresetData s, ProtoWriter t) { CheckExactType(s); }
     private static SpineSwitchablePresetData ReadSpineSwitchablePresetData(SpineSwitchablePresetData s, ProtoReader t) { return ReadEmptyMessage(s, t); }
-    private static void WriteIntData(IntData s, ProtoWriter t) { WriteEmptyMessage(s); }
+    private static void WriteIntData(IntData s, ProtoWriter t) { CheckExactType(s); }
     private static IntData ReadIntData(IntData s, ProtoReader t) { return ReadEmptyMessage(s, t); }
-    private static void WriteFloatData(FloatData s, ProtoWriter t) { WriteEmptyMessage(s); }
+    private static void WriteFloatData(FloatData s, ProtoWriter t) { CheckExactType(s); }
     private static FloatData ReadFloatData(FloatData s, ProtoReader t) { return ReadEmptyMessage(s, t); }
-    private static void WriteVector2Data(Vector2Data s, ProtoWriter t) { WriteEmptyMessage(s); }
+    private static void WriteVector2Data(Vector2Data s, ProtoWriter t) { CheckExactType(s); }
     private static Vector2Data ReadVector2Data(Vector2Data s, ProtoReader t) { return ReadEmptyMessage(s, t); }
-    private static void WriteVector3Data(Vector3Data s, ProtoWriter t) { WriteEmptyMessage(s); }
+    private static void WriteVector3Data(Vector3Data s, ProtoWriter t) { CheckExactType(s); }
     private static Vector3Data ReadVector3Data(Vector3Data s, ProtoReader t) { return ReadEmptyMessage(s, t); }
-    private static void WriteQuaternionData(QuaternionData s, ProtoWriter t) { WriteEmptyMessage(s); }
+    private static void WriteQuaternionData(QuaternionData s, ProtoWriter t) { CheckExactType(s); }
     private static QuaternionData ReadQuaternionData(QuaternionData s, ProtoReader t) { return ReadEmptyMessage(s, t); }
-    private static void WriteColor3Data(Color3Data s, ProtoWriter t) { WriteEmptyMessage(s); }
+    private static void WriteColor3Data(Color3Data s, ProtoWriter t) { CheckExactType(s); }
     private static Color3Data ReadColor3Data(Color3Data s, ProtoReader t) { return ReadEmptyMessage(s, t); }
-    private static void WriteColor4Data(Color4Data s, ProtoWriter t) { WriteEmptyMessage(s); }
+    private static void WriteColor4Data(Color4Data s, ProtoWriter t) { CheckExactType(s); }
     private static Color4Data ReadColor4Data(Color4Data s, ProtoReader t) { return ReadEmptyMessage(s, t); }
-    private static void WriteStringData(StringData s, ProtoWriter t) { WriteEmptyMessage(s); }
+    private static void WriteStringData(StringData s, ProtoWriter t) { CheckExactType(s); }
     private static StringData ReadStringData(StringData s, ProtoReader t) { return ReadEmptyMessage(s, t); }
-    private static void WriteTimeData(TimeData s, ProtoWriter t) { WriteEmptyMessage(s); }
+    private static void WriteTimeData(TimeData s, ProtoWriter t) { CheckExactType(s); }
     private static TimeData ReadTimeData(TimeData s, ProtoReader t) { return ReadEmptyMessage(s, t); }
-    private static void WriteTimeLength(TimeLength s, ProtoWriter t) { WriteEmptyMessage(s); }
+    private static void WriteTimeLength(TimeLength s, ProtoWriter t) { CheckExactType(s); }
     private static TimeLength ReadTimeLength(TimeLength s, ProtoReader t) { return ReadEmptyMessage(s, t); }
-    private static void WriteByteData(ByteData s, ProtoWriter t) { WriteEmptyMessage(s); }
+    private static void WriteByteData(ByteData s, ProtoWriter t) { CheckExactType(s); }
     private static ByteData ReadByteData(ByteData s, ProtoReader t) { return ReadEmptyMessage(s, t); }
-    private static void WriteAssetIndex(AssetIndex s, ProtoWriter t) { WriteEmptyMessage(s); }
+    private static void WriteAssetIndex(AssetIndex s, ProtoWriter t) { CheckExactType(s); }
     private static AssetIndex ReadAssetIndex(AssetIndex s, ProtoReader t) { return ReadEmptyMessage(s, t); }
 
     /// <summary>
@@ -61,7 +61,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     /// </summary>
     private static void WritePackageInfo(PackageInfo s, ProtoWriter t)
     {
-        WriteEmptyMessage(s);
+        CheckExactType(s);
         WriteStringField(1, s.Name, t);
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, t);
         ProtoWriter.WriteInt32(s.Version, t);
