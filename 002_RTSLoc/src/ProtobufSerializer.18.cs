@@ -103,10 +103,6 @@ public sealed partial class ProtobufSerializer
                 return ReadGachaContentData((global::StarLord.Data.GachaContentData)obj, source);
                 
             case 22:
-                // This calls an overloaded Read, and the overload is chosen at compile time from
-                // the type the cast names. Here that is DropTableConditionsData<RangedRewardData>.
-                // Changing the cast's type argument would route the data to a different reader
-                // with no other change at this line.
                 return ReadDropTableConditionsData((global::StarLord.Data.DropTableConditionsData<global::StarLord.Data.RangedRewardData>)obj, source);
                 
             case 23:
@@ -150,8 +146,6 @@ public sealed partial class ProtobufSerializer
                 return ReadDropTableDataMissionContentGenerator((global::StarLord.Data.DropTableDataMissionContentGenerator)obj, source);
                 
             case 34:
-                // The overloaded Read is chosen by the cast to DrawConfig<string>. The same
-                // generic with another type argument would need its own case and reader.
                 return ReadDropTableDataOfMissionContentGenerator((global::StarLord.Data.DropTableData<global::StarLord.Data.MissionContentGenerator>)obj, source);
                 
             case 35:

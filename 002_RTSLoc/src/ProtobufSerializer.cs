@@ -374,8 +374,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         }
         else if(s is global::Framwork.Data.ABTestingData _41)
         {
-            // This type sits in the Framwork namespace, which is distinct from Framework.Data;
-            // both ABTestingData types appear in knownTypes as separate entries.
+            // This type sits in the Framwork namespace, which is distinct from Framework.Data.
             ProtoWriter.WriteFieldHeader(4100, WireType.String, t);
             var token = ProtoWriter.StartSubItem(null, t);
             WriteABTestingData(_41, t);
