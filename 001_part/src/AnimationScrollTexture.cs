@@ -31,8 +31,8 @@ public class AnimationScrollTexture : MonoBehaviour
 
     public virtual void LateUpdate()
 	{
-		offset.x -= SpeedX * Time.deltaTime;
-		offset.y -= Speed * Time.deltaTime;
+		offset.x = (offset.x - SpeedX * Time.deltaTime) % 100;
+		offset.y = (offset.y - Speed * Time.deltaTime) % 100;
 
 		// Wrapping at 100 keeps the offset small so float precision holds over long play;
 		// whole-number jumps leave a repeating texture looking the same.

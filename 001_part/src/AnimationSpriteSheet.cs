@@ -14,7 +14,7 @@ public class AnimationSpriteSheet : MonoBehaviour
     public virtual void Update()
     {
         int index = (int) (Time.time*fps);
-        // Wraps the frame counter to loop, e.g. 4x2 cells at 24 fps gives frame 1 at time 1.0.
+        // Wraps the frame counter to loop, e.g. 4x2 cells at 24 fps are back at frame 0 at time 1.0.
         index = index % (uvX*uvY);
 
         var size = new Vector2(1f/uvX, 1.0f/uvY);

@@ -93,6 +93,25 @@ public class AnimationTests
         AssertVector(-25f, -1f, gameObject.GetComponent<Renderer>().material.GetTextureOffset("_MainTex"));
     }
 
+    [Fact]
+    public void ScrollTexture_KeepsItsSpeedOverLongPlay()
+    {
+        var gameObject = WithMaterial("_MainTex");
+        var scroll = gameObject.AddComponent<AnimationScrollTexture>();
+        scroll.Speed = 1f;
+        scroll.SpeedX = 0f;
+        scroll.Start();
+
+        Time.deltaTime = 1f / 60f;
+        for (int frame = 0; frame < 60 * 60 * 60 * 10; frame++) // ten hours at 60 fps
+            scroll.LateUpdate();
+        Material material = gameObject.GetComponent<Renderer>().material;
+        float before = material.GetTextureOffset("_MainTex").y;
+        scroll.LateUpdate();
+
+        Assert.Equal(-1f / 60f, material.GetTextureOffset("_MainTex").y - before, 4);
+    }
+
     [Theory]
     [InlineData(8.5f, 0f, 0.75f)]   // frame 8 wraps to cell 0, the top row: y = 1 - 1/uvY
     [InlineData(2.5f, 0f, 0.5f)]    // frame 2 starts row 1: y = 1 - 2/uvY
