@@ -31,12 +31,12 @@ public class AnimationScrollTexture : MonoBehaviour
 
     public virtual void LateUpdate()
 	{
+		// Wrapping at 100 keeps the offset small so float precision holds over long play;
+		// whole-number jumps leave a repeating texture looking the same.
 		offset.x = (offset.x - SpeedX * Time.deltaTime) % 100;
 		offset.y = (offset.y - Speed * Time.deltaTime) % 100;
 
-		// Wrapping at 100 keeps the offset small so float precision holds over long play;
-		// whole-number jumps leave a repeating texture looking the same.
-		_renderer.material.SetTextureOffset(_textureProperty, new Vector2(offset.x%100, offset.y%100));
+		_renderer.material.SetTextureOffset(_textureProperty, offset);
 	}
 
 }
