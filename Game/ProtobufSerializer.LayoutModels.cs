@@ -3,8 +3,8 @@ using ProtoBuf.Meta;
 using Framework.SolvaRexWin;
 
 /// <summary>
-/// Readers and writers for the UI layout models and the interface enums that
-/// ProtobufSerializer.Enums.cs and ProtobufSerializer.EditTextToggleAndSkeletonModels.cs leave out.
+/// Readers and writers for the UI layout models and interface enums that are not in
+/// ProtobufSerializer.Enums.cs or ProtobufSerializer.EditTextToggleAndSkeletonModels.cs.
 /// </summary>
 public sealed partial class ProtobufSerializer : TypeModel
 {
