@@ -13,36 +13,35 @@ public sealed partial class ProtobufSerializer : TypeModel
 	/// message. The reader may be handed an existing instance to fill, or null. The method returns
 	/// whatever instance ends up holding the data, which may not be the object passed in.
 	/// </summary>
-	private static GameData ReadGameData(GameData extensibleFieldResult, ProtoReader reader)
+	private static GameData ReadGameData(GameData data, ProtoReader reader)
 	{
-		int fieldHeader;
+		int fieldNumber;
 		// ReadFieldHeader returns zero or less once the current message or sub-item has no more
 		// fields. That ends the loop.
-		while ((fieldHeader = reader.ReadFieldHeader()) > 0)
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			// The ID is the one field the base type owns directly. It is handled before the switch
 			// because it needs no sub-item and never changes the concrete type.
-			if (fieldHeader == 1)
+			if (fieldNumber == 1)
 			{
 				// The base type is never built here, since GameData is only filled in, not
 				// created. If no instance exists yet when the ID arrives, the method throws
-				// instead of reading. The assignment after the throw is never reached.
-				if (extensibleFieldResult == null)
+				// instead of reading.
+				if (data == null)
 				{
 					TypeModel.ThrowCannotCreateInstance(typeof(GameData));
-					extensibleFieldResult = null;
 				}
 				string text = reader.ReadString();
 				// A null string leaves any ID already set in place. Only a present value
 				// overwrites it.
 				if (text != null)
 				{
-					extensibleFieldResult.ID = text;
+					data.ID = text;
 				}
 				continue;
 			}
 			SubItemToken token;
-			switch (fieldHeader)
+			switch (fieldNumber)
 			{
 			case 100:
 			{
@@ -50,20 +49,19 @@ public sealed partial class ProtobufSerializer : TypeModel
 				// has already produced an object of the wrong class. A new instance of the
 				// expected subtype is made. Merge then carries the values already read across to
 				// it, so the ID read from field 1 is kept.
-				if (extensibleFieldResult != null && !(extensibleFieldResult is ConditionData))
+				if (data != null && !(data is ConditionData))
 				{
-					GameData from = extensibleFieldResult;
 					ConditionData to = new ConditionData();
 					// NoteObject registers the replacement with the reader before the merge and
 					// the nested read. Any reference tracking that points at this record then
 					// resolves to the new instance, not the one being discarded.
 					ProtoReader.NoteObject(to, reader);
-					extensibleFieldResult = (GameData)ProtoReader.Merge(reader, from, to);
+					data = (GameData)ProtoReader.Merge(reader, data, to);
 				}
 				// This cast is always valid at this point. Either the instance was replaced above,
 				// or it is null, or it was already a ConditionData. A null is passed on for the
 				// nested reader to handle.
-				ConditionData conditionData = (ConditionData)extensibleFieldResult;
+				ConditionData conditionData = (ConditionData)data;
 				// StartSubItem and EndSubItem must stay paired around the nested read. The token
 				// bounds the nested reader to the length-prefixed payload of this field. Skipping
 				// EndSubItem would leave the outer loop reading inside the sub-message.
@@ -73,25 +71,24 @@ public sealed partial class ProtobufSerializer : TypeModel
 				// The nested reader may return a different instance than it was given, for example
 				// when it created one from null. Storing its result keeps the outer loop and the
 				// final return on that object.
-				extensibleFieldResult = conditionData2;
+				data = conditionData2;
 				continue;
 			}
 			case 200:
 			{
 				// Same upgrade rule as field 100: convert to BehaviourData, keeping values already
 				// read, unless it is already that type or nothing exists yet.
-				if (extensibleFieldResult != null && !(extensibleFieldResult is BehaviourData))
+				if (data != null && !(data is BehaviourData))
 				{
-					GameData from2 = extensibleFieldResult;
 					BehaviourData to2 = new BehaviourData();
 					ProtoReader.NoteObject(to2, reader);
-					extensibleFieldResult = (GameData)ProtoReader.Merge(reader, from2, to2);
+					data = (GameData)ProtoReader.Merge(reader, data, to2);
 				}
-				BehaviourData behaviourData = (BehaviourData)extensibleFieldResult;
+				BehaviourData behaviourData = (BehaviourData)data;
 				token = ProtoReader.StartSubItem(reader);
 				BehaviourData behaviourData2 = ProtobufSerializer.ReadBehaviourData(behaviourData, reader);
 				ProtoReader.EndSubItem(token, reader);
-				extensibleFieldResult = behaviourData2;
+				data = behaviourData2;
 				continue;
 			}
 			case 300:
@@ -101,580 +98,544 @@ public sealed partial class ProtobufSerializer : TypeModel
 				// the subtype reader fill it. The fourth closes the sub-item and keeps the
 				// returned instance. A new subtype needs its own case with the same steps in the
 				// same order.
-				if (extensibleFieldResult != null && !(extensibleFieldResult is BossArmData))
+				if (data != null && !(data is BossArmData))
 				{
-					GameData from3 = extensibleFieldResult;
 					BossArmData to3 = new BossArmData();
 					ProtoReader.NoteObject(to3, reader);
-					extensibleFieldResult = (GameData)ProtoReader.Merge(reader, from3, to3);
+					data = (GameData)ProtoReader.Merge(reader, data, to3);
 				}
-				BossArmData bossArmData = (BossArmData)extensibleFieldResult;
+				BossArmData bossArmData = (BossArmData)data;
 				token = ProtoReader.StartSubItem(reader);
 				BossArmData bossArmData2 = ProtobufSerializer.ReadBossArmData(bossArmData, reader);
 				ProtoReader.EndSubItem(token, reader);
-				extensibleFieldResult = bossArmData2;
+				data = bossArmData2;
 				continue;
 			}
 			case 400:
 			{
-				if (extensibleFieldResult != null && !(extensibleFieldResult is EventMap))
+				if (data != null && !(data is EventMap))
 				{
-					GameData from4 = extensibleFieldResult;
 					EventMap to4 = new EventMap();
 					ProtoReader.NoteObject(to4, reader);
-					extensibleFieldResult = (GameData)ProtoReader.Merge(reader, from4, to4);
+					data = (GameData)ProtoReader.Merge(reader, data, to4);
 				}
-				EventMap eventMap = (EventMap)extensibleFieldResult;
+				EventMap eventMap = (EventMap)data;
 				token = ProtoReader.StartSubItem(reader);
 				EventMap eventMap2 = ProtobufSerializer.ReadEventMap(eventMap, reader);
 				ProtoReader.EndSubItem(token, reader);
-				extensibleFieldResult = eventMap2;
+				data = eventMap2;
 				continue;
 			}
 			case 500:
 			{
-				if (extensibleFieldResult != null && !(extensibleFieldResult is GameTutorialFlowData))
+				if (data != null && !(data is GameTutorialFlowData))
 				{
-					GameData from5 = extensibleFieldResult;
 					GameTutorialFlowData to5 = new GameTutorialFlowData();
 					ProtoReader.NoteObject(to5, reader);
-					extensibleFieldResult = (GameData)ProtoReader.Merge(reader, from5, to5);
+					data = (GameData)ProtoReader.Merge(reader, data, to5);
 				}
-				GameTutorialFlowData gameTutorialFlowData = (GameTutorialFlowData)extensibleFieldResult;
+				GameTutorialFlowData gameTutorialFlowData = (GameTutorialFlowData)data;
 				token = ProtoReader.StartSubItem(reader);
 				GameTutorialFlowData gameTutorialFlowData2 = ProtobufSerializer.ReadGameTutorialFlowData(gameTutorialFlowData, reader);
 				ProtoReader.EndSubItem(token, reader);
-				extensibleFieldResult = gameTutorialFlowData2;
+				data = gameTutorialFlowData2;
 				continue;
 			}
 			case 600:
 			{
-				if (extensibleFieldResult != null && !(extensibleFieldResult is TutorialFlowData))
+				if (data != null && !(data is TutorialFlowData))
 				{
-					GameData from6 = extensibleFieldResult;
 					TutorialFlowData to6 = new TutorialFlowData();
 					ProtoReader.NoteObject(to6, reader);
-					extensibleFieldResult = (GameData)ProtoReader.Merge(reader, from6, to6);
+					data = (GameData)ProtoReader.Merge(reader, data, to6);
 				}
-				TutorialFlowData tutorialFlowData = (TutorialFlowData)extensibleFieldResult;
+				TutorialFlowData tutorialFlowData = (TutorialFlowData)data;
 				token = ProtoReader.StartSubItem(reader);
 				TutorialFlowData tutorialFlowData2 = ProtobufSerializer.ReadTutorialFlowData(tutorialFlowData, reader);
 				ProtoReader.EndSubItem(token, reader);
-				extensibleFieldResult = tutorialFlowData2;
+				data = tutorialFlowData2;
 				continue;
 			}
 			case 700:
 			{
-				if (extensibleFieldResult != null && !(extensibleFieldResult is TutorialData))
+				if (data != null && !(data is TutorialData))
 				{
-					GameData from7 = extensibleFieldResult;
 					TutorialData to7 = new TutorialData();
 					ProtoReader.NoteObject(to7, reader);
-					extensibleFieldResult = (GameData)ProtoReader.Merge(reader, from7, to7);
+					data = (GameData)ProtoReader.Merge(reader, data, to7);
 				}
-				TutorialData tutorialData = (TutorialData)extensibleFieldResult;
+				TutorialData tutorialData = (TutorialData)data;
 				token = ProtoReader.StartSubItem(reader);
 				TutorialData tutorialData2 = ProtobufSerializer.ReadTutorialData(tutorialData, reader);
 				ProtoReader.EndSubItem(token, reader);
-				extensibleFieldResult = tutorialData2;
+				data = tutorialData2;
 				continue;
 			}
 			case 800:
 			{
-				if (extensibleFieldResult != null && !(extensibleFieldResult is MissionsData))
+				if (data != null && !(data is MissionsData))
 				{
-					GameData from8 = extensibleFieldResult;
 					MissionsData to8 = new MissionsData();
 					ProtoReader.NoteObject(to8, reader);
-					extensibleFieldResult = (GameData)ProtoReader.Merge(reader, from8, to8);
+					data = (GameData)ProtoReader.Merge(reader, data, to8);
 				}
-				MissionsData missionsData = (MissionsData)extensibleFieldResult;
+				MissionsData missionsData = (MissionsData)data;
 				token = ProtoReader.StartSubItem(reader);
 				MissionsData missionsData2 = ProtobufSerializer.ReadMissionsData(missionsData, reader);
 				ProtoReader.EndSubItem(token, reader);
-				extensibleFieldResult = missionsData2;
+				data = missionsData2;
 				continue;
 			}
 			case 900:
 			{
-				if (extensibleFieldResult != null && !(extensibleFieldResult is UnitsPoolData))
+				if (data != null && !(data is UnitsPoolData))
 				{
-					GameData from9 = extensibleFieldResult;
 					UnitsPoolData to9 = new UnitsPoolData();
 					ProtoReader.NoteObject(to9, reader);
-					extensibleFieldResult = (GameData)ProtoReader.Merge(reader, from9, to9);
+					data = (GameData)ProtoReader.Merge(reader, data, to9);
 				}
-				UnitsPoolData unitsPoolData = (UnitsPoolData)extensibleFieldResult;
+				UnitsPoolData unitsPoolData = (UnitsPoolData)data;
 				token = ProtoReader.StartSubItem(reader);
 				UnitsPoolData unitsPoolData2 = ProtobufSerializer.ReadUnitsPoolData(unitsPoolData, reader);
 				ProtoReader.EndSubItem(token, reader);
-				extensibleFieldResult = unitsPoolData2;
+				data = unitsPoolData2;
 				continue;
 			}
 			case 1000:
 			{
-				if (extensibleFieldResult != null && !(extensibleFieldResult is WaveData))
+				if (data != null && !(data is WaveData))
 				{
-					GameData from10 = extensibleFieldResult;
 					WaveData to10 = new WaveData();
 					ProtoReader.NoteObject(to10, reader);
-					extensibleFieldResult = (GameData)ProtoReader.Merge(reader, from10, to10);
+					data = (GameData)ProtoReader.Merge(reader, data, to10);
 				}
-				WaveData waveData = (WaveData)extensibleFieldResult;
+				WaveData waveData = (WaveData)data;
 				token = ProtoReader.StartSubItem(reader);
 				WaveData waveData2 = ProtobufSerializer.ReadWaveData(waveData, reader);
 				ProtoReader.EndSubItem(token, reader);
-				extensibleFieldResult = waveData2;
+				data = waveData2;
 				continue;
 			}
 			case 1100:
 			{
-				if (extensibleFieldResult != null && !(extensibleFieldResult is ShopCategoryData))
+				if (data != null && !(data is ShopCategoryData))
 				{
-					GameData from11 = extensibleFieldResult;
 					ShopCategoryData to11 = new ShopCategoryData();
 					ProtoReader.NoteObject(to11, reader);
-					extensibleFieldResult = (GameData)ProtoReader.Merge(reader, from11, to11);
+					data = (GameData)ProtoReader.Merge(reader, data, to11);
 				}
-				ShopCategoryData shopCategoryData = (ShopCategoryData)extensibleFieldResult;
+				ShopCategoryData shopCategoryData = (ShopCategoryData)data;
 				token = ProtoReader.StartSubItem(reader);
 				ShopCategoryData shopCategoryData2 = ProtobufSerializer.ReadShopCategoryData(shopCategoryData, reader);
 				ProtoReader.EndSubItem(token, reader);
-				extensibleFieldResult = shopCategoryData2;
+				data = shopCategoryData2;
 				continue;
 			}
 			case 1200:
 			{
-				if (extensibleFieldResult != null && !(extensibleFieldResult is ShopItemData))
+				if (data != null && !(data is ShopItemData))
 				{
-					GameData from12 = extensibleFieldResult;
 					ShopItemData to12 = new ShopItemData();
 					ProtoReader.NoteObject(to12, reader);
-					extensibleFieldResult = (GameData)ProtoReader.Merge(reader, from12, to12);
+					data = (GameData)ProtoReader.Merge(reader, data, to12);
 				}
-				ShopItemData shopItemData = (ShopItemData)extensibleFieldResult;
+				ShopItemData shopItemData = (ShopItemData)data;
 				token = ProtoReader.StartSubItem(reader);
 				ShopItemData shopItemData2 = ProtobufSerializer.ReadShopItemData(shopItemData, reader);
 				ProtoReader.EndSubItem(token, reader);
-				extensibleFieldResult = shopItemData2;
+				data = shopItemData2;
 				continue;
 			}
 			case 1300:
 			{
-				if (extensibleFieldResult != null && !(extensibleFieldResult is SkillData))
+				if (data != null && !(data is SkillData))
 				{
-					GameData from13 = extensibleFieldResult;
 					SkillData to13 = new SkillData();
 					ProtoReader.NoteObject(to13, reader);
-					extensibleFieldResult = (GameData)ProtoReader.Merge(reader, from13, to13);
+					data = (GameData)ProtoReader.Merge(reader, data, to13);
 				}
-				SkillData skillData = (SkillData)extensibleFieldResult;
+				SkillData skillData = (SkillData)data;
 				token = ProtoReader.StartSubItem(reader);
 				SkillData skillData2 = ProtobufSerializer.ReadSkillData(skillData, reader);
 				ProtoReader.EndSubItem(token, reader);
-				extensibleFieldResult = skillData2;
+				data = skillData2;
 				continue;
 			}
 			case 1400:
 			{
-				if (extensibleFieldResult != null && !(extensibleFieldResult is LevelUpTableData))
+				if (data != null && !(data is LevelUpTableData))
 				{
-					GameData from14 = extensibleFieldResult;
 					LevelUpTableData to14 = new LevelUpTableData();
 					ProtoReader.NoteObject(to14, reader);
-					extensibleFieldResult = (GameData)ProtoReader.Merge(reader, from14, to14);
+					data = (GameData)ProtoReader.Merge(reader, data, to14);
 				}
-				LevelUpTableData levelUpTableData = (LevelUpTableData)extensibleFieldResult;
+				LevelUpTableData levelUpTableData = (LevelUpTableData)data;
 				token = ProtoReader.StartSubItem(reader);
 				LevelUpTableData levelUpTableData2 = ProtobufSerializer.ReadLevelUpTableData(levelUpTableData, reader);
 				ProtoReader.EndSubItem(token, reader);
-				extensibleFieldResult = levelUpTableData2;
+				data = levelUpTableData2;
 				continue;
 			}
 			case 1500:
 			{
-				if (extensibleFieldResult != null && !(extensibleFieldResult is CollectionLineData))
+				if (data != null && !(data is CollectionLineData))
 				{
-					GameData from15 = extensibleFieldResult;
 					CollectionLineData to15 = new CollectionLineData();
 					ProtoReader.NoteObject(to15, reader);
-					extensibleFieldResult = (GameData)ProtoReader.Merge(reader, from15, to15);
+					data = (GameData)ProtoReader.Merge(reader, data, to15);
 				}
-				CollectionLineData collectionLineData = (CollectionLineData)extensibleFieldResult;
+				CollectionLineData collectionLineData = (CollectionLineData)data;
 				token = ProtoReader.StartSubItem(reader);
 				CollectionLineData collectionLineData2 = ProtobufSerializer.ReadCollectionLineData(collectionLineData, reader);
 				ProtoReader.EndSubItem(token, reader);
-				extensibleFieldResult = collectionLineData2;
+				data = collectionLineData2;
 				continue;
 			}
 			case 1600:
 			{
-				if (extensibleFieldResult != null && !(extensibleFieldResult is CollectionGroupData))
+				if (data != null && !(data is CollectionGroupData))
 				{
-					GameData from16 = extensibleFieldResult;
 					CollectionGroupData to16 = new CollectionGroupData();
 					ProtoReader.NoteObject(to16, reader);
-					extensibleFieldResult = (GameData)ProtoReader.Merge(reader, from16, to16);
+					data = (GameData)ProtoReader.Merge(reader, data, to16);
 				}
-				CollectionGroupData collectionGroupData = (CollectionGroupData)extensibleFieldResult;
+				CollectionGroupData collectionGroupData = (CollectionGroupData)data;
 				token = ProtoReader.StartSubItem(reader);
 				CollectionGroupData collectionGroupData2 = ProtobufSerializer.ReadCollectionGroupData(collectionGroupData, reader);
 				ProtoReader.EndSubItem(token, reader);
-				extensibleFieldResult = collectionGroupData2;
+				data = collectionGroupData2;
 				continue;
 			}
 			case 1700:
 			{
-				if (extensibleFieldResult != null && !(extensibleFieldResult is PlanetData))
+				if (data != null && !(data is PlanetData))
 				{
-					GameData from17 = extensibleFieldResult;
 					PlanetData to17 = new PlanetData();
 					ProtoReader.NoteObject(to17, reader);
-					extensibleFieldResult = (GameData)ProtoReader.Merge(reader, from17, to17);
+					data = (GameData)ProtoReader.Merge(reader, data, to17);
 				}
-				PlanetData planetData = (PlanetData)extensibleFieldResult;
+				PlanetData planetData = (PlanetData)data;
 				token = ProtoReader.StartSubItem(reader);
 				PlanetData planetData2 = ProtobufSerializer.ReadPlanetData(planetData, reader);
 				ProtoReader.EndSubItem(token, reader);
-				extensibleFieldResult = planetData2;
+				data = planetData2;
 				continue;
 			}
 			case 1800:
 			{
-				if (extensibleFieldResult != null && !(extensibleFieldResult is SkyBoxData))
+				if (data != null && !(data is SkyBoxData))
 				{
-					GameData from18 = extensibleFieldResult;
 					SkyBoxData to18 = new SkyBoxData();
 					ProtoReader.NoteObject(to18, reader);
-					extensibleFieldResult = (GameData)ProtoReader.Merge(reader, from18, to18);
+					data = (GameData)ProtoReader.Merge(reader, data, to18);
 				}
-				SkyBoxData skyBoxData = (SkyBoxData)extensibleFieldResult;
+				SkyBoxData skyBoxData = (SkyBoxData)data;
 				token = ProtoReader.StartSubItem(reader);
 				SkyBoxData skyBoxData2 = ProtobufSerializer.ReadSkyBoxData(skyBoxData, reader);
 				ProtoReader.EndSubItem(token, reader);
-				extensibleFieldResult = skyBoxData2;
+				data = skyBoxData2;
 				continue;
 			}
 			case 1900:
 			{
-				if (extensibleFieldResult != null && !(extensibleFieldResult is FxData))
+				if (data != null && !(data is FxData))
 				{
-					GameData from19 = extensibleFieldResult;
 					FxData to19 = new FxData();
 					ProtoReader.NoteObject(to19, reader);
-					extensibleFieldResult = (GameData)ProtoReader.Merge(reader, from19, to19);
+					data = (GameData)ProtoReader.Merge(reader, data, to19);
 				}
-				FxData fxData = (FxData)extensibleFieldResult;
+				FxData fxData = (FxData)data;
 				token = ProtoReader.StartSubItem(reader);
 				FxData fxData2 = ProtobufSerializer.ReadFxData(fxData, reader);
 				ProtoReader.EndSubItem(token, reader);
-				extensibleFieldResult = fxData2;
+				data = fxData2;
 				continue;
 			}
 			case 2000:
 			{
-				if (extensibleFieldResult != null && !(extensibleFieldResult is EnvironmentData))
+				if (data != null && !(data is EnvironmentData))
 				{
-					GameData from20 = extensibleFieldResult;
 					EnvironmentData to20 = new EnvironmentData();
 					ProtoReader.NoteObject(to20, reader);
-					extensibleFieldResult = (GameData)ProtoReader.Merge(reader, from20, to20);
+					data = (GameData)ProtoReader.Merge(reader, data, to20);
 				}
-				EnvironmentData environmentData = (EnvironmentData)extensibleFieldResult;
+				EnvironmentData environmentData = (EnvironmentData)data;
 				token = ProtoReader.StartSubItem(reader);
 				EnvironmentData environmentData2 = ProtobufSerializer.ReadEnvironmentData(environmentData, reader);
 				ProtoReader.EndSubItem(token, reader);
-				extensibleFieldResult = environmentData2;
+				data = environmentData2;
 				continue;
 			}
 			case 2100:
 			{
-				if (extensibleFieldResult != null && !(extensibleFieldResult is GachaData))
+				if (data != null && !(data is GachaData))
 				{
-					GameData from21 = extensibleFieldResult;
 					GachaData to21 = new GachaData();
 					ProtoReader.NoteObject(to21, reader);
-					extensibleFieldResult = (GameData)ProtoReader.Merge(reader, from21, to21);
+					data = (GameData)ProtoReader.Merge(reader, data, to21);
 				}
-				GachaData gachaData = (GachaData)extensibleFieldResult;
+				GachaData gachaData = (GachaData)data;
 				token = ProtoReader.StartSubItem(reader);
 				GachaData gachaData2 = ProtobufSerializer.ReadGachaData(gachaData, reader);
 				ProtoReader.EndSubItem(token, reader);
-				extensibleFieldResult = gachaData2;
+				data = gachaData2;
 				continue;
 			}
 			case 2200:
 			{
-				if (extensibleFieldResult != null && !(extensibleFieldResult is ProjectileData))
+				if (data != null && !(data is ProjectileData))
 				{
-					GameData from22 = extensibleFieldResult;
 					ProjectileData to22 = new ProjectileData();
 					ProtoReader.NoteObject(to22, reader);
-					extensibleFieldResult = (GameData)ProtoReader.Merge(reader, from22, to22);
+					data = (GameData)ProtoReader.Merge(reader, data, to22);
 				}
-				ProjectileData projectileData = (ProjectileData)extensibleFieldResult;
+				ProjectileData projectileData = (ProjectileData)data;
 				token = ProtoReader.StartSubItem(reader);
 				ProjectileData projectileData2 = ProtobufSerializer.ReadProjectileData(projectileData, reader);
 				ProtoReader.EndSubItem(token, reader);
-				extensibleFieldResult = projectileData2;
+				data = projectileData2;
 				continue;
 			}
 			case 2300:
 			{
-				if (extensibleFieldResult != null && !(extensibleFieldResult is ScriptData))
+				if (data != null && !(data is ScriptData))
 				{
-					GameData from23 = extensibleFieldResult;
 					ScriptData to23 = new ScriptData();
 					ProtoReader.NoteObject(to23, reader);
-					extensibleFieldResult = (GameData)ProtoReader.Merge(reader, from23, to23);
+					data = (GameData)ProtoReader.Merge(reader, data, to23);
 				}
-				ScriptData scriptData = (ScriptData)extensibleFieldResult;
+				ScriptData scriptData = (ScriptData)data;
 				token = ProtoReader.StartSubItem(reader);
 				ScriptData scriptData2 = ProtobufSerializer.ReadScriptData(scriptData, reader);
 				ProtoReader.EndSubItem(token, reader);
-				extensibleFieldResult = scriptData2;
+				data = scriptData2;
 				continue;
 			}
 			case 2400:
 			{
-				if (extensibleFieldResult != null && !(extensibleFieldResult is ElementData))
+				if (data != null && !(data is ElementData))
 				{
-					GameData from24 = extensibleFieldResult;
 					ElementData to24 = new ElementData();
 					ProtoReader.NoteObject(to24, reader);
-					extensibleFieldResult = (GameData)ProtoReader.Merge(reader, from24, to24);
+					data = (GameData)ProtoReader.Merge(reader, data, to24);
 				}
-				ElementData elementData = (ElementData)extensibleFieldResult;
+				ElementData elementData = (ElementData)data;
 				token = ProtoReader.StartSubItem(reader);
 				ElementData elementData2 = ProtobufSerializer.ReadElementData(elementData, reader);
 				ProtoReader.EndSubItem(token, reader);
-				extensibleFieldResult = elementData2;
+				data = elementData2;
 				continue;
 			}
 			case 2500:
 			{
-				if (extensibleFieldResult != null && !(extensibleFieldResult is FireInterfaceData))
+				if (data != null && !(data is FireInterfaceData))
 				{
-					GameData from25 = extensibleFieldResult;
 					FireInterfaceData to25 = new FireInterfaceData();
 					ProtoReader.NoteObject(to25, reader);
-					extensibleFieldResult = (GameData)ProtoReader.Merge(reader, from25, to25);
+					data = (GameData)ProtoReader.Merge(reader, data, to25);
 				}
-				FireInterfaceData fireInterfaceData = (FireInterfaceData)extensibleFieldResult;
+				FireInterfaceData fireInterfaceData = (FireInterfaceData)data;
 				token = ProtoReader.StartSubItem(reader);
 				FireInterfaceData fireInterfaceData2 = ProtobufSerializer.ReadFireInterfaceData(fireInterfaceData, reader);
 				ProtoReader.EndSubItem(token, reader);
-				extensibleFieldResult = fireInterfaceData2;
+				data = fireInterfaceData2;
 				continue;
 			}
 			case 2600:
 			{
-				if (extensibleFieldResult != null && !(extensibleFieldResult is PilotData))
+				if (data != null && !(data is PilotData))
 				{
-					GameData from26 = extensibleFieldResult;
 					PilotData to26 = new PilotData();
 					ProtoReader.NoteObject(to26, reader);
-					extensibleFieldResult = (GameData)ProtoReader.Merge(reader, from26, to26);
+					data = (GameData)ProtoReader.Merge(reader, data, to26);
 				}
-				PilotData pilotData = (PilotData)extensibleFieldResult;
+				PilotData pilotData = (PilotData)data;
 				token = ProtoReader.StartSubItem(reader);
 				PilotData pilotData2 = ProtobufSerializer.ReadPilotData(pilotData, reader);
 				ProtoReader.EndSubItem(token, reader);
-				extensibleFieldResult = pilotData2;
+				data = pilotData2;
 				continue;
 			}
 			case 2700:
 			{
-				if (extensibleFieldResult != null && !(extensibleFieldResult is DroneData))
+				if (data != null && !(data is DroneData))
 				{
-					GameData from27 = extensibleFieldResult;
 					DroneData to27 = new DroneData();
 					ProtoReader.NoteObject(to27, reader);
-					extensibleFieldResult = (GameData)ProtoReader.Merge(reader, from27, to27);
+					data = (GameData)ProtoReader.Merge(reader, data, to27);
 				}
-				DroneData droneData = (DroneData)extensibleFieldResult;
+				DroneData droneData = (DroneData)data;
 				token = ProtoReader.StartSubItem(reader);
 				DroneData droneData2 = ProtobufSerializer.ReadDroneData(droneData, reader);
 				ProtoReader.EndSubItem(token, reader);
-				extensibleFieldResult = droneData2;
+				data = droneData2;
 				continue;
 			}
 			case 2800:
 			{
-				if (extensibleFieldResult != null && !(extensibleFieldResult is SpawnInterface))
+				if (data != null && !(data is SpawnInterface))
 				{
-					GameData from28 = extensibleFieldResult;
 					SpawnInterface to28 = new SpawnInterface();
 					ProtoReader.NoteObject(to28, reader);
-					extensibleFieldResult = (GameData)ProtoReader.Merge(reader, from28, to28);
+					data = (GameData)ProtoReader.Merge(reader, data, to28);
 				}
-				SpawnInterface spawnInterface = (SpawnInterface)extensibleFieldResult;
+				SpawnInterface spawnInterface = (SpawnInterface)data;
 				token = ProtoReader.StartSubItem(reader);
 				SpawnInterface spawnInterface2 = ProtobufSerializer.ReadSpawnInterface(spawnInterface, reader);
 				ProtoReader.EndSubItem(token, reader);
-				extensibleFieldResult = spawnInterface2;
+				data = spawnInterface2;
 				continue;
 			}
 			case 2900:
 			{
-				if (extensibleFieldResult != null && !(extensibleFieldResult is ShotTypeData))
+				if (data != null && !(data is ShotTypeData))
 				{
-					GameData from29 = extensibleFieldResult;
 					ShotTypeData to29 = new ShotTypeData();
 					ProtoReader.NoteObject(to29, reader);
-					extensibleFieldResult = (GameData)ProtoReader.Merge(reader, from29, to29);
+					data = (GameData)ProtoReader.Merge(reader, data, to29);
 				}
-				ShotTypeData shotTypeData = (ShotTypeData)extensibleFieldResult;
+				ShotTypeData shotTypeData = (ShotTypeData)data;
 				token = ProtoReader.StartSubItem(reader);
 				ShotTypeData shotTypeData2 = ProtobufSerializer.ReadShotTypeData(shotTypeData, reader);
 				ProtoReader.EndSubItem(token, reader);
-				extensibleFieldResult = shotTypeData2;
+				data = shotTypeData2;
 				continue;
 			}
 			case 3000:
 			{
-				if (extensibleFieldResult != null && !(extensibleFieldResult is PlanetProgressionData))
+				if (data != null && !(data is PlanetProgressionData))
 				{
-					GameData from30 = extensibleFieldResult;
 					PlanetProgressionData to30 = new PlanetProgressionData();
 					ProtoReader.NoteObject(to30, reader);
-					extensibleFieldResult = (GameData)ProtoReader.Merge(reader, from30, to30);
+					data = (GameData)ProtoReader.Merge(reader, data, to30);
 				}
-				PlanetProgressionData planetProgressionData = (PlanetProgressionData)extensibleFieldResult;
+				PlanetProgressionData planetProgressionData = (PlanetProgressionData)data;
 				token = ProtoReader.StartSubItem(reader);
 				PlanetProgressionData planetProgressionData2 = ProtobufSerializer.ReadPlanetProgressionData(planetProgressionData, reader);
 				ProtoReader.EndSubItem(token, reader);
-				extensibleFieldResult = planetProgressionData2;
+				data = planetProgressionData2;
 				continue;
 			}
 			case 3100:
 			{
-				if (extensibleFieldResult != null && !(extensibleFieldResult is MissionPlanetData))
+				if (data != null && !(data is MissionPlanetData))
 				{
-					GameData from31 = extensibleFieldResult;
 					MissionPlanetData to31 = new MissionPlanetData();
 					ProtoReader.NoteObject(to31, reader);
-					extensibleFieldResult = (GameData)ProtoReader.Merge(reader, from31, to31);
+					data = (GameData)ProtoReader.Merge(reader, data, to31);
 				}
-				MissionPlanetData missionPlanetData = (MissionPlanetData)extensibleFieldResult;
+				MissionPlanetData missionPlanetData = (MissionPlanetData)data;
 				token = ProtoReader.StartSubItem(reader);
 				MissionPlanetData missionPlanetData2 = ProtobufSerializer.ReadMissionPlanetData(missionPlanetData, reader);
 				ProtoReader.EndSubItem(token, reader);
-				extensibleFieldResult = missionPlanetData2;
+				data = missionPlanetData2;
 				continue;
 			}
 			case 3200:
 			{
-				if (extensibleFieldResult != null && !(extensibleFieldResult is MissionWaveData))
+				if (data != null && !(data is MissionWaveData))
 				{
-					GameData from32 = extensibleFieldResult;
 					MissionWaveData to32 = new MissionWaveData();
 					ProtoReader.NoteObject(to32, reader);
-					extensibleFieldResult = (GameData)ProtoReader.Merge(reader, from32, to32);
+					data = (GameData)ProtoReader.Merge(reader, data, to32);
 				}
-				MissionWaveData missionWaveData = (MissionWaveData)extensibleFieldResult;
+				MissionWaveData missionWaveData = (MissionWaveData)data;
 				token = ProtoReader.StartSubItem(reader);
 				MissionWaveData missionWaveData2 = ProtobufSerializer.ReadMissionWaveData(missionWaveData, reader);
 				ProtoReader.EndSubItem(token, reader);
-				extensibleFieldResult = missionWaveData2;
+				data = missionWaveData2;
 				continue;
 			}
 			case 3300:
 			{
-				if (extensibleFieldResult != null && !(extensibleFieldResult is PilotBossData))
+				if (data != null && !(data is PilotBossData))
 				{
-					GameData from33 = extensibleFieldResult;
 					PilotBossData to33 = new PilotBossData();
 					ProtoReader.NoteObject(to33, reader);
-					extensibleFieldResult = (GameData)ProtoReader.Merge(reader, from33, to33);
+					data = (GameData)ProtoReader.Merge(reader, data, to33);
 				}
-				PilotBossData pilotBossData = (PilotBossData)extensibleFieldResult;
+				PilotBossData pilotBossData = (PilotBossData)data;
 				token = ProtoReader.StartSubItem(reader);
 				PilotBossData pilotBossData2 = ProtobufSerializer.ReadPilotBossData(pilotBossData, reader);
 				ProtoReader.EndSubItem(token, reader);
-				extensibleFieldResult = pilotBossData2;
+				data = pilotBossData2;
 				continue;
 			}
 			case 3400:
 			{
-				if (extensibleFieldResult != null && !(extensibleFieldResult is XpTableData))
+				if (data != null && !(data is XpTableData))
 				{
-					GameData from34 = extensibleFieldResult;
 					XpTableData to34 = new XpTableData();
 					ProtoReader.NoteObject(to34, reader);
-					extensibleFieldResult = (GameData)ProtoReader.Merge(reader, from34, to34);
+					data = (GameData)ProtoReader.Merge(reader, data, to34);
 				}
-				XpTableData xpTableData = (XpTableData)extensibleFieldResult;
+				XpTableData xpTableData = (XpTableData)data;
 				token = ProtoReader.StartSubItem(reader);
 				XpTableData xpTableData2 = ProtobufSerializer.ReadXpTableData(xpTableData, reader);
 				ProtoReader.EndSubItem(token, reader);
-				extensibleFieldResult = xpTableData2;
+				data = xpTableData2;
 				continue;
 			}
 			case 3500:
 			{
-				if (extensibleFieldResult != null && !(extensibleFieldResult is EvoRecipeData))
+				if (data != null && !(data is EvoRecipeData))
 				{
-					GameData from35 = extensibleFieldResult;
 					EvoRecipeData to35 = new EvoRecipeData();
 					ProtoReader.NoteObject(to35, reader);
-					extensibleFieldResult = (GameData)ProtoReader.Merge(reader, from35, to35);
+					data = (GameData)ProtoReader.Merge(reader, data, to35);
 				}
-				EvoRecipeData evoRecipeData = (EvoRecipeData)extensibleFieldResult;
+				EvoRecipeData evoRecipeData = (EvoRecipeData)data;
 				token = ProtoReader.StartSubItem(reader);
 				EvoRecipeData evoRecipeData2 = ProtobufSerializer.ReadEvoRecipeData(evoRecipeData, reader);
 				ProtoReader.EndSubItem(token, reader);
-				extensibleFieldResult = evoRecipeData2;
+				data = evoRecipeData2;
 				continue;
 			}
 			case 3600:
 			{
-				if (extensibleFieldResult != null && !(extensibleFieldResult is JobData))
+				if (data != null && !(data is JobData))
 				{
-					GameData from36 = extensibleFieldResult;
 					JobData to36 = new JobData();
 					ProtoReader.NoteObject(to36, reader);
-					extensibleFieldResult = (GameData)ProtoReader.Merge(reader, from36, to36);
+					data = (GameData)ProtoReader.Merge(reader, data, to36);
 				}
-				JobData jobData = (JobData)extensibleFieldResult;
+				JobData jobData = (JobData)data;
 				token = ProtoReader.StartSubItem(reader);
 				JobData jobData2 = ProtobufSerializer.ReadJobData(jobData, reader);
 				ProtoReader.EndSubItem(token, reader);
-				extensibleFieldResult = jobData2;
+				data = jobData2;
 				continue;
 			}
 			case 3700:
 			{
-				if (extensibleFieldResult != null && !(extensibleFieldResult is SoundData))
+				if (data != null && !(data is SoundData))
 				{
-					GameData from37 = extensibleFieldResult;
 					SoundData to37 = new SoundData();
 					ProtoReader.NoteObject(to37, reader);
-					extensibleFieldResult = (GameData)ProtoReader.Merge(reader, from37, to37);
+					data = (GameData)ProtoReader.Merge(reader, data, to37);
 				}
-				SoundData soundData = (SoundData)extensibleFieldResult;
+				SoundData soundData = (SoundData)data;
 				token = ProtoReader.StartSubItem(reader);
 				SoundData soundData2 = ProtobufSerializer.ReadSoundData(soundData, reader);
 				ProtoReader.EndSubItem(token, reader);
-				extensibleFieldResult = soundData2;
+				data = soundData2;
 				continue;
 			}
 			case 3800:
 			{
 				// Closed generic types are matched exactly here. A DropTableConditionsData with a
 				// different type argument does not pass the check and is replaced.
-				if (extensibleFieldResult != null && !(extensibleFieldResult is DropTableConditionsData<RangedRewardData>))
+				if (data != null && !(data is DropTableConditionsData<RangedRewardData>))
 				{
-					GameData from38 = extensibleFieldResult;
 					DropTableConditionsData<RangedRewardData> to38 = new DropTableConditionsData<RangedRewardData>();
 					ProtoReader.NoteObject(to38, reader);
-					extensibleFieldResult = (GameData)ProtoReader.Merge(reader, from38, to38);
+					data = (GameData)ProtoReader.Merge(reader, data, to38);
 				}
-				DropTableConditionsData<RangedRewardData> dropTableConditionsData = (DropTableConditionsData<RangedRewardData>)extensibleFieldResult;
+				DropTableConditionsData<RangedRewardData> dropTableConditionsData = (DropTableConditionsData<RangedRewardData>)data;
 				token = ProtoReader.StartSubItem(reader);
 				DropTableConditionsData<RangedRewardData> dropTableConditionsData2 = ProtobufSerializer.ReadDropTableConditionsData(dropTableConditionsData, reader);
 				ProtoReader.EndSubItem(token, reader);
-				extensibleFieldResult = dropTableConditionsData2;
+				data = dropTableConditionsData2;
 				continue;
 			}
 			case 3900:
@@ -683,77 +644,72 @@ public sealed partial class ProtobufSerializer : TypeModel
 				// The field number alone decides which closed type is built. An object already
 				// built for one of them fails the type check for the other and is merged into a
 				// new instance.
-				if (extensibleFieldResult != null && !(extensibleFieldResult is DropTableData<MissionContentGenerator>))
+				if (data != null && !(data is DropTableData<MissionContentGenerator>))
 				{
-					GameData from39 = extensibleFieldResult;
 					DropTableData<MissionContentGenerator> to39 = new DropTableData<MissionContentGenerator>();
 					ProtoReader.NoteObject(to39, reader);
-					extensibleFieldResult = (GameData)ProtoReader.Merge(reader, from39, to39);
+					data = (GameData)ProtoReader.Merge(reader, data, to39);
 				}
-				DropTableData<MissionContentGenerator> dropTableData = (DropTableData<MissionContentGenerator>)extensibleFieldResult;
+				DropTableData<MissionContentGenerator> dropTableData = (DropTableData<MissionContentGenerator>)data;
 				token = ProtoReader.StartSubItem(reader);
 				DropTableData<MissionContentGenerator> dropTableData2 = ProtobufSerializer.ReadDropTableDataOfMissionContentGenerator(dropTableData, reader);
 				ProtoReader.EndSubItem(token, reader);
-				extensibleFieldResult = dropTableData2;
+				data = dropTableData2;
 				continue;
 			}
 			case 4000:
 			{
-				if (extensibleFieldResult != null && !(extensibleFieldResult is DropTableData<MissionWaveGenerator>))
+				if (data != null && !(data is DropTableData<MissionWaveGenerator>))
 				{
-					GameData from40 = extensibleFieldResult;
 					DropTableData<MissionWaveGenerator> to40 = new DropTableData<MissionWaveGenerator>();
 					ProtoReader.NoteObject(to40, reader);
-					extensibleFieldResult = (GameData)ProtoReader.Merge(reader, from40, to40);
+					data = (GameData)ProtoReader.Merge(reader, data, to40);
 				}
-				DropTableData<MissionWaveGenerator> dropTableData3 = (DropTableData<MissionWaveGenerator>)extensibleFieldResult;
+				DropTableData<MissionWaveGenerator> dropTableData3 = (DropTableData<MissionWaveGenerator>)data;
 				token = ProtoReader.StartSubItem(reader);
 				// This call goes to the reader for the MissionWaveGenerator closed type. It is not
 				// the one used for field 3900.
 				DropTableData<MissionWaveGenerator> dropTableData4 = ProtobufSerializer.ReadDropTableDataOfMissionWaveGenerator(dropTableData3, reader);
 				ProtoReader.EndSubItem(token, reader);
-				extensibleFieldResult = dropTableData4;
+				data = dropTableData4;
 				continue;
 			}
 			case 4100:
 			{
-				if (extensibleFieldResult != null && !(extensibleFieldResult is ABTestingData))
+				if (data != null && !(data is ABTestingData))
 				{
-					GameData from41 = extensibleFieldResult;
 					ABTestingData to41 = new ABTestingData();
 					ProtoReader.NoteObject(to41, reader);
-					extensibleFieldResult = (GameData)ProtoReader.Merge(reader, from41, to41);
+					data = (GameData)ProtoReader.Merge(reader, data, to41);
 				}
-				ABTestingData abtestingData = (ABTestingData)extensibleFieldResult;
+				ABTestingData abtestingData = (ABTestingData)data;
 				token = ProtoReader.StartSubItem(reader);
 				ABTestingData abtestingData2 = ProtobufSerializer.ReadABTestingData(abtestingData, reader);
 				ProtoReader.EndSubItem(token, reader);
-				extensibleFieldResult = abtestingData2;
+				data = abtestingData2;
 				continue;
 			}
 			case 4200:
 			{
-				if (extensibleFieldResult != null && !(extensibleFieldResult is LocalizedStringData))
+				if (data != null && !(data is LocalizedStringData))
 				{
-					GameData from42 = extensibleFieldResult;
 					LocalizedStringData to42 = new LocalizedStringData();
 					ProtoReader.NoteObject(to42, reader);
-					extensibleFieldResult = (GameData)ProtoReader.Merge(reader, from42, to42);
+					data = (GameData)ProtoReader.Merge(reader, data, to42);
 				}
-				LocalizedStringData localizedStringData = (LocalizedStringData)extensibleFieldResult;
+				LocalizedStringData localizedStringData = (LocalizedStringData)data;
 				token = ProtoReader.StartSubItem(reader);
 				LocalizedStringData localizedStringData2 = ProtobufSerializer.ReadLocalizedStringData(localizedStringData, reader);
 				ProtoReader.EndSubItem(token, reader);
-				extensibleFieldResult = localizedStringData2;
+				data = localizedStringData2;
 				continue;
 			}
 			}
 			// Unknown field numbers fall out of the switch to here. They still require an existing
 			// instance, because there is nothing to create for an unrecognized subtype.
-			if (extensibleFieldResult == null)
+			if (data == null)
 			{
 				TypeModel.ThrowCannotCreateInstance(typeof(GameData));
-				extensibleFieldResult = null;
 			}
 			// SkipField consumes the unknown field's payload using its wire type. The next header
 			// read then starts at the right offset. Without it the loop would read the payload as
@@ -764,11 +720,10 @@ public sealed partial class ProtobufSerializer : TypeModel
 		// here with null when null was passed in. Since the base type is not created, that case
 		// throws rather than returning null. A caller that passes an existing instance gets that
 		// instance back, filled in or upgraded to a subtype.
-		if (extensibleFieldResult == null)
+		if (data == null)
 		{
 			TypeModel.ThrowCannotCreateInstance(typeof(GameData));
-			extensibleFieldResult = null;
 		}
-		return extensibleFieldResult;
+		return data;
 	}
 }
