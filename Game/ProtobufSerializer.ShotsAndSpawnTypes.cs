@@ -19,21 +19,18 @@ using Object = System.Object;
 				case 1: {
 						// The object is created lazily on the first field seen, so a message whose
 						// fields are all unknown still yields an instance via the default branch.
-						bool flag = s == null;
-						if (flag) {
-							StarLord.Data.SpawnTypeData prototypeSpawnTypeData = new StarLord.Data.SpawnTypeData();
+						if (s == null) {
+							s = new StarLord.Data.SpawnTypeData();
 							// NoteObject registers the new instance with the reader before its
 							// fields are filled, for the reader's reference tracking.
-							global::ProtoBuf.ProtoReader.NoteObject(prototypeSpawnTypeData, t);
-							s = prototypeSpawnTypeData;
+							global::ProtoBuf.ProtoReader.NoteObject(s, t);
 						}
 						List<StarLord.Data.SpawnTypeClass> spawnType = s.SpawnType;
 						List<StarLord.Data.SpawnTypeClass> list2;
 						// Appends to any list already on the object rather than replacing it, so
 						// merging into an existing instance keeps earlier entries.
 						List<StarLord.Data.SpawnTypeClass> list = list2 = spawnType;
-						bool flag2 = spawnType == null;
-						if (flag2) {
+						if (spawnType == null) {
 							list = new List<StarLord.Data.SpawnTypeClass>();
 						}
 						int fieldNumber = t.FieldNumber;
@@ -53,48 +50,39 @@ using Object = System.Object;
 						// The list is assigned back only when a new one was created; an existing
 						// list was filled in place and stays on the object.
 						list2 = ((list2 == list) ? null : list);
-						bool flag3 = list2 != null;
-						if (flag3) {
+						if (list2 != null) {
 							s.SpawnType = list2;
 						}
 						break;
 					}
 				case 2: {
-						bool flag4 = s == null;
-						if (flag4) {
-							StarLord.Data.SpawnTypeData prototypeSpawnTypeData2 = new StarLord.Data.SpawnTypeData();
-							global::ProtoBuf.ProtoReader.NoteObject(prototypeSpawnTypeData2, t);
-							s = prototypeSpawnTypeData2;
+						if (s == null) {
+							s = new StarLord.Data.SpawnTypeData();
+							global::ProtoBuf.ProtoReader.NoteObject(s, t);
 						}
 						s.ColorRef = t.ReadInt32();
 						break;
 					}
 				case 3: {
-						bool flag5 = s == null;
-						if (flag5) {
-							StarLord.Data.SpawnTypeData prototypeSpawnTypeData3 = new StarLord.Data.SpawnTypeData();
-							global::ProtoBuf.ProtoReader.NoteObject(prototypeSpawnTypeData3, t);
-							s = prototypeSpawnTypeData3;
+						if (s == null) {
+							s = new StarLord.Data.SpawnTypeData();
+							global::ProtoBuf.ProtoReader.NoteObject(s, t);
 						}
 						s.X = t.ReadSingle();
 						break;
 					}
 				case 4: {
-						bool flag6 = s == null;
-						if (flag6) {
-							StarLord.Data.SpawnTypeData prototypeSpawnTypeData4 = new StarLord.Data.SpawnTypeData();
-							global::ProtoBuf.ProtoReader.NoteObject(prototypeSpawnTypeData4, t);
-							s = prototypeSpawnTypeData4;
+						if (s == null) {
+							s = new StarLord.Data.SpawnTypeData();
+							global::ProtoBuf.ProtoReader.NoteObject(s, t);
 						}
 						s.Z = t.ReadSingle();
 						break;
 					}
 				default: {
-						bool flag7 = s == null;
-						if (flag7) {
-							StarLord.Data.SpawnTypeData prototypeSpawnTypeData5 = new StarLord.Data.SpawnTypeData();
-							global::ProtoBuf.ProtoReader.NoteObject(prototypeSpawnTypeData5, t);
-							s = prototypeSpawnTypeData5;
+						if (s == null) {
+							s = new StarLord.Data.SpawnTypeData();
+							global::ProtoBuf.ProtoReader.NoteObject(s, t);
 						}
 						// Skipping keeps the reader aligned on fields this reader does not know.
 						t.SkipField();
@@ -104,11 +92,9 @@ using Object = System.Object;
 			}
 			// An empty message (no fields at all) still returns a new default instance, never
 			// null.
-			bool flag8 = s == null;
-			if (flag8) {
-				StarLord.Data.SpawnTypeData prototypeSpawnTypeData6 = new StarLord.Data.SpawnTypeData();
-				global::ProtoBuf.ProtoReader.NoteObject(prototypeSpawnTypeData6, t);
-				s = prototypeSpawnTypeData6;
+			if (s == null) {
+				s = new StarLord.Data.SpawnTypeData();
+				global::ProtoBuf.ProtoReader.NoteObject(s, t);
 			}
 			return s;
 		}
@@ -117,8 +103,7 @@ using Object = System.Object;
 		/// derived type throws rather than being written with lost data.
 		/// </summary>
 		private static void WriteSpawnTypeClass(StarLord.Data.SpawnTypeClass s, global::ProtoBuf.ProtoWriter t) {
-			bool flag = s.GetType() != typeof(StarLord.Data.SpawnTypeClass);
-			if (flag) {
+			if (s.GetType() != typeof(StarLord.Data.SpawnTypeClass)) {
 				TypeModel.ThrowUnexpectedSubtype(typeof(StarLord.Data.SpawnTypeClass), s.GetType());
 			}
 			StarLord.Data.SpawnType spawnType = s.SpawnType;
@@ -135,30 +120,24 @@ using Object = System.Object;
 			int num;
 			while ((num = t.ReadFieldHeader()) > 0) {
 				if (num != 1) {
-					bool flag = s == null;
-					if (flag) {
-						StarLord.Data.SpawnTypeClass prototypeSpawnTypeClass = new StarLord.Data.SpawnTypeClass();
-						global::ProtoBuf.ProtoReader.NoteObject(prototypeSpawnTypeClass, t);
-						s = prototypeSpawnTypeClass;
+					if (s == null) {
+						s = new StarLord.Data.SpawnTypeClass();
+						global::ProtoBuf.ProtoReader.NoteObject(s, t);
 					}
 					t.SkipField();
 				}
 				else {
-					bool flag2 = s == null;
-					if (flag2) {
-						StarLord.Data.SpawnTypeClass prototypeSpawnTypeClass2 = new StarLord.Data.SpawnTypeClass();
-						global::ProtoBuf.ProtoReader.NoteObject(prototypeSpawnTypeClass2, t);
-						s = prototypeSpawnTypeClass2;
+					if (s == null) {
+						s = new StarLord.Data.SpawnTypeClass();
+						global::ProtoBuf.ProtoReader.NoteObject(s, t);
 					}
 					StarLord.Data.SpawnType spawnType = (StarLord.Data.SpawnType)t.ReadInt32();
 					s.SpawnType = spawnType;
 				}
 			}
-			bool flag3 = s == null;
-			if (flag3) {
-				StarLord.Data.SpawnTypeClass prototypeSpawnTypeClass3 = new StarLord.Data.SpawnTypeClass();
-				global::ProtoBuf.ProtoReader.NoteObject(prototypeSpawnTypeClass3, t);
-				s = prototypeSpawnTypeClass3;
+			if (s == null) {
+				s = new StarLord.Data.SpawnTypeClass();
+				global::ProtoBuf.ProtoReader.NoteObject(s, t);
 			}
 			return s;
 		}
@@ -168,8 +147,7 @@ using Object = System.Object;
 		/// or null list.
 		/// </summary>
 		private static void WriteShotTypeData(StarLord.Data.ShotTypeData s, global::ProtoBuf.ProtoWriter t) {
-			bool flag = s.GetType() != typeof(StarLord.Data.ShotTypeData);
-			if (flag) {
+			if (s.GetType() != typeof(StarLord.Data.ShotTypeData)) {
 				TypeModel.ThrowUnexpectedSubtype(typeof(StarLord.Data.ShotTypeData), s.GetType());
 			}
 			int level = s.Level;
@@ -177,8 +155,7 @@ using Object = System.Object;
 			// Level is always written, even when zero.
 			global::ProtoBuf.ProtoWriter.WriteInt32(level, t);
 			List<StarLord.Data.ShotData> shot = s.Shot;
-			bool flag2 = shot != null;
-			if (flag2) {
+			if (shot != null) {
 				// Entries are written in list order; the reader appends them in the same order.
 				foreach (ShotData shotData in shot) {
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, t);
@@ -197,27 +174,22 @@ using Object = System.Object;
 			while ((num = t.ReadFieldHeader()) > 0) {
 				switch (num) {
 				case 1: {
-						bool flag = s == null;
-						if (flag) {
-							StarLord.Data.ShotTypeData prototypeShotTypeData = new StarLord.Data.ShotTypeData();
-							global::ProtoBuf.ProtoReader.NoteObject(prototypeShotTypeData, t);
-							s = prototypeShotTypeData;
+						if (s == null) {
+							s = new StarLord.Data.ShotTypeData();
+							global::ProtoBuf.ProtoReader.NoteObject(s, t);
 						}
 						s.Level = t.ReadInt32();
 						break;
 					}
 				case 2: {
-						bool flag2 = s == null;
-						if (flag2) {
-							StarLord.Data.ShotTypeData prototypeShotTypeData2 = new StarLord.Data.ShotTypeData();
-							global::ProtoBuf.ProtoReader.NoteObject(prototypeShotTypeData2, t);
-							s = prototypeShotTypeData2;
+						if (s == null) {
+							s = new StarLord.Data.ShotTypeData();
+							global::ProtoBuf.ProtoReader.NoteObject(s, t);
 						}
 						List<StarLord.Data.ShotData> shot = s.Shot;
 						List<StarLord.Data.ShotData> list2;
 						List<StarLord.Data.ShotData> list = list2 = shot;
-						bool flag3 = shot == null;
-						if (flag3) {
+						if (shot == null) {
 							list = new List<StarLord.Data.ShotData>();
 						}
 						int fieldNumber = t.FieldNumber;
@@ -230,30 +202,25 @@ using Object = System.Object;
 						}
 						while (t.TryReadFieldHeader(fieldNumber));
 						list2 = ((list2 == list) ? null : list);
-						bool flag4 = list2 != null;
-						if (flag4) {
+						if (list2 != null) {
 							s.Shot = list2;
 						}
 						break;
 					}
 				default:
 				{
-						bool flag5 = s == null;
-						if (flag5) {
-							StarLord.Data.ShotTypeData prototypeShotTypeData3 = new StarLord.Data.ShotTypeData();
-							global::ProtoBuf.ProtoReader.NoteObject(prototypeShotTypeData3, t);
-							s = prototypeShotTypeData3;
+						if (s == null) {
+							s = new StarLord.Data.ShotTypeData();
+							global::ProtoBuf.ProtoReader.NoteObject(s, t);
 						}
 						t.SkipField();
 						break;
 					}
 				}
 			}
-			bool flag6 = s == null;
-			if (flag6) {
-				StarLord.Data.ShotTypeData prototypeShotTypeData4 = new StarLord.Data.ShotTypeData();
-				global::ProtoBuf.ProtoReader.NoteObject(prototypeShotTypeData4, t);
-				s = prototypeShotTypeData4;
+			if (s == null) {
+				s = new StarLord.Data.ShotTypeData();
+				global::ProtoBuf.ProtoReader.NoteObject(s, t);
 			}
 			return s;
 		}
@@ -262,13 +229,11 @@ using Object = System.Object;
 		/// floats and FireStyle are always written.
 		/// </summary>
 		private static void WriteShotData(StarLord.Data.ShotData s, global::ProtoBuf.ProtoWriter t) {
-			bool flag = s.GetType() != typeof(StarLord.Data.ShotData);
-			if (flag) {
+			if (s.GetType() != typeof(StarLord.Data.ShotData)) {
 				TypeModel.ThrowUnexpectedSubtype(typeof(StarLord.Data.ShotData), s.GetType());
 			}
 			object obj = s.FireInterface;
-			bool flag2 = obj != null;
-			if (flag2) {
+			if (obj != null) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, t);
 				SubItemToken subItemToken = global::ProtoBuf.ProtoWriter.StartSubItem(obj, t);
 				// The wire value comes from the FireInterfaceData handler; the cast throws if
@@ -298,8 +263,7 @@ using Object = System.Object;
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, t);
 			}
 			object obj2 = s.Projectile;
-			bool flag3 = obj2 != null;
-			if (flag3) {
+			if (obj2 != null) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, t);
 				SubItemToken subItemToken2 = global::ProtoBuf.ProtoWriter.StartSubItem(obj2, t);
 				WriteGameDataReference((SolvaRexData.GameDataReference<StarLord.Data.ProjectileData>)obj2, t);
@@ -317,24 +281,21 @@ using Object = System.Object;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Fixed32, t);
 			global::ProtoBuf.ProtoWriter.WriteSingle(skillRefill, t);
 			object obj3 = s.ControllerType;
-			bool flag4 = obj3 != null;
-			if (flag4) {
+			if (obj3 != null) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, t);
 				SubItemToken subItemToken3 = global::ProtoBuf.ProtoWriter.StartSubItem(obj3, t);
 				WriteSimpleBehaviourData((StarLord.Data.SimpleBehaviourData)obj3, t);
 				global::ProtoBuf.ProtoWriter.EndSubItem(subItemToken3, t);
 			}
 			object obj4 = s.CurveXAxis;
-			bool flag5 = obj4 != null;
-			if (flag5) {
+			if (obj4 != null) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, t);
 				SubItemToken subItemToken4 = global::ProtoBuf.ProtoWriter.StartSubItem(obj4, t);
 				WriteAnimationCurveData((StarLord.Data.AnimationCurveData)obj4, t);
 				global::ProtoBuf.ProtoWriter.EndSubItem(subItemToken4, t);
 			}
 			object obj5 = s.CurveZAxis;
-			bool flag6 = obj5 != null;
-			if (flag6) {
+			if (obj5 != null) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, t);
 				SubItemToken subItemToken5 = global::ProtoBuf.ProtoWriter.StartSubItem(obj5, t);
 				WriteAnimationCurveData((StarLord.Data.AnimationCurveData)obj5, t);
@@ -344,8 +305,7 @@ using Object = System.Object;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Fixed32, t);
 			global::ProtoBuf.ProtoWriter.WriteSingle(curveXScale, t);
 			object obj6 = s.CurveScale;
-			bool flag7 = obj6 != null;
-			if (flag7) {
+			if (obj6 != null) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.String, t);
 				SubItemToken subItemToken6 = global::ProtoBuf.ProtoWriter.StartSubItem(obj6, t);
 				WriteAnimationCurveData((StarLord.Data.AnimationCurveData)obj6, t);
@@ -364,11 +324,9 @@ using Object = System.Object;
 			while ((num = t.ReadFieldHeader()) > 0) {
 				switch (num) {
 				case 1: {
-						bool flag = s == null;
-						if (flag) {
-							StarLord.Data.ShotData prototypeShotData = new StarLord.Data.ShotData();
-							global::ProtoBuf.ProtoReader.NoteObject(prototypeShotData, t);
-							s = prototypeShotData;
+						if (s == null) {
+							s = new StarLord.Data.ShotData();
+							global::ProtoBuf.ProtoReader.NoteObject(s, t);
 						}
 						object obj = s.FireInterface;
 						SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(t);
@@ -377,18 +335,15 @@ using Object = System.Object;
 						object obj2 = ReadGameData((StarLord.Data.FireInterfaceData)obj, t);
 						global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, t);
 						StarLord.Data.FireInterfaceData fireInterfaceData = (StarLord.Data.FireInterfaceData)obj2;
-						bool flag2 = fireInterfaceData != null;
-						if (flag2) {
+						if (fireInterfaceData != null) {
 							s.FireInterface = fireInterfaceData;
 						}
 						break;
 					}
 				case 2: {
-						bool flag3 = s == null;
-						if (flag3) {
-							StarLord.Data.ShotData prototypeShotData2 = new StarLord.Data.ShotData();
-							global::ProtoBuf.ProtoReader.NoteObject(prototypeShotData2, t);
-							s = prototypeShotData2;
+						if (s == null) {
+							s = new StarLord.Data.ShotData();
+							global::ProtoBuf.ProtoReader.NoteObject(s, t);
 						}
 						int num2 = t.ReadInt32();
 						StarLord.Data.FireStyle fireStyle2 = fireStyle;
@@ -415,11 +370,9 @@ using Object = System.Object;
 						break;
 					}
 				case 3: {
-						bool flag4 = s == null;
-						if (flag4) {
-							StarLord.Data.ShotData prototypeShotData3 = new StarLord.Data.ShotData();
-							global::ProtoBuf.ProtoReader.NoteObject(prototypeShotData3, t);
-							s = prototypeShotData3;
+						if (s == null) {
+							s = new StarLord.Data.ShotData();
+							global::ProtoBuf.ProtoReader.NoteObject(s, t);
 						}
 						object obj = s.Projectile;
 						SubItemToken subItemToken2 = global::ProtoBuf.ProtoReader.StartSubItem(t);
@@ -428,145 +381,120 @@ using Object = System.Object;
 						object obj3 = ReadGameDataReference((SolvaRexData.GameDataReference<StarLord.Data.ProjectileData>)obj, t);
 						global::ProtoBuf.ProtoReader.EndSubItem(subItemToken2, t);
 						SolvaRexData.GameDataReference<StarLord.Data.ProjectileData> gameDataReference = (SolvaRexData.GameDataReference<StarLord.Data.ProjectileData>)obj3;
-						bool flag5 = gameDataReference != null;
-						if (flag5) {
+						if (gameDataReference != null) {
 							s.Projectile = gameDataReference;
 						}
 						break;
 					}
 				case 4: {
-						bool flag6 = s == null;
-						if (flag6) {
-							StarLord.Data.ShotData prototypeShotData4 = new StarLord.Data.ShotData();
-							global::ProtoBuf.ProtoReader.NoteObject(prototypeShotData4, t);
-							s = prototypeShotData4;
+						if (s == null) {
+							s = new StarLord.Data.ShotData();
+							global::ProtoBuf.ProtoReader.NoteObject(s, t);
 						}
 						s.DamageRatio = t.ReadSingle();
 						break;
 					}
 				case 5: {
-						bool flag7 = s == null;
-						if (flag7) {
-							StarLord.Data.ShotData prototypeShotData5 = new StarLord.Data.ShotData();
-							global::ProtoBuf.ProtoReader.NoteObject(prototypeShotData5, t);
-							s = prototypeShotData5;
+						if (s == null) {
+							s = new StarLord.Data.ShotData();
+							global::ProtoBuf.ProtoReader.NoteObject(s, t);
 						}
 						s.FireRate = t.ReadSingle();
 						break;
 					}
 				case 6: {
-						bool flag8 = s == null;
-						if (flag8) {
-							StarLord.Data.ShotData prototypeShotData6 = new StarLord.Data.ShotData();
-							global::ProtoBuf.ProtoReader.NoteObject(prototypeShotData6, t);
-							s = prototypeShotData6;
+						if (s == null) {
+							s = new StarLord.Data.ShotData();
+							global::ProtoBuf.ProtoReader.NoteObject(s, t);
 						}
 						s.SkillRefill = t.ReadSingle();
 						break;
 					}
 				case 7: {
-						bool flag9 = s == null;
-						if (flag9) {
-							StarLord.Data.ShotData prototypeShotData7 = new StarLord.Data.ShotData();
-							global::ProtoBuf.ProtoReader.NoteObject(prototypeShotData7, t);
-							s = prototypeShotData7;
+						if (s == null) {
+							s = new StarLord.Data.ShotData();
+							global::ProtoBuf.ProtoReader.NoteObject(s, t);
 						}
 						object obj = s.ControllerType;
 						SubItemToken subItemToken3 = global::ProtoBuf.ProtoReader.StartSubItem(t);
 						StarLord.Data.SimpleBehaviourData simpleBehaviourData = ReadSimpleBehaviourData((StarLord.Data.SimpleBehaviourData)obj, t);
 						global::ProtoBuf.ProtoReader.EndSubItem(subItemToken3, t);
 						StarLord.Data.SimpleBehaviourData simpleBehaviourData2 = simpleBehaviourData;
-						bool flag10 = simpleBehaviourData2 != null;
-						if (flag10) {
+						if (simpleBehaviourData2 != null) {
 							s.ControllerType = simpleBehaviourData2;
 						}
 						break;
 					}
 				case 8: {
-						bool flag11 = s == null;
-						if (flag11) {
-							StarLord.Data.ShotData prototypeShotData8 = new StarLord.Data.ShotData();
-							global::ProtoBuf.ProtoReader.NoteObject(prototypeShotData8, t);
-							s = prototypeShotData8;
+						if (s == null) {
+							s = new StarLord.Data.ShotData();
+							global::ProtoBuf.ProtoReader.NoteObject(s, t);
 						}
 						object obj = s.CurveXAxis;
 						SubItemToken subItemToken4 = global::ProtoBuf.ProtoReader.StartSubItem(t);
 						StarLord.Data.AnimationCurveData animationCurveData = ReadAnimationCurveData((StarLord.Data.AnimationCurveData)obj, t);
 						global::ProtoBuf.ProtoReader.EndSubItem(subItemToken4, t);
 						StarLord.Data.AnimationCurveData animationCurveData2 = animationCurveData;
-						bool flag12 = animationCurveData2 != null;
-						if (flag12) {
+						if (animationCurveData2 != null) {
 							s.CurveXAxis = animationCurveData2;
 						}
 						break;
 					}
 				case 9:
 				{
-					bool flag13 = s == null;
-					if (flag13) {
-						StarLord.Data.ShotData prototypeShotData9 = new StarLord.Data.ShotData();
-						global::ProtoBuf.ProtoReader.NoteObject(prototypeShotData9, t);
-						s = prototypeShotData9;
+					if (s == null) {
+						s = new StarLord.Data.ShotData();
+						global::ProtoBuf.ProtoReader.NoteObject(s, t);
 					}
 					object obj = s.CurveZAxis;
 					SubItemToken subItemToken5 = global::ProtoBuf.ProtoReader.StartSubItem(t);
 					StarLord.Data.AnimationCurveData animationCurveData3 = ReadAnimationCurveData((StarLord.Data.AnimationCurveData)obj, t);
 					global::ProtoBuf.ProtoReader.EndSubItem(subItemToken5, t);
 					StarLord.Data.AnimationCurveData animationCurveData4 = animationCurveData3;
-					bool flag14 = animationCurveData4 != null;
-					if (flag14) {
+					if (animationCurveData4 != null) {
 						s.CurveZAxis = animationCurveData4;
 					}
 					break;
 				}
 				case 10:
 				{
-					bool flag15 = s == null;
-					if (flag15) {
-						StarLord.Data.ShotData prototypeShotData10 = new StarLord.Data.ShotData();
-						global::ProtoBuf.ProtoReader.NoteObject(prototypeShotData10, t);
-						s = prototypeShotData10;
+					if (s == null) {
+						s = new StarLord.Data.ShotData();
+						global::ProtoBuf.ProtoReader.NoteObject(s, t);
 					}
 					s.CurveXScale = t.ReadSingle();
 					break;
 				}
 				case 11:
 				{
-					bool flag16 = s == null;
-					if (flag16) {
-						StarLord.Data.ShotData prototypeShotData11 = new StarLord.Data.ShotData();
-						global::ProtoBuf.ProtoReader.NoteObject(prototypeShotData11, t);
-						s = prototypeShotData11;
+					if (s == null) {
+						s = new StarLord.Data.ShotData();
+						global::ProtoBuf.ProtoReader.NoteObject(s, t);
 					}
 					object obj = s.CurveScale;
 					SubItemToken subItemToken6 = global::ProtoBuf.ProtoReader.StartSubItem(t);
 					StarLord.Data.AnimationCurveData animationCurveData5 = ReadAnimationCurveData((StarLord.Data.AnimationCurveData)obj, t);
 					global::ProtoBuf.ProtoReader.EndSubItem(subItemToken6, t);
 					StarLord.Data.AnimationCurveData animationCurveData6 = animationCurveData5;
-					bool flag17 = animationCurveData6 != null;
-					if (flag17) {
+					if (animationCurveData6 != null) {
 						s.CurveScale = animationCurveData6;
 					}
 					break;
 				}
 				default:
 				{
-					bool flag18 = s == null;
-					if (flag18) {
-						StarLord.Data.ShotData prototypeShotData12 = new StarLord.Data.ShotData();
-						global::ProtoBuf.ProtoReader.NoteObject(prototypeShotData12, t);
-						s = prototypeShotData12;
+					if (s == null) {
+						s = new StarLord.Data.ShotData();
+						global::ProtoBuf.ProtoReader.NoteObject(s, t);
 					}
 					t.SkipField();
 					break;
 				}
 				}
 			}
-			bool flag19 = s == null;
-			if (flag19) {
-				StarLord.Data.ShotData prototypeShotData13 = new StarLord.Data.ShotData();
-				global::ProtoBuf.ProtoReader.NoteObject(prototypeShotData13, t);
-				s = prototypeShotData13;
+			if (s == null) {
+				s = new StarLord.Data.ShotData();
+				global::ProtoBuf.ProtoReader.NoteObject(s, t);
 			}
 			return s;
 		}
@@ -575,13 +503,11 @@ using Object = System.Object;
 		/// then LoopMode as varint field 2.
 		/// </summary>
 		private static void WriteAnimationCurveData(StarLord.Data.AnimationCurveData s, global::ProtoBuf.ProtoWriter t) {
-			bool flag = s.GetType() != typeof(StarLord.Data.AnimationCurveData);
-			if (flag) {
+			if (s.GetType() != typeof(StarLord.Data.AnimationCurveData)) {
 				TypeModel.ThrowUnexpectedSubtype(typeof(StarLord.Data.AnimationCurveData), s.GetType());
 			}
 			List<StarLord.Data.KeyframeData> keyframes = s.Keyframes;
-			bool flag2 = keyframes != null;
-			if (flag2) {
+			if (keyframes != null) {
 				foreach (object obj in keyframes) {
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, t);
 					SubItemToken subItemToken = global::ProtoBuf.ProtoWriter.StartSubItem(obj, t);
@@ -624,17 +550,14 @@ using Object = System.Object;
 			while ((num = t.ReadFieldHeader()) > 0) {
 				switch (num) {
 				case 1: {
-						bool flag = s == null;
-						if (flag) {
-							StarLord.Data.AnimationCurveData prototypeAnimationCurveData = new StarLord.Data.AnimationCurveData();
-							global::ProtoBuf.ProtoReader.NoteObject(prototypeAnimationCurveData, t);
-							s = prototypeAnimationCurveData;
+						if (s == null) {
+							s = new StarLord.Data.AnimationCurveData();
+							global::ProtoBuf.ProtoReader.NoteObject(s, t);
 						}
 						List<StarLord.Data.KeyframeData> keyframes = s.Keyframes;
 						List<StarLord.Data.KeyframeData> list2;
 						List<StarLord.Data.KeyframeData> list = list2 = keyframes;
-						bool flag2 = keyframes == null;
-						if (flag2) {
+						if (keyframes == null) {
 							list = new List<StarLord.Data.KeyframeData>();
 						}
 						int fieldNumber = t.FieldNumber;
@@ -647,18 +570,15 @@ using Object = System.Object;
 						}
 						while (t.TryReadFieldHeader(fieldNumber));
 						list2 = ((list2 == list) ? null : list);
-						bool flag3 = list2 != null;
-						if (flag3) {
+						if (list2 != null) {
 							s.Keyframes = list2;
 						}
 						break;
 					}
 				case 2: {
-						bool flag4 = s == null;
-						if (flag4) {
-							StarLord.Data.AnimationCurveData prototypeAnimationCurveData2 = new StarLord.Data.AnimationCurveData();
-							global::ProtoBuf.ProtoReader.NoteObject(prototypeAnimationCurveData2, t);
-							s = prototypeAnimationCurveData2;
+						if (s == null) {
+							s = new StarLord.Data.AnimationCurveData();
+							global::ProtoBuf.ProtoReader.NoteObject(s, t);
 						}
 						int num2 = t.ReadInt32();
 						StarLord.Data.LoopMode loopMode2 = loopMode;
@@ -685,22 +605,18 @@ using Object = System.Object;
 					}
 				default:
 				{
-					bool flag5 = s == null;
-					if (flag5) {
-						StarLord.Data.AnimationCurveData prototypeAnimationCurveData3 = new StarLord.Data.AnimationCurveData();
-						global::ProtoBuf.ProtoReader.NoteObject(prototypeAnimationCurveData3, t);
-						s = prototypeAnimationCurveData3;
+					if (s == null) {
+						s = new StarLord.Data.AnimationCurveData();
+						global::ProtoBuf.ProtoReader.NoteObject(s, t);
 					}
 					t.SkipField();
 					break;
 				}
 				}
 			}
-			bool flag6 = s == null;
-			if (flag6) {
-				StarLord.Data.AnimationCurveData prototypeAnimationCurveData4 = new StarLord.Data.AnimationCurveData();
-				global::ProtoBuf.ProtoReader.NoteObject(prototypeAnimationCurveData4, t);
-				s = prototypeAnimationCurveData4;
+			if (s == null) {
+				s = new StarLord.Data.AnimationCurveData();
+				global::ProtoBuf.ProtoReader.NoteObject(s, t);
 			}
 			return s;
 		}
@@ -709,8 +625,7 @@ using Object = System.Object;
 		/// 3, Value 4; all four always appear, 20 bytes per keyframe body.
 		/// </summary>
 		private static void WriteKeyframeData(StarLord.Data.KeyframeData s, global::ProtoBuf.ProtoWriter t) {
-			bool flag = s.GetType() != typeof(StarLord.Data.KeyframeData);
-			if (flag) {
+			if (s.GetType() != typeof(StarLord.Data.KeyframeData)) {
 				TypeModel.ThrowUnexpectedSubtype(typeof(StarLord.Data.KeyframeData), s.GetType());
 			}
 			float inTangent = s.InTangent;
@@ -735,62 +650,50 @@ using Object = System.Object;
 			while ((num = t.ReadFieldHeader()) > 0) {
 				switch (num) {
 				case 1: {
-						bool flag = s == null;
-						if (flag) {
-							StarLord.Data.KeyframeData prototypeKeyframeData = new StarLord.Data.KeyframeData();
-							global::ProtoBuf.ProtoReader.NoteObject(prototypeKeyframeData, t);
-							s = prototypeKeyframeData;
+						if (s == null) {
+							s = new StarLord.Data.KeyframeData();
+							global::ProtoBuf.ProtoReader.NoteObject(s, t);
 						}
 						s.InTangent = t.ReadSingle();
 						break;
 					}
 				case 2: {
-						bool flag2 = s == null;
-						if (flag2) {
-							StarLord.Data.KeyframeData prototypeKeyframeData2 = new StarLord.Data.KeyframeData();
-							global::ProtoBuf.ProtoReader.NoteObject(prototypeKeyframeData2, t);
-							s = prototypeKeyframeData2;
+						if (s == null) {
+							s = new StarLord.Data.KeyframeData();
+							global::ProtoBuf.ProtoReader.NoteObject(s, t);
 						}
 						s.OutTangent = t.ReadSingle();
 						break;
 					}
 				case 3: {
-						bool flag3 = s == null;
-						if (flag3) {
-							StarLord.Data.KeyframeData prototypeKeyframeData3 = new StarLord.Data.KeyframeData();
-							global::ProtoBuf.ProtoReader.NoteObject(prototypeKeyframeData3, t);
-							s = prototypeKeyframeData3;
+						if (s == null) {
+							s = new StarLord.Data.KeyframeData();
+							global::ProtoBuf.ProtoReader.NoteObject(s, t);
 						}
 						s.Time = t.ReadSingle();
 						break;
 					}
 				case 4: {
-						bool flag4 = s == null;
-						if (flag4) {
-							StarLord.Data.KeyframeData prototypeKeyframeData4 = new StarLord.Data.KeyframeData();
-							global::ProtoBuf.ProtoReader.NoteObject(prototypeKeyframeData4, t);
-							s = prototypeKeyframeData4;
+						if (s == null) {
+							s = new StarLord.Data.KeyframeData();
+							global::ProtoBuf.ProtoReader.NoteObject(s, t);
 						}
 						s.Value = t.ReadSingle();
 						break;
 					}
 				default: {
-						bool flag5 = s == null;
-						if (flag5) {
-							StarLord.Data.KeyframeData prototypeKeyframeData5 = new StarLord.Data.KeyframeData();
-							global::ProtoBuf.ProtoReader.NoteObject(prototypeKeyframeData5, t);
-							s = prototypeKeyframeData5;
+						if (s == null) {
+							s = new StarLord.Data.KeyframeData();
+							global::ProtoBuf.ProtoReader.NoteObject(s, t);
 						}
 						t.SkipField();
 						break;
 					}
 				}
 			}
-			bool flag6 = s == null;
-			if (flag6) {
-				StarLord.Data.KeyframeData prototypeKeyframeData6 = new StarLord.Data.KeyframeData();
-				global::ProtoBuf.ProtoReader.NoteObject(prototypeKeyframeData6, t);
-				s = prototypeKeyframeData6;
+			if (s == null) {
+				s = new StarLord.Data.KeyframeData();
+				global::ProtoBuf.ProtoReader.NoteObject(s, t);
 			}
 			return s;
 		}
