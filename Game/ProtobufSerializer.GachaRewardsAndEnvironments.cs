@@ -43,9 +43,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (s == null)
 				{
-					global::StarLord.Data.EnvironmentData s21 = new global::StarLord.Data.EnvironmentData();
-					global::ProtoBuf.ProtoReader.NoteObject(s21, t);
-					s = s21;
+					s = new global::StarLord.Data.EnvironmentData();
+					global::ProtoBuf.ProtoReader.NoteObject(s, t);
 				}
 				global::System.String x = t.ReadString();
 				if (x != null)
@@ -57,9 +56,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (s == null)
 				{
-					global::StarLord.Data.EnvironmentData s22 = new global::StarLord.Data.EnvironmentData();
-					global::ProtoBuf.ProtoReader.NoteObject(s22, t);
-					s = s22;
+					s = new global::StarLord.Data.EnvironmentData();
+					global::ProtoBuf.ProtoReader.NoteObject(s, t);
 				}
 				global::System.String x = t.ReadString();
 				if (x != null)
@@ -71,9 +69,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (s == null)
 				{
-					global::StarLord.Data.EnvironmentData s23 = new global::StarLord.Data.EnvironmentData();
-					global::ProtoBuf.ProtoReader.NoteObject(s23, t);
-					s = s23;
+					s = new global::StarLord.Data.EnvironmentData();
+					global::ProtoBuf.ProtoReader.NoteObject(s, t);
 				}
 				global::StarLord.Data.DecorData value = s.DecorDesc;
 				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(t);
@@ -88,18 +85,16 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (s == null)
 				{
-					global::StarLord.Data.EnvironmentData s24 = new global::StarLord.Data.EnvironmentData();
-					global::ProtoBuf.ProtoReader.NoteObject(s24, t);
-					s = s24;
+					s = new global::StarLord.Data.EnvironmentData();
+					global::ProtoBuf.ProtoReader.NoteObject(s, t);
 				}
 				t.SkipField();
 			}
 		}
 		if (s == null)
 		{
-			global::StarLord.Data.EnvironmentData s25 = new global::StarLord.Data.EnvironmentData();
-			global::ProtoBuf.ProtoReader.NoteObject(s25, t);
-			s = s25;
+			s = new global::StarLord.Data.EnvironmentData();
+			global::ProtoBuf.ProtoReader.NoteObject(s, t);
 		}
 		return s;
 	}
@@ -170,9 +165,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (s == null)
 				{
-					global::StarLord.Data.DecorData s31 = new global::StarLord.Data.DecorData();
-					global::ProtoBuf.ProtoReader.NoteObject(s31, t);
-					s = s31;
+					s = new global::StarLord.Data.DecorData();
+					global::ProtoBuf.ProtoReader.NoteObject(s, t);
 				}
 				global::System.Collections.Generic.List<global::System.String> y = s.Decors;
 				global::System.Collections.Generic.List<global::System.String> x = y;
@@ -196,9 +190,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (s == null)
 				{
-					global::StarLord.Data.DecorData s32 = new global::StarLord.Data.DecorData();
-					global::ProtoBuf.ProtoReader.NoteObject(s32, t);
-					s = s32;
+					s = new global::StarLord.Data.DecorData();
+					global::ProtoBuf.ProtoReader.NoteObject(s, t);
 				}
 				global::System.Single value = t.ReadSingle();
 				s.Fov = value;
@@ -207,9 +200,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (s == null)
 				{
-					global::StarLord.Data.DecorData s33 = new global::StarLord.Data.DecorData();
-					global::ProtoBuf.ProtoReader.NoteObject(s33, t);
-					s = s33;
+					s = new global::StarLord.Data.DecorData();
+					global::ProtoBuf.ProtoReader.NoteObject(s, t);
 				}
 				global::System.Single value = t.ReadSingle();
 				s.MinimumHorizonDistance = value;
@@ -218,9 +210,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (s == null)
 				{
-					global::StarLord.Data.DecorData s34 = new global::StarLord.Data.DecorData();
-					global::ProtoBuf.ProtoReader.NoteObject(s34, t);
-					s = s34;
+					s = new global::StarLord.Data.DecorData();
+					global::ProtoBuf.ProtoReader.NoteObject(s, t);
 				}
 				global::System.String x = t.ReadString();
 				if (x != null)
@@ -232,9 +223,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (s == null)
 				{
-					global::StarLord.Data.DecorData s35 = new global::StarLord.Data.DecorData();
-					global::ProtoBuf.ProtoReader.NoteObject(s35, t);
-					s = s35;
+					s = new global::StarLord.Data.DecorData();
+					global::ProtoBuf.ProtoReader.NoteObject(s, t);
 				}
 				bool value = t.ReadBoolean();
 				s.Fog = value;
@@ -243,9 +233,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (s == null)
 				{
-					global::StarLord.Data.DecorData s36 = new global::StarLord.Data.DecorData();
-					global::ProtoBuf.ProtoReader.NoteObject(s36, t);
-					s = s36;
+					s = new global::StarLord.Data.DecorData();
+					global::ProtoBuf.ProtoReader.NoteObject(s, t);
 				}
 				global::Framework.Data.Color4Data value = s.FogColor;
 				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(t);
@@ -260,9 +249,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (s == null)
 				{
-					global::StarLord.Data.DecorData s37 = new global::StarLord.Data.DecorData();
-					global::ProtoBuf.ProtoReader.NoteObject(s37, t);
-					s = s37;
+					s = new global::StarLord.Data.DecorData();
+					global::ProtoBuf.ProtoReader.NoteObject(s, t);
 				}
 				global::System.Single value = t.ReadSingle();
 				s.Density = value;
@@ -271,9 +259,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (s == null)
 				{
-					global::StarLord.Data.DecorData s38 = new global::StarLord.Data.DecorData();
-					global::ProtoBuf.ProtoReader.NoteObject(s38, t);
-					s = s38;
+					s = new global::StarLord.Data.DecorData();
+					global::ProtoBuf.ProtoReader.NoteObject(s, t);
 				}
 				global::System.Single value = t.ReadSingle();
 				s.TileSpeed = value;
@@ -282,18 +269,16 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (s == null)
 				{
-					global::StarLord.Data.DecorData s39 = new global::StarLord.Data.DecorData();
-					global::ProtoBuf.ProtoReader.NoteObject(s39, t);
-					s = s39;
+					s = new global::StarLord.Data.DecorData();
+					global::ProtoBuf.ProtoReader.NoteObject(s, t);
 				}
 				t.SkipField();
 			}
 		}
 		if (s == null)
 		{
-			global::StarLord.Data.DecorData s40 = new global::StarLord.Data.DecorData();
-			global::ProtoBuf.ProtoReader.NoteObject(s40, t);
-			s = s40;
+			s = new global::StarLord.Data.DecorData();
+			global::ProtoBuf.ProtoReader.NoteObject(s, t);
 		}
 		return s;
 	}
@@ -359,9 +344,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (s == null)
 				{
-					global::StarLord.Data.RewardData s41 = new global::StarLord.Data.RewardData();
-					global::ProtoBuf.ProtoReader.NoteObject(s41, t);
-					s = s41;
+					s = new global::StarLord.Data.RewardData();
+					global::ProtoBuf.ProtoReader.NoteObject(s, t);
 				}
 				int x = t.ReadInt32();
 				switch (x)
@@ -404,9 +388,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (s == null)
 				{
-					global::StarLord.Data.RewardData s43 = new global::StarLord.Data.RewardData();
-					global::ProtoBuf.ProtoReader.NoteObject(s43, t);
-					s = s43;
+					s = new global::StarLord.Data.RewardData();
+					global::ProtoBuf.ProtoReader.NoteObject(s, t);
 				}
 				int value = t.ReadInt32();
 				s.Quantity = value;
@@ -415,9 +398,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (s == null)
 				{
-					global::StarLord.Data.RewardData s44 = new global::StarLord.Data.RewardData();
-					global::ProtoBuf.ProtoReader.NoteObject(s44, t);
-					s = s44;
+					s = new global::StarLord.Data.RewardData();
+					global::ProtoBuf.ProtoReader.NoteObject(s, t);
 				}
 				global::System.String x = t.ReadString();
 				if (x != null)
@@ -429,18 +411,16 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (s == null)
 				{
-					global::StarLord.Data.RewardData s45 = new global::StarLord.Data.RewardData();
-					global::ProtoBuf.ProtoReader.NoteObject(s45, t);
-					s = s45;
+					s = new global::StarLord.Data.RewardData();
+					global::ProtoBuf.ProtoReader.NoteObject(s, t);
 				}
 				t.SkipField();
 			}
 		}
 		if (s == null)
 		{
-			global::StarLord.Data.RewardData s46 = new global::StarLord.Data.RewardData();
-			global::ProtoBuf.ProtoReader.NoteObject(s46, t);
-			s = s46;
+			s = new global::StarLord.Data.RewardData();
+			global::ProtoBuf.ProtoReader.NoteObject(s, t);
 		}
 		return s;
 	}
@@ -509,9 +489,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (s == null)
 				{
-					global::StarLord.Data.RangedRewardData s47 = new global::StarLord.Data.RangedRewardData();
-					global::ProtoBuf.ProtoReader.NoteObject(s47, t);
-					s = s47;
+					s = new global::StarLord.Data.RangedRewardData();
+					global::ProtoBuf.ProtoReader.NoteObject(s, t);
 				}
 				int x = t.ReadInt32();
 				switch (x)
@@ -554,9 +533,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (s == null)
 				{
-					global::StarLord.Data.RangedRewardData s49 = new global::StarLord.Data.RangedRewardData();
-					global::ProtoBuf.ProtoReader.NoteObject(s49, t);
-					s = s49;
+					s = new global::StarLord.Data.RangedRewardData();
+					global::ProtoBuf.ProtoReader.NoteObject(s, t);
 				}
 				int value = t.ReadInt32();
 				s.QuantityMin = value;
@@ -565,9 +543,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (s == null)
 				{
-					global::StarLord.Data.RangedRewardData s50 = new global::StarLord.Data.RangedRewardData();
-					global::ProtoBuf.ProtoReader.NoteObject(s50, t);
-					s = s50;
+					s = new global::StarLord.Data.RangedRewardData();
+					global::ProtoBuf.ProtoReader.NoteObject(s, t);
 				}
 				int value = t.ReadInt32();
 				s.QuantityMax = value;
@@ -576,9 +553,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (s == null)
 				{
-					global::StarLord.Data.RangedRewardData s51 = new global::StarLord.Data.RangedRewardData();
-					global::ProtoBuf.ProtoReader.NoteObject(s51, t);
-					s = s51;
+					s = new global::StarLord.Data.RangedRewardData();
+					global::ProtoBuf.ProtoReader.NoteObject(s, t);
 				}
 				global::System.String x = t.ReadString();
 				if (x != null)
@@ -590,18 +566,16 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (s == null)
 				{
-					global::StarLord.Data.RangedRewardData s52 = new global::StarLord.Data.RangedRewardData();
-					global::ProtoBuf.ProtoReader.NoteObject(s52, t);
-					s = s52;
+					s = new global::StarLord.Data.RangedRewardData();
+					global::ProtoBuf.ProtoReader.NoteObject(s, t);
 				}
 				t.SkipField();
 			}
 		}
 		if (s == null)
 		{
-			global::StarLord.Data.RangedRewardData s53 = new global::StarLord.Data.RangedRewardData();
-			global::ProtoBuf.ProtoReader.NoteObject(s53, t);
-			s = s53;
+			s = new global::StarLord.Data.RangedRewardData();
+			global::ProtoBuf.ProtoReader.NoteObject(s, t);
 		}
 		return s;
 	}
@@ -671,9 +645,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (s == null)
 				{
-					global::StarLord.Data.GachaData s54 = new global::StarLord.Data.GachaData();
-					global::ProtoBuf.ProtoReader.NoteObject(s54, t);
-					s = s54;
+					s = new global::StarLord.Data.GachaData();
+					global::ProtoBuf.ProtoReader.NoteObject(s, t);
 				}
 				global::System.String x = t.ReadString();
 				if (x != null)
@@ -685,9 +658,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (s == null)
 				{
-					global::StarLord.Data.GachaData s55 = new global::StarLord.Data.GachaData();
-					global::ProtoBuf.ProtoReader.NoteObject(s55, t);
-					s = s55;
+					s = new global::StarLord.Data.GachaData();
+					global::ProtoBuf.ProtoReader.NoteObject(s, t);
 				}
 				global::System.String x = t.ReadString();
 				if (x != null)
@@ -699,9 +671,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (s == null)
 				{
-					global::StarLord.Data.GachaData s56 = new global::StarLord.Data.GachaData();
-					global::ProtoBuf.ProtoReader.NoteObject(s56, t);
-					s = s56;
+					s = new global::StarLord.Data.GachaData();
+					global::ProtoBuf.ProtoReader.NoteObject(s, t);
 				}
 				global::StarLord.Data.RewardData value = s.Price;
 				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(t);
@@ -716,9 +687,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (s == null)
 				{
-					global::StarLord.Data.GachaData s57 = new global::StarLord.Data.GachaData();
-					global::ProtoBuf.ProtoReader.NoteObject(s57, t);
-					s = s57;
+					s = new global::StarLord.Data.GachaData();
+					global::ProtoBuf.ProtoReader.NoteObject(s, t);
 				}
 				global::System.String x = t.ReadString();
 				if (x != null)
@@ -730,9 +700,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (s == null)
 				{
-					global::StarLord.Data.GachaData s58 = new global::StarLord.Data.GachaData();
-					global::ProtoBuf.ProtoReader.NoteObject(s58, t);
-					s = s58;
+					s = new global::StarLord.Data.GachaData();
+					global::ProtoBuf.ProtoReader.NoteObject(s, t);
 				}
 				global::System.Collections.Generic.List<global::StarLord.Data.WeightedConditionalItem<global::StarLord.Data.GachaDropData>> y = s.DropTable;
 				global::System.Collections.Generic.List<global::StarLord.Data.WeightedConditionalItem<global::StarLord.Data.GachaDropData>> x = y;
@@ -760,18 +729,16 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (s == null)
 				{
-					global::StarLord.Data.GachaData s59 = new global::StarLord.Data.GachaData();
-					global::ProtoBuf.ProtoReader.NoteObject(s59, t);
-					s = s59;
+					s = new global::StarLord.Data.GachaData();
+					global::ProtoBuf.ProtoReader.NoteObject(s, t);
 				}
 				t.SkipField();
 			}
 		}
 		if (s == null)
 		{
-			global::StarLord.Data.GachaData s60 = new global::StarLord.Data.GachaData();
-			global::ProtoBuf.ProtoReader.NoteObject(s60, t);
-			s = s60;
+			s = new global::StarLord.Data.GachaData();
+			global::ProtoBuf.ProtoReader.NoteObject(s, t);
 		}
 		return s;
 	}
@@ -803,9 +770,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (s == null)
 				{
-					global::StarLord.Data.GachaDropData s61 = new global::StarLord.Data.GachaDropData();
-					global::ProtoBuf.ProtoReader.NoteObject(s61, t);
-					s = s61;
+					s = new global::StarLord.Data.GachaDropData();
+					global::ProtoBuf.ProtoReader.NoteObject(s, t);
 				}
 				global::SolvaRexData.GameDataReference<global::StarLord.Data.GachaContentData> value = s.ContentData;
 				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(t);
@@ -820,9 +786,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (s == null)
 				{
-					global::StarLord.Data.GachaDropData s63 = new global::StarLord.Data.GachaDropData();
-					global::ProtoBuf.ProtoReader.NoteObject(s63, t);
-					s = s63;
+					s = new global::StarLord.Data.GachaDropData();
+					global::ProtoBuf.ProtoReader.NoteObject(s, t);
 				}
 				int value = t.ReadInt32();
 				s.Quantity = value;
@@ -831,18 +796,16 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (s == null)
 				{
-					global::StarLord.Data.GachaDropData s64 = new global::StarLord.Data.GachaDropData();
-					global::ProtoBuf.ProtoReader.NoteObject(s64, t);
-					s = s64;
+					s = new global::StarLord.Data.GachaDropData();
+					global::ProtoBuf.ProtoReader.NoteObject(s, t);
 				}
 				t.SkipField();
 			}
 		}
 		if (s == null)
 		{
-			global::StarLord.Data.GachaDropData s65 = new global::StarLord.Data.GachaDropData();
-			global::ProtoBuf.ProtoReader.NoteObject(s65, t);
-			s = s65;
+			s = new global::StarLord.Data.GachaDropData();
+			global::ProtoBuf.ProtoReader.NoteObject(s, t);
 		}
 		return s;
 	}
@@ -862,18 +825,16 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (s == null)
 				{
-					global::StarLord.Data.GachaContentData s66 = new global::StarLord.Data.GachaContentData();
-					global::ProtoBuf.ProtoReader.NoteObject(s66, t);
-					s = s66;
+					s = new global::StarLord.Data.GachaContentData();
+					global::ProtoBuf.ProtoReader.NoteObject(s, t);
 				}
 				t.SkipField();
 			}
 		}
 		if (s == null)
 		{
-			global::StarLord.Data.GachaContentData s67 = new global::StarLord.Data.GachaContentData();
-			global::ProtoBuf.ProtoReader.NoteObject(s67, t);
-			s = s67;
+			s = new global::StarLord.Data.GachaContentData();
+			global::ProtoBuf.ProtoReader.NoteObject(s, t);
 		}
 		return s;
 	}
