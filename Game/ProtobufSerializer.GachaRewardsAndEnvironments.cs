@@ -137,9 +137,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, t);
 			global::ProtoBuf.ProtoWriter.WriteString(skyBox, t);
 		}
-		bool value0 = s.Fog;
+		bool fog = s.Fog;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, t);
-		global::ProtoBuf.ProtoWriter.WriteBoolean(value0, t);
+		global::ProtoBuf.ProtoWriter.WriteBoolean(fog, t);
 		global::Framework.Data.Color4Data fogColor = s.FogColor;
 		if (fogColor != null)
 		{
@@ -180,7 +180,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 					y.Add(t.ReadString());
 				}
 				while (t.TryReadFieldHeader(fieldNumber));
-				x = ((object)x == (object)y ? null : y);
+				x = (x == y ? null : y);
 				if (x != null)
 				{
 					s.Decors = x;
@@ -719,7 +719,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 					list.Add(value);
 				}
 				while (t.TryReadFieldHeader(fieldNumber));
-				x = ((object)x == (object)y ? null : y);
+				x = (x == y ? null : y);
 				if (x != null)
 				{
 					s.DropTable = x;
