@@ -275,9 +275,9 @@ using System.Collections.Generic;
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, t);
                     // The StartSubItem/EndSubItem pair wraps the nested write so its length prefix
                     // is filled in. The pair must stay balanced around exactly one nested write.
-                    ProtoBuf.SubItemToken value = ProtoBuf.ProtoWriter.StartSubItem(levelUpStage, t);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(levelUpStage, t);
                     ProtobufSerializer.WriteLevelUpStage(levelUpStage, t);
-                    ProtoBuf.ProtoWriter.EndSubItem(value, t);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, t);
                 }
             }
         }
@@ -372,9 +372,9 @@ using System.Collections.Generic;
             if (reward != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, t);
-                ProtoBuf.SubItemToken value = ProtoBuf.ProtoWriter.StartSubItem(reward, t);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(reward, t);
                 ProtobufSerializer.WriteRewardData(reward, t);
-                ProtoBuf.ProtoWriter.EndSubItem(value, t);
+                ProtoBuf.ProtoWriter.EndSubItem(token, t);
             }
         }
 
@@ -486,9 +486,9 @@ using System.Collections.Generic;
                 {
                     Framework.Data.Color4Data color4Data = list[i];
                     ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, t);
-                    ProtoBuf.SubItemToken value = ProtoBuf.ProtoWriter.StartSubItem(color4Data, t);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(color4Data, t);
                     ProtobufSerializer.WriteColor4Data(color4Data, t);
-                    ProtoBuf.ProtoWriter.EndSubItem(value, t);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, t);
                 }
             }
             List<StarLord.Data.CollectionLineData> lines = s.Lines;
@@ -499,12 +499,12 @@ using System.Collections.Generic;
                 {
                     StarLord.Data.CollectionLineData collectionLineData = list2[j];
                     ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, t);
-                    ProtoBuf.SubItemToken value = ProtoBuf.ProtoWriter.StartSubItem(collectionLineData, t);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(collectionLineData, t);
                     // Lines go through WriteGameData rather than WriteCollectionLineData, so the
                     // bytes of each entry follow whatever that method emits. The read side must
                     // stay matched, going through ReadGameData.
                     ProtobufSerializer.WriteGameData(collectionLineData, t);
-                    ProtoBuf.ProtoWriter.EndSubItem(value, t);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, t);
                 }
             }
         }
