@@ -27,17 +27,17 @@ public sealed partial class ProtobufSerializer:TypeModel
 			// field number. The loop keeps going while the next header repeats that number.
 			do
 			{
-				var __ep=global::ProtoBuf.ProtoReader.StartSubItem(t);
+				var token=global::ProtoBuf.ProtoReader.StartSubItem(t);
 				// Each element starts from null, so every list entry is a new object and is never
 				// shared with an existing one.
-				var __item=(WeightedConditionsItem<RangedRewardData>)(object)ReadWeightedItem((WeightedItem<RangedRewardData>)null,t);
-				global::ProtoBuf.ProtoReader.EndSubItem(__ep,t);
-				value.Add(__item);
+				var item=(WeightedConditionsItem<RangedRewardData>)ReadWeightedItem((WeightedItem<RangedRewardData>)null,t);
+				global::ProtoBuf.ProtoReader.EndSubItem(token,t);
+				value.Add(item);
 			} while(t.TryReadFieldHeader(fieldNumber));
 			// When Items already held a list, the elements were appended to it in place, so
 			// nothing is reassigned. Only a list created above is stored back. Reading into an
 			// existing instance therefore adds to its Items and does not replace them.
-			original=(object)original==(object)value?null:value;
+			original=original==value?null:value;
 			if(original!=null)
 				s.Items=original;
 		}
@@ -50,16 +50,16 @@ public sealed partial class ProtobufSerializer:TypeModel
 			// first so references point to it.
 			if(s!=null&&!(s is GachaContentData))
 			{
-				var __gacha=new GachaContentData();
-				global::ProtoBuf.ProtoReader.NoteObject(__gacha,t);
-				s=(DropTableConditionsData<RangedRewardData>)global::ProtoBuf.ProtoReader.Merge(t,s,__gacha);
+				var gacha=new GachaContentData();
+				global::ProtoBuf.ProtoReader.NoteObject(gacha,t);
+				s=(DropTableConditionsData<RangedRewardData>)global::ProtoBuf.ProtoReader.Merge(t,s,gacha);
 			}
-			var __ep=global::ProtoBuf.ProtoReader.StartSubItem(t);
+			var token=global::ProtoBuf.ProtoReader.StartSubItem(t);
 			// When s is still null here, ReadGachaContentData receives null and builds the
 			// instance itself. The base fields read afterwards then land on that subtype object.
-			var __r=ReadGachaContentData((GachaContentData)(object)s,t);
-			global::ProtoBuf.ProtoReader.EndSubItem(__ep,t);
-			s=__r;
+			var result=ReadGachaContentData((GachaContentData)s,t);
+			global::ProtoBuf.ProtoReader.EndSubItem(token,t);
+			s=result;
 			continue;
 		}
 		default:
@@ -90,15 +90,15 @@ public sealed partial class ProtobufSerializer:TypeModel
 		}
 		// Numeric fields are always written, even when zero. String and reference fields are
 		// omitted when null, and reading then leaves the target's current value in place.
-		var __f=s.Duration;
+		var duration=s.Duration;
 		// Fixed32 stores the float as 4 raw bytes, so 1.5f always takes 4 bytes after the header.
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2,global::ProtoBuf.WireType.Fixed32,t);
-		global::ProtoBuf.ProtoWriter.WriteSingle(__f,t);
-		var __i=s.MinimumNumber;
+		global::ProtoBuf.ProtoWriter.WriteSingle(duration,t);
+		var minimumNumber=s.MinimumNumber;
 		// Negative ints written as Variant take the full 10-byte varint form, for example -1.
 		// Small non-negative values such as 3 take 1 byte.
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3,global::ProtoBuf.WireType.Variant,t);
-		global::ProtoBuf.ProtoWriter.WriteInt32(__i,t);
+		global::ProtoBuf.ProtoWriter.WriteInt32(minimumNumber,t);
 		var str1=s.StandardHitParticles;
 		if(str1!=null)
 		{
@@ -111,15 +111,15 @@ public sealed partial class ProtobufSerializer:TypeModel
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5,global::ProtoBuf.WireType.String,t);
 			global::ProtoBuf.ProtoWriter.WriteString(str2,t);
 		}
-		var _=s.SFX;
-		if(_!=null)
+		var sfx=s.SFX;
+		if(sfx!=null)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6,global::ProtoBuf.WireType.String,t);
 			// Nested messages are written length-prefixed under the String wire type. The
 			// Start/End pair must surround the inner write so the length is patched correctly.
-			var __st=global::ProtoBuf.ProtoWriter.StartSubItem(_,t);
-			WriteGameDataReference(_,t);
-			global::ProtoBuf.ProtoWriter.EndSubItem(__st,t);
+			var token=global::ProtoBuf.ProtoWriter.StartSubItem(sfx,t);
+			WriteGameDataReference(sfx,t);
+			global::ProtoBuf.ProtoWriter.EndSubItem(token,t);
 		}
 		var str3=s.MuzzleVisual;
 		if(str3!=null)
@@ -185,11 +185,11 @@ public sealed partial class ProtobufSerializer:TypeModel
 			// The existing SFX reference is handed to the reader so it can be filled in place. The
 			// property is only reassigned when the reader returns a non-null value.
 			var original=s.SFX;
-			var __ep=global::ProtoBuf.ProtoReader.StartSubItem(t);
+			var token=global::ProtoBuf.ProtoReader.StartSubItem(t);
 			// The cast fails at run time if ReadGameDataReference returns a reference of another
 			// element type.
-			var value=(GameDataReference<SoundData>)(object)ReadGameDataReference(original,t);
-			global::ProtoBuf.ProtoReader.EndSubItem(__ep,t);
+			var value=(GameDataReference<SoundData>)ReadGameDataReference(original,t);
+			global::ProtoBuf.ProtoReader.EndSubItem(token,t);
 			if(value!=null)
 				s.SFX=value;
 		}
@@ -259,53 +259,52 @@ public sealed partial class ProtobufSerializer:TypeModel
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.String,t);
 			global::ProtoBuf.ProtoWriter.WriteString(str,t);
 		}
-		var _=s.CenterOffset;
-		if(_!=null)
+		var centerOffset=s.CenterOffset;
+		if(centerOffset!=null)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2,global::ProtoBuf.WireType.String,t);
-			var __st=global::ProtoBuf.ProtoWriter.StartSubItem(_,t);
-			WriteVector3Data(_,t);
-			global::ProtoBuf.ProtoWriter.EndSubItem(__st,t);
+			var token=global::ProtoBuf.ProtoWriter.StartSubItem(centerOffset,t);
+			WriteVector3Data(centerOffset,t);
+			global::ProtoBuf.ProtoWriter.EndSubItem(token,t);
 		}
-		var _1=s.ElementData;
-		if(_1!=null)
+		var elementData=s.ElementData;
+		if(elementData!=null)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3,global::ProtoBuf.WireType.String,t);
-			var __st=global::ProtoBuf.ProtoWriter.StartSubItem(_1,t);
-			WriteGameDataReference(_1,t);
-			global::ProtoBuf.ProtoWriter.EndSubItem(__st,t);
+			var token=global::ProtoBuf.ProtoWriter.StartSubItem(elementData,t);
+			WriteGameDataReference(elementData,t);
+			global::ProtoBuf.ProtoWriter.EndSubItem(token,t);
 		}
-		var __i=s.RankMax;
+		var rankMax=s.RankMax;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(4,global::ProtoBuf.WireType.Variant,t);
-		global::ProtoBuf.ProtoWriter.WriteInt32(__i,t);
-		var __i1=s.BaseAtk;
+		global::ProtoBuf.ProtoWriter.WriteInt32(rankMax,t);
+		var baseAtk=s.BaseAtk;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(5,global::ProtoBuf.WireType.Variant,t);
-		global::ProtoBuf.ProtoWriter.WriteInt32(__i1,t);
-		var __i2=s.AtkInc;
+		global::ProtoBuf.ProtoWriter.WriteInt32(baseAtk,t);
+		var atkInc=s.AtkInc;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(6,global::ProtoBuf.WireType.Variant,t);
-		global::ProtoBuf.ProtoWriter.WriteInt32(__i2,t);
-		var __i3=s.BaseHp;
+		global::ProtoBuf.ProtoWriter.WriteInt32(atkInc,t);
+		var baseHp=s.BaseHp;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(7,global::ProtoBuf.WireType.Variant,t);
-		global::ProtoBuf.ProtoWriter.WriteInt32(__i3,t);
-		var __i4=s.HpInc;
+		global::ProtoBuf.ProtoWriter.WriteInt32(baseHp,t);
+		var hpInc=s.HpInc;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(8,global::ProtoBuf.WireType.Variant,t);
-		global::ProtoBuf.ProtoWriter.WriteInt32(__i4,t);
+		global::ProtoBuf.ProtoWriter.WriteInt32(hpInc,t);
 		// Each entity type is written as its own field 9 entry, in list order. A null list writes
 		// nothing, so after reading, EntTypes keeps whatever the target already held.
 		var list=s.EntTypes;
 		if(list!=null)
 		{
-			var t1=list;
-			var enumerator=t1.GetEnumerator();
+			var enumerator=list.GetEnumerator();
 			try
 			{
 				while(enumerator.MoveNext())
 				{
 					var entityTypeData=enumerator.Current;
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(9,global::ProtoBuf.WireType.String,t);
-					var __st=global::ProtoBuf.ProtoWriter.StartSubItem(entityTypeData,t);
+					var token=global::ProtoBuf.ProtoWriter.StartSubItem(entityTypeData,t);
 					WriteEntityTypeData(entityTypeData,t);
-					global::ProtoBuf.ProtoWriter.EndSubItem(__st,t);
+					global::ProtoBuf.ProtoWriter.EndSubItem(token,t);
 				}
 			}
 			finally
@@ -333,12 +332,12 @@ public sealed partial class ProtobufSerializer:TypeModel
 		{
 			if(s==null)
 				global::ProtoBuf.ProtoReader.NoteObject(s=new BattleStats(),t);
-			var _=s.CenterOffset;
-			var __ep=global::ProtoBuf.ProtoReader.StartSubItem(t);
+			var original=s.CenterOffset;
+			var token=global::ProtoBuf.ProtoReader.StartSubItem(t);
 			// An existing CenterOffset is passed in to be updated, matching the way the other
 			// nested fields are read.
-			var value=ReadVector3Data(_,t);
-			global::ProtoBuf.ProtoReader.EndSubItem(__ep,t);
+			var value=ReadVector3Data(original,t);
+			global::ProtoBuf.ProtoReader.EndSubItem(token,t);
 			if(value!=null)
 				s.CenterOffset=value;
 		}
@@ -348,9 +347,9 @@ public sealed partial class ProtobufSerializer:TypeModel
 			if(s==null)
 				global::ProtoBuf.ProtoReader.NoteObject(s=new BattleStats(),t);
 			var original=s.ElementData;
-			var __ep=global::ProtoBuf.ProtoReader.StartSubItem(t);
-			var value=(GameDataReference<ElementData>)(object)ReadGameDataReference(original,t);
-			global::ProtoBuf.ProtoReader.EndSubItem(__ep,t);
+			var token=global::ProtoBuf.ProtoReader.StartSubItem(t);
+			var value=(GameDataReference<ElementData>)ReadGameDataReference(original,t);
+			global::ProtoBuf.ProtoReader.EndSubItem(token,t);
 			if(value!=null)
 				s.ElementData=value;
 		}
@@ -407,12 +406,12 @@ public sealed partial class ProtobufSerializer:TypeModel
 			var fieldNumber=t.FieldNumber;
 			do
 			{
-				var __ep=global::ProtoBuf.ProtoReader.StartSubItem(t);
-				var __r=ReadEntityTypeData(null,t);
-				global::ProtoBuf.ProtoReader.EndSubItem(__ep,t);
-				value.Add(__r);
+				var token=global::ProtoBuf.ProtoReader.StartSubItem(t);
+				var item=ReadEntityTypeData(null,t);
+				global::ProtoBuf.ProtoReader.EndSubItem(token,t);
+				value.Add(item);
 			} while(t.TryReadFieldHeader(fieldNumber));
-			original=(object)original==(object)value?null:value;
+			original=original==value?null:value;
 			if(original!=null)
 				s.EntTypes=original;
 		}
@@ -479,21 +478,21 @@ public sealed partial class ProtobufSerializer:TypeModel
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2,global::ProtoBuf.WireType.String,t);
 			global::ProtoBuf.ProtoWriter.WriteString(str1,t);
 		}
-		var _=s.Resistance;
-		if(_!=null)
+		var resistance=s.Resistance;
+		if(resistance!=null)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3,global::ProtoBuf.WireType.String,t);
-			var __st=global::ProtoBuf.ProtoWriter.StartSubItem(_,t);
-			WriteGameDataReference(_,t);
-			global::ProtoBuf.ProtoWriter.EndSubItem(__st,t);
+			var token=global::ProtoBuf.ProtoWriter.StartSubItem(resistance,t);
+			WriteGameDataReference(resistance,t);
+			global::ProtoBuf.ProtoWriter.EndSubItem(token,t);
 		}
-		var _1=s.DefaultPilotLevelUpTable;
-		if(_1!=null)
+		var defaultPilotLevelUpTable=s.DefaultPilotLevelUpTable;
+		if(defaultPilotLevelUpTable!=null)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4,global::ProtoBuf.WireType.String,t);
-			var __st=global::ProtoBuf.ProtoWriter.StartSubItem(_1,t);
-			WriteGameDataReference(_1,t);
-			global::ProtoBuf.ProtoWriter.EndSubItem(__st,t);
+			var token=global::ProtoBuf.ProtoWriter.StartSubItem(defaultPilotLevelUpTable,t);
+			WriteGameDataReference(defaultPilotLevelUpTable,t);
+			global::ProtoBuf.ProtoWriter.EndSubItem(token,t);
 		}
 		var str2=s.Symbol;
 		if(str2!=null)
@@ -502,36 +501,36 @@ public sealed partial class ProtobufSerializer:TypeModel
 			global::ProtoBuf.ProtoWriter.WriteString(str2,t);
 		}
 		// EffectiveRatio, ResistRatio and TextureOffset are each always written as 4-byte floats.
-		var __f=s.EffectiveRatio;
+		var effectiveRatio=s.EffectiveRatio;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(6,global::ProtoBuf.WireType.Fixed32,t);
-		global::ProtoBuf.ProtoWriter.WriteSingle(__f,t);
-		var __f1=s.ResistRatio;
+		global::ProtoBuf.ProtoWriter.WriteSingle(effectiveRatio,t);
+		var resistRatio=s.ResistRatio;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(7,global::ProtoBuf.WireType.Fixed32,t);
-		global::ProtoBuf.ProtoWriter.WriteSingle(__f1,t);
+		global::ProtoBuf.ProtoWriter.WriteSingle(resistRatio,t);
 		var str3=s.Weakness;
 		if(str3!=null)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8,global::ProtoBuf.WireType.String,t);
 			global::ProtoBuf.ProtoWriter.WriteString(str3,t);
 		}
-		var __f2=s.TextureOffset;
+		var textureOffset=s.TextureOffset;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(9,global::ProtoBuf.WireType.Fixed32,t);
-		global::ProtoBuf.ProtoWriter.WriteSingle(__f2,t);
-		var _2=s.ColorInt;
-		if(_2!=null)
+		global::ProtoBuf.ProtoWriter.WriteSingle(textureOffset,t);
+		var colorInt=s.ColorInt;
+		if(colorInt!=null)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(10,global::ProtoBuf.WireType.String,t);
-			var __st=global::ProtoBuf.ProtoWriter.StartSubItem(_2,t);
-			WriteColor3Data(_2,t);
-			global::ProtoBuf.ProtoWriter.EndSubItem(__st,t);
+			var token=global::ProtoBuf.ProtoWriter.StartSubItem(colorInt,t);
+			WriteColor3Data(colorInt,t);
+			global::ProtoBuf.ProtoWriter.EndSubItem(token,t);
 		}
-		var _3=s.ColorExt;
-		if(_3!=null)
+		var colorExt=s.ColorExt;
+		if(colorExt!=null)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(11,global::ProtoBuf.WireType.String,t);
-			var __st=global::ProtoBuf.ProtoWriter.StartSubItem(_3,t);
-			WriteColor3Data(_3,t);
-			global::ProtoBuf.ProtoWriter.EndSubItem(__st,t);
+			var token=global::ProtoBuf.ProtoWriter.StartSubItem(colorExt,t);
+			WriteColor3Data(colorExt,t);
+			global::ProtoBuf.ProtoWriter.EndSubItem(token,t);
 		}
 		// UIColors and UIFontColors share one local list and enumerator. Each list is fully
 		// enumerated and disposed before the next starts.
