@@ -11,15 +11,15 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             // tag is (1 << 3) | 5 = 13, so every entry spends 5 bytes on its weight.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Fixed32, dest);
             global::ProtoBuf.ProtoWriter.WriteSingle(val, dest);
-            StarLord.Data.MissionTypeData val5 = obj.Item;
+            StarLord.Data.MissionTypeData item = obj.Item;
             // A null Item is omitted. On read, Item then keeps its constructor value.
-            if(val5 != null) {
+            if(item != null) {
                 // The tag is (2 << 3) | 2 = 18, and the nested MissionTypeData is length-prefixed
                 // so the reader can bound it.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.SubItemToken token5 = global::ProtoBuf.ProtoWriter.StartSubItem(val5, dest);
-                WriteMissionTypeData(val5, dest);
-                global::ProtoBuf.ProtoWriter.EndSubItem(token5, dest);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                WriteMissionTypeData(item, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         /// <summary>
@@ -53,11 +53,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                         }
                         // The current Item is passed in, so a repeated field 2 merges into the
                         // same instance and does not replace it.
-                        StarLord.Data.MissionTypeData val5 = obj.Item;
-                        global::ProtoBuf.SubItemToken token5 = ProtoReader.StartSubItem(source);
-                        StarLord.Data.MissionTypeData val6 = ReadMissionTypeData(val5, source);
-                        ProtoReader.EndSubItem(token5, source);
-                        StarLord.Data.MissionTypeData newTypedVal = val6;
+                        StarLord.Data.MissionTypeData item = obj.Item;
+                        global::ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(source);
+                        StarLord.Data.MissionTypeData newTypedVal = ReadMissionTypeData(item, source);
+                        ProtoReader.EndSubItem(token, source);
                         // A null read result never clears an Item that already exists.
                         if(newTypedVal != null) obj.Item = newTypedVal;
                         break;
@@ -88,14 +87,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         /// </summary>
         static void SerializeItemOfGameDataReferenceDroneData(SolvaRexData.GameDataReference<StarLord.Data.DroneData> obj, ProtoWriter dest) {
             if(obj.GetType() != typeof(SolvaRexData.GameDataReference<StarLord.Data.DroneData>)) ThrowUnexpectedSubtype(typeof(SolvaRexData.GameDataReference<StarLord.Data.DroneData>), obj.GetType());
-            StarLord.Data.DroneData val5 = obj.Data;
-            if(val5 != null) {
+            StarLord.Data.DroneData data = obj.Data;
+            if(data != null) {
                 // Data is written with the base GameData writer and read back with ReadGameData
                 // plus a cast, so both sides must agree on the concrete type.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.SubItemToken token5 = global::ProtoBuf.ProtoWriter.StartSubItem(val5, dest);
-                WriteGameData(val5, dest);
-                global::ProtoBuf.ProtoWriter.EndSubItem(token5, dest);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(data, dest);
+                WriteGameData(data, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         /// <summary>
@@ -112,13 +111,12 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                             ProtoReader.NoteObject(tmp, source);
                             obj = tmp;
                         }
-                        StarLord.Data.DroneData val5 = obj.Data;
-                        global::ProtoBuf.SubItemToken token5 = ProtoReader.StartSubItem(source);
+                        StarLord.Data.DroneData data = obj.Data;
+                        global::ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(source);
                         // ReadGameData returns the base data type. If the stream holds a different
                         // GameData subtype, this cast throws InvalidCastException.
-                        StarLord.Data.DroneData val6 = (StarLord.Data.DroneData)ReadGameData(val5, source);
-                        ProtoReader.EndSubItem(token5, source);
-                        StarLord.Data.DroneData newTypedVal = val6;
+                        StarLord.Data.DroneData newTypedVal = (StarLord.Data.DroneData)ReadGameData(data, source);
+                        ProtoReader.EndSubItem(token, source);
                         // The value is assigned through the non-generic base's SetData and not by
                         // a property setter. A null result leaves the current Data in place.
                         if(newTypedVal != null) ((SolvaRexData.GameDataReference)obj).SetData(newTypedVal);
@@ -250,12 +248,12 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             }
             // RefID is written after the subtype payload, at the outer level, so it applies to
             // every branch above, including the plain base type.
-            string val18 = obj.RefID;
+            string refId = obj.RefID;
             // A null RefID is left out entirely, so on read it stays at whatever the constructor
             // set.
-            if(val18 != null) {
+            if(refId != null) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(val18, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(refId, dest);
             }
         }
 }
