@@ -369,17 +369,17 @@ public sealed partial class ProtobufSerializer : TypeModel {
 
 		// Weight is always written, even when it is zero, as a 4-byte float under field 1, so a
 		// zero weight round-trips rather than falling back to a default.
-		var Weight_t101 =(System.Single)value.Weight;
+		var weight = value.Weight;
 		ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, writer);
-		ProtoWriter.WriteSingle(Weight_t101, writer);
-		var Item_t101 = (StarLord.Data.MissionPlanetData.MissionPlanetType)value.Item;
+		ProtoWriter.WriteSingle(weight, writer);
+		var item = value.Item;
 		// Item is optional on the wire; a null Item writes only the weight, and on reading Item
 		// then keeps whatever the target object already held.
-		if(Item_t101 != null) {
+		if(item != null) {
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-			var token_t101 = ProtoWriter.StartSubItem(Item_t101, writer);
-			WriteMissionPlanetType(Item_t101, writer);
-			ProtoWriter.EndSubItem(token_t101, writer);
+			var token = ProtoWriter.StartSubItem(item, writer);
+			WriteMissionPlanetType(item, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
 
@@ -412,10 +412,10 @@ public sealed partial class ProtobufSerializer : TypeModel {
 	            }
 	                // The existing Item is passed in so ReadMissionPlanetType can merge into it
 	                // rather than allocating a fresh object.
-	                var oldVal_t102 = (StarLord.Data.MissionPlanetData.MissionPlanetType)value.Item;
-	                var token_t102 = ProtoReader.StartSubItem(reader);
-	                var newVal = (StarLord.Data.MissionPlanetData.MissionPlanetType)ReadMissionPlanetType(oldVal_t102, reader);
-	                ProtoReader.EndSubItem(token_t102, reader);
+	                var oldVal = value.Item;
+	                var token = ProtoReader.StartSubItem(reader);
+	                var newVal = ReadMissionPlanetType(oldVal, reader);
+	                ProtoReader.EndSubItem(token, reader);
 	                // A null result from the nested read leaves the current Item in place instead
 	                // of clearing it.
 	                if(newVal != null)
@@ -488,17 +488,17 @@ public sealed partial class ProtobufSerializer : TypeModel {
 
 		// Weight goes out as field 1 with a fixed 32-bit encoding, matching the ReadSingle call in
 		// the reader below.
-		var Weight_t71 =(System.Single)value.Weight;
+		var weight = value.Weight;
 		ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, writer);
-		ProtoWriter.WriteSingle(Weight_t71, writer);
+		ProtoWriter.WriteSingle(weight, writer);
 		// Item is written as a nested MissionContentGenerator sub-message under field 2 only when
 		// it is not null.
-		var Item_t71 = (StarLord.Data.MissionContentGenerator)value.Item;
-		if(Item_t71 != null) {
+		var item = value.Item;
+		if(item != null) {
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-			var token_t71 = ProtoWriter.StartSubItem(Item_t71, writer);
-			WriteMissionContentGenerator(Item_t71, writer);
-			ProtoWriter.EndSubItem(token_t71, writer);
+			var token = ProtoWriter.StartSubItem(item, writer);
+			WriteMissionContentGenerator(item, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
 
@@ -527,10 +527,10 @@ public sealed partial class ProtobufSerializer : TypeModel {
 	                value = new StarLord.Data.WeightedItem<StarLord.Data.MissionContentGenerator>();
 	                ProtoReader.NoteObject(value, reader);
 	            }
-	                var oldVal_t72 = (StarLord.Data.MissionContentGenerator)value.Item;
-	                var token_t72 = ProtoReader.StartSubItem(reader);
-	                var newVal = (StarLord.Data.MissionContentGenerator)ReadMissionContentGenerator(oldVal_t72, reader);
-	                ProtoReader.EndSubItem(token_t72, reader);
+	                var oldVal = value.Item;
+	                var token = ProtoReader.StartSubItem(reader);
+	                var newVal = ReadMissionContentGenerator(oldVal, reader);
+	                ProtoReader.EndSubItem(token, reader);
 	                // Item is replaced only when the nested read returns an object, so an empty
 	                // sub-message does not null out an existing value.
 	                if(newVal != null)
@@ -553,19 +553,19 @@ public sealed partial class ProtobufSerializer : TypeModel {
 
 		// The key is written only when not null; a null key is simply absent on the wire and stays
 		// null after reading unless the target already had one.
-		var Key_t81 = (System.String)value.Key;
-		if(Key_t81 != null) {
+		var key = value.Key;
+		if(key != null) {
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-			ProtoWriter.WriteString(Key_t81, writer);
+			ProtoWriter.WriteString(key, writer);
 		}
 		// The DrawConfig value is nested under field 2 and written through SerializeDrawConfig,
 		// paired with DeserializeDrawConfig on the reading side.
-		var Value_t81 = (StarLord.Data.DrawConfig<string>)value.Value;
-		if(Value_t81 != null) {
+		var config = value.Value;
+		if(config != null) {
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-			var token_t81 = ProtoWriter.StartSubItem(Value_t81, writer);
-			SerializeDrawConfig(Value_t81, writer);
-			ProtoWriter.EndSubItem(token_t81, writer);
+			var token = ProtoWriter.StartSubItem(config, writer);
+			SerializeDrawConfig(config, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
 
@@ -600,12 +600,12 @@ public sealed partial class ProtobufSerializer : TypeModel {
 	            }
 	                // The current Value is passed in so DeserializeDrawConfig can update an
 	                // existing config in place.
-	                var oldVal_t82 = (StarLord.Data.DrawConfig<string>)value.Value;
-	                var token_t82 = ProtoReader.StartSubItem(reader);
-	                var newVal_t82 = (StarLord.Data.DrawConfig<string>)DeserializeDrawConfig(oldVal_t82, reader);
-	                ProtoReader.EndSubItem(token_t82, reader);
-	                if(newVal_t82 != null)
-	                    value.Value = newVal_t82;
+	                var oldVal = value.Value;
+	                var token = ProtoReader.StartSubItem(reader);
+	                var newVal = DeserializeDrawConfig(oldVal, reader);
+	                ProtoReader.EndSubItem(token, reader);
+	                if(newVal != null)
+	                    value.Value = newVal;
 	            break;
 	        }
 	        }
