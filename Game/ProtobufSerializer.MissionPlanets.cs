@@ -13,9 +13,9 @@ public sealed partial class ProtobufSerializer : TypeModel
 	{
 		// The check is for the exact type, so a subclass instance throws here. This writer emits
 		// no subtype header for this type, so a derived object could not be told apart on read.
-		if ((object)(s as object).GetType() != typeof(PlanetProgressionData))
+		if (s.GetType() != typeof(PlanetProgressionData))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(PlanetProgressionData), (s as object).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(PlanetProgressionData), s.GetType());
 		}
 		string name = s.Name;
 		if (name != null)
@@ -139,9 +139,9 @@ public sealed partial class ProtobufSerializer : TypeModel
 				}
 				// The existing reference is passed in so the sub-reader can merge into it instead
 				// of replacing it.
-				GameDataReference<SkyBoxData> num5 = s.SkyBox;
+				GameDataReference<SkyBoxData> skyBox = s.SkyBox;
 				SubItemToken token4 = ProtoReader.StartSubItem(t);
-				GameDataReference<SkyBoxData> gameDataReference = (GameDataReference<SkyBoxData>)(object)ReadGameDataReference(num5, t);
+				GameDataReference<SkyBoxData> gameDataReference = (GameDataReference<SkyBoxData>)ReadGameDataReference(skyBox, t);
 				ProtoReader.EndSubItem(token4, t);
 				GameDataReference<SkyBoxData> gameDataReference2 = gameDataReference;
 				if (gameDataReference2 != null)
@@ -161,7 +161,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 				// An existing list is appended to, not cleared. Reading into a populated object
 				// therefore accumulates elements, for example 2 existing plus 3 read gives 5.
 				List<ConditionCallData> list = s.Conditions;
-				List<ConditionCallData> right = list;
+				List<ConditionCallData> oldList = list;
 				if (list == null)
 				{
 					list = new List<ConditionCallData>();
@@ -183,7 +183,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 				while (t.TryReadFieldHeader(fieldNumber));
 				// The setter runs only when a new list had to be created. An existing list was
 				// already filled in place.
-				List<ConditionCallData> list3 = (((object)right != list) ? list : null);
+				List<ConditionCallData> list3 = ((oldList != list) ? list : null);
 				if (list3 != null)
 				{
 					s.Conditions = list3;
@@ -218,7 +218,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 					s = planetProgressionData7;
 				}
 				List<GameDataReference<PilotData>> list4 = s.UnlockedPilots;
-				List<GameDataReference<PilotData>> right2 = list4;
+				List<GameDataReference<PilotData>> oldList = list4;
 				if (list4 == null)
 				{
 					list4 = new List<GameDataReference<PilotData>>();
@@ -228,12 +228,12 @@ public sealed partial class ProtobufSerializer : TypeModel
 				{
 					List<GameDataReference<PilotData>> list5 = list4;
 					SubItemToken token2 = ProtoReader.StartSubItem(t);
-					GameDataReference<PilotData> item2 = (GameDataReference<PilotData>)(object)ReadGameDataReference(null, t);
+					GameDataReference<PilotData> item2 = (GameDataReference<PilotData>)ReadGameDataReference(null, t);
 					ProtoReader.EndSubItem(token2, t);
 					list5.Add(item2);
 				}
 				while (t.TryReadFieldHeader(fieldNumber2));
-				List<GameDataReference<PilotData>> list6 = (((object)right2 != list4) ? list4 : null);
+				List<GameDataReference<PilotData>> list6 = ((oldList != list4) ? list4 : null);
 				if (list6 != null)
 				{
 					s.UnlockedPilots = list6;
@@ -249,7 +249,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 					s = planetProgressionData9;
 				}
 				List<PlanetProgressionData.MissionType> list7 = s.Missions;
-				List<PlanetProgressionData.MissionType> right3 = list7;
+				List<PlanetProgressionData.MissionType> oldList = list7;
 				if (list7 == null)
 				{
 					list7 = new List<PlanetProgressionData.MissionType>();
@@ -264,7 +264,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 					list8.Add(item3);
 				}
 				while (t.TryReadFieldHeader(fieldNumber3));
-				List<PlanetProgressionData.MissionType> list9 = (((object)right3 != list7) ? list7 : null);
+				List<PlanetProgressionData.MissionType> list9 = ((oldList != list7) ? list7 : null);
 				if (list9 != null)
 				{
 					s.Missions = list9;
@@ -279,9 +279,9 @@ public sealed partial class ProtobufSerializer : TypeModel
 					ProtoReader.NoteObject(planetProgressionData11, t);
 					s = planetProgressionData11;
 				}
-				GameDataReference<PlanetData> num4 = s.PlanetVisual;
+				GameDataReference<PlanetData> planetVisual = s.PlanetVisual;
 				SubItemToken token6 = ProtoReader.StartSubItem(t);
-				GameDataReference<PlanetData> gameDataReference3 = (GameDataReference<PlanetData>)(object)ReadGameDataReference(num4, t);
+				GameDataReference<PlanetData> gameDataReference3 = (GameDataReference<PlanetData>)ReadGameDataReference(planetVisual, t);
 				ProtoReader.EndSubItem(token6, t);
 				GameDataReference<PlanetData> gameDataReference4 = gameDataReference3;
 				if (gameDataReference4 != null)
@@ -315,9 +315,9 @@ public sealed partial class ProtobufSerializer : TypeModel
 
 	private static void WriteUnitPool(UnitPool s, ProtoWriter t)
 	{
-		if ((object)(s as object).GetType() != typeof(UnitPool))
+		if (s.GetType() != typeof(UnitPool))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(UnitPool), (s as object).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(UnitPool), s.GetType());
 		}
 		SpawnType spawnType = s.SpawnType;
 		// SpawnType is always written, even when it holds the default value. It is sent as its
@@ -374,7 +374,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 				// Enemy follows the same append-in-place rule as the other lists. An existing list
 				// grows and is not assigned again.
 				List<GameDataReference<DroneData>> list = s.Enemy;
-				List<GameDataReference<DroneData>> right = list;
+				List<GameDataReference<DroneData>> oldList = list;
 				if (list == null)
 				{
 					list = new List<GameDataReference<DroneData>>();
@@ -384,12 +384,12 @@ public sealed partial class ProtobufSerializer : TypeModel
 				{
 					List<GameDataReference<DroneData>> list2 = list;
 					SubItemToken token = ProtoReader.StartSubItem(t);
-					GameDataReference<DroneData> item = (GameDataReference<DroneData>)(object)ReadGameDataReference(null, t);
+					GameDataReference<DroneData> item = (GameDataReference<DroneData>)ReadGameDataReference(null, t);
 					ProtoReader.EndSubItem(token, t);
 					list2.Add(item);
 				}
 				while (t.TryReadFieldHeader(fieldNumber));
-				List<GameDataReference<DroneData>> list3 = (((object)right != list) ? list : null);
+				List<GameDataReference<DroneData>> list3 = ((oldList != list) ? list : null);
 				if (list3 != null)
 				{
 					s.Enemy = list3;
@@ -418,9 +418,9 @@ public sealed partial class ProtobufSerializer : TypeModel
 
 	private static void WriteMissionPlanetData(MissionPlanetData s, ProtoWriter t)
 	{
-		if ((object)(s as object).GetType() != typeof(MissionPlanetData))
+		if (s.GetType() != typeof(MissionPlanetData))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(MissionPlanetData), (s as object).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(MissionPlanetData), s.GetType());
 		}
 		string name = s.Name;
 		if (name != null)
@@ -512,7 +512,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 					s = missionPlanetData3;
 				}
 				List<RewardData> list = s.Rewards;
-				List<RewardData> right = list;
+				List<RewardData> oldList = list;
 				if (list == null)
 				{
 					list = new List<RewardData>();
@@ -527,7 +527,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 					list2.Add(item);
 				}
 				while (t.TryReadFieldHeader(fieldNumber));
-				List<RewardData> list3 = (((object)right != list) ? list : null);
+				List<RewardData> list3 = ((oldList != list) ? list : null);
 				if (list3 != null)
 				{
 					s.Rewards = list3;
@@ -543,7 +543,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 					s = missionPlanetData5;
 				}
 				List<WeightedItem<MissionPlanetData.MissionPlanetType>> list4 = s.Missions;
-				List<WeightedItem<MissionPlanetData.MissionPlanetType>> right2 = list4;
+				List<WeightedItem<MissionPlanetData.MissionPlanetType>> oldList = list4;
 				if (list4 == null)
 				{
 					list4 = new List<WeightedItem<MissionPlanetData.MissionPlanetType>>();
@@ -560,7 +560,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 					list5.Add(item2);
 				}
 				while (t.TryReadFieldHeader(fieldNumber2));
-				List<WeightedItem<MissionPlanetData.MissionPlanetType>> list6 = (((object)right2 != list4) ? list4 : null);
+				List<WeightedItem<MissionPlanetData.MissionPlanetType>> list6 = ((oldList != list4) ? list4 : null);
 				if (list6 != null)
 				{
 					s.Missions = list6;
@@ -589,9 +589,9 @@ public sealed partial class ProtobufSerializer : TypeModel
 
 	private static void WriteMissionContentGenerator(MissionContentGenerator s, ProtoWriter t)
 	{
-		if ((object)(s as object).GetType() != typeof(MissionContentGenerator))
+		if (s.GetType() != typeof(MissionContentGenerator))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(MissionContentGenerator), (s as object).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(MissionContentGenerator), s.GetType());
 		}
 		int level = s.Level;
 		// Level and Length are always written, including zeros. A reader therefore always
@@ -626,8 +626,8 @@ public sealed partial class ProtobufSerializer : TypeModel
 					ProtoReader.NoteObject(missionContentGenerator, t);
 					s = missionContentGenerator;
 				}
-				int num4 = t.ReadInt32();
-				s.Level = num4;
+				int level = t.ReadInt32();
+				s.Level = level;
 				break;
 			}
 			case 2:
@@ -638,8 +638,8 @@ public sealed partial class ProtobufSerializer : TypeModel
 					ProtoReader.NoteObject(missionContentGenerator2, t);
 					s = missionContentGenerator2;
 				}
-				int num3 = t.ReadInt32();
-				s.Length = num3;
+				int length = t.ReadInt32();
+				s.Length = length;
 				break;
 			}
 			case 3:
@@ -654,7 +654,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 				SubItemToken token = ProtoReader.StartSubItem(t);
 				// The existing WavesPool is passed in to be merged. It is replaced only when the
 				// sub-reader returns a non-null reference.
-				GameDataReference<DropTableDataMissionWaveGenerator> gameDataReference = (GameDataReference<DropTableDataMissionWaveGenerator>)(object)ReadGameDataReference(wavesPool, t);
+				GameDataReference<DropTableDataMissionWaveGenerator> gameDataReference = (GameDataReference<DropTableDataMissionWaveGenerator>)ReadGameDataReference(wavesPool, t);
 				ProtoReader.EndSubItem(token, t);
 				GameDataReference<DropTableDataMissionWaveGenerator> gameDataReference2 = gameDataReference;
 				if (gameDataReference2 != null)
@@ -689,9 +689,9 @@ public sealed partial class ProtobufSerializer : TypeModel
 	/// </summary>
 	private static void WriteDropTableDataMissionContentGenerator(DropTableDataMissionContentGenerator s, ProtoWriter t)
 	{
-		if ((object)(s as object).GetType() != typeof(DropTableDataMissionContentGenerator))
+		if (s.GetType() != typeof(DropTableDataMissionContentGenerator))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(DropTableDataMissionContentGenerator), (s as object).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(DropTableDataMissionContentGenerator), s.GetType());
 		}
 	}
 
@@ -735,9 +735,9 @@ public sealed partial class ProtobufSerializer : TypeModel
 			WriteDropTableDataMissionContentGenerator(dropTableDataMissionContentGenerator, t);
 			ProtoWriter.EndSubItem(token, t);
 		}
-		else if ((object)(s as object).GetType() != typeof(DropTableData<MissionContentGenerator>))
+		else if (s.GetType() != typeof(DropTableData<MissionContentGenerator>))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(DropTableData<MissionContentGenerator>), (s as object).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(DropTableData<MissionContentGenerator>), s.GetType());
 		}
 		List<WeightedItem<MissionContentGenerator>> items = s.Items;
 		if (items != null)
