@@ -30,7 +30,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         value = newVal;
                     }
                     var list = value.Items;
-                    var __oldVal = list;
+                    var oldList = list;
                     // A non-null existing list is appended to, not replaced. Merging into an
                     // object that already holds items therefore keeps the old items and adds the
                     // new ones after them.
@@ -53,10 +53,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                     // The list is assigned back only when a fresh one was created because Items
                     // was null. When the existing list was reused, the items were already appended
                     // in place, so nothing is assigned.
-                    __oldVal = __oldVal == list ? null : list;
-                    if (__oldVal != null)
+                    var newList = oldList == list ? null : list;
+                    if (newList != null)
                     {
-                        value.Items = __oldVal;
+                        value.Items = newList;
                     }
                     continue;
                 }
@@ -120,17 +120,17 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         // Only the exact type is accepted. A derived instance would lose its extra fields on the
         // wire, so it throws instead.
         if (value.GetType() != typeof(StarLord.Data.MissionWaveGenerator)) ThrowUnexpectedSubtype(typeof(StarLord.Data.MissionWaveGenerator), value.GetType());
-        int val0 = value.MaxEnemiesCount;
+        int maxEnemiesCount = value.MaxEnemiesCount;
         // MaxEnemiesCount is always written, even when zero, because there is no default-value
         // check. A negative value still encodes, but as a full-length varint.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(val0, dest);
-        List<DictItem<DrawConfig<string>>> val1 = value.UnitsDrawPool;
+        ProtoWriter.WriteInt32(maxEnemiesCount, dest);
+        List<DictItem<DrawConfig<string>>> unitsDrawPool = value.UnitsDrawPool;
         // A null list writes nothing. On reading, that leaves the property as the object's own
         // default, so null and empty cannot be told apart after a round trip.
-        if (val1 != null)
+        if (unitsDrawPool != null)
         {
-            var enumerator1 = val1.GetEnumerator();
+            var enumerator1 = unitsDrawPool.GetEnumerator();
             try
             {
                 while (enumerator1.MoveNext())
@@ -151,10 +151,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 enumerator1.Dispose();
             }
         }
-        List<StarLord.Data.MissionWaveGenerator.MissionWaveUnit> val2 = value.Units;
-        if (val2 != null)
+        List<StarLord.Data.MissionWaveGenerator.MissionWaveUnit> units = value.Units;
+        if (units != null)
         {
-            var enumerator2 = val2.GetEnumerator();
+            var enumerator2 = units.GetEnumerator();
             try
             {
                 while (enumerator2.MoveNext())
@@ -205,7 +205,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         value = newVal;
                     }
                     var list = value.UnitsDrawPool;
-                    var __oldVal = list;
+                    var oldList = list;
                     if (list == null)
                         list = new List<DictItem<DrawConfig<string>>>();
                     int num = source.FieldNumber;
@@ -220,10 +220,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                     while (source.TryReadFieldHeader(num));
                     // As with the other lists, the property is set only when this method created
                     // the list.
-                    __oldVal = __oldVal == list ? null : list;
-                    if (__oldVal != null)
+                    var newList = oldList == list ? null : list;
+                    if (newList != null)
                     {
-                        value.UnitsDrawPool = __oldVal;
+                        value.UnitsDrawPool = newList;
                     }
                     continue;
                 }
@@ -236,7 +236,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         value = newVal;
                     }
                     var list = value.Units;
-                    var __oldVal = list;
+                    var oldList = list;
                     if (list == null)
                         list = new List<StarLord.Data.MissionWaveGenerator.MissionWaveUnit>();
                     int num = source.FieldNumber;
@@ -249,10 +249,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         target.Add(item);
                     }
                     while (source.TryReadFieldHeader(num));
-                    __oldVal = __oldVal == list ? null : list;
-                    if (__oldVal != null)
+                    var newList = oldList == list ? null : list;
+                    if (newList != null)
                     {
-                        value.Units = __oldVal;
+                        value.Units = newList;
                     }
                     continue;
                 }
@@ -336,10 +336,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 break;
             }
         }
-        List<StarLord.Data.WeightedItem<StarLord.Data.MissionWaveGenerator>> val4 = value.Items;
-        if (val4 != null)
+        List<StarLord.Data.WeightedItem<StarLord.Data.MissionWaveGenerator>> items = value.Items;
+        if (items != null)
         {
-            var enumerator1 = val4.GetEnumerator();
+            var enumerator1 = items.GetEnumerator();
             try
             {
                 while (enumerator1.MoveNext())
@@ -379,7 +379,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         value = newVal;
                     }
                     var list = value.Items;
-                    var __oldVal = list;
+                    var oldList = list;
                     if (list == null)
                         list = new List<StarLord.Data.WeightedItem<StarLord.Data.MissionWaveGenerator>>();
                     int num = source.FieldNumber;
@@ -392,10 +392,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         target.Add(item);
                     }
                     while (source.TryReadFieldHeader(num));
-                    __oldVal = __oldVal == list ? null : list;
-                    if (__oldVal != null)
+                    var newList = oldList == list ? null : list;
+                    if (newList != null)
                     {
-                        value.Items = __oldVal;
+                        value.Items = newList;
                     }
                     continue;
                 }
@@ -445,18 +445,18 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     private static void WriteMissionWaveData(StarLord.Data.MissionWaveData value, ProtoWriter dest)
     {
         if (value.GetType() != typeof(StarLord.Data.MissionWaveData)) ThrowUnexpectedSubtype(typeof(StarLord.Data.MissionWaveData), value.GetType());
-        GameDataReference<StarLord.Data.SpawnInterface> val0 = value.SpawnInterface;
-        if (val0 != null)
+        GameDataReference<StarLord.Data.SpawnInterface> spawnInterface = value.SpawnInterface;
+        if (spawnInterface != null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            SubItemToken token = ProtoWriter.StartSubItem(val0, dest);
-            WriteGameDataReference(val0, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(spawnInterface, dest);
+            WriteGameDataReference(spawnInterface, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
-        List<StarLord.Data.MissionWaveData.EnemyConfig> val1 = value.EnemiesConfig;
-        if (val1 != null)
+        List<StarLord.Data.MissionWaveData.EnemyConfig> enemiesConfig = value.EnemiesConfig;
+        if (enemiesConfig != null)
         {
-            var enumerator1 = val1.GetEnumerator();
+            var enumerator1 = enemiesConfig.GetEnumerator();
             try
             {
                 while (enumerator1.MoveNext())
@@ -514,7 +514,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         value = newVal;
                     }
                     var list = value.EnemiesConfig;
-                    var __oldVal = list;
+                    var oldList = list;
                     if (list == null)
                         list = new List<StarLord.Data.MissionWaveData.EnemyConfig>();
                     int num = source.FieldNumber;
@@ -527,10 +527,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         target.Add(item);
                     }
                     while (source.TryReadFieldHeader(num));
-                    __oldVal = __oldVal == list ? null : list;
-                    if (__oldVal != null)
+                    var newList = oldList == list ? null : list;
+                    if (newList != null)
                     {
-                        value.EnemiesConfig = __oldVal;
+                        value.EnemiesConfig = newList;
                     }
                     continue;
                 }
@@ -563,42 +563,42 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     {
         if (value.GetType() != typeof(StarLord.Data.PilotBossData)) ThrowUnexpectedSubtype(typeof(StarLord.Data.PilotBossData), value.GetType());
         // Field numbers 1 to 6 must match the cases in ReadPilotBossData.
-        string val0 = value.DroneID;
-        if (val0 != null)
+        string droneID = value.DroneID;
+        if (droneID != null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            ProtoWriter.WriteString(val0, dest);
+            ProtoWriter.WriteString(droneID, dest);
         }
-        string val1 = value.BodyID;
-        if (val1 != null)
+        string bodyID = value.BodyID;
+        if (bodyID != null)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoWriter.WriteString(val1, dest);
+            ProtoWriter.WriteString(bodyID, dest);
         }
-        string val2 = value.RightArmID;
-        if (val2 != null)
+        string rightArmID = value.RightArmID;
+        if (rightArmID != null)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            ProtoWriter.WriteString(val2, dest);
+            ProtoWriter.WriteString(rightArmID, dest);
         }
-        string val3 = value.LeftArmID;
-        if (val3 != null)
+        string leftArmID = value.LeftArmID;
+        if (leftArmID != null)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-            ProtoWriter.WriteString(val3, dest);
+            ProtoWriter.WriteString(leftArmID, dest);
         }
-        string val4 = value.PilotVisual;
-        if (val4 != null)
+        string pilotVisual = value.PilotVisual;
+        if (pilotVisual != null)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-            ProtoWriter.WriteString(val4, dest);
+            ProtoWriter.WriteString(pilotVisual, dest);
         }
-        GameDataReference<StarLord.Data.PilotData> val5 = value.PilotRef;
-        if (val5 != null)
+        GameDataReference<StarLord.Data.PilotData> pilotRef = value.PilotRef;
+        if (pilotRef != null)
         {
             ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-            SubItemToken token = ProtoWriter.StartSubItem(val5, dest);
-            WriteGameDataReference(val5, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(pilotRef, dest);
+            WriteGameDataReference(pilotRef, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
     }
