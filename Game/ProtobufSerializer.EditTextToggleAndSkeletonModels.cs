@@ -26,9 +26,8 @@ public sealed partial class ProtobufSerializer : TypeModel
 				// set, so reference tracking sees the same object that is returned.
 				if (s == null)
 				{
-					Framework.SolvaRexWin.OBWSkeletonModel oBWSkeletonModel = new Framework.SolvaRexWin.OBWSkeletonModel();
-					ProtoReader.NoteObject(oBWSkeletonModel, t);
-					s = oBWSkeletonModel;
+					s = new Framework.SolvaRexWin.OBWSkeletonModel();
+					ProtoReader.NoteObject(s, t);
 				}
 				s.Loop = t.ReadBoolean();
 				continue;
@@ -37,9 +36,8 @@ public sealed partial class ProtobufSerializer : TypeModel
 			{
 				if (s == null)
 				{
-					Framework.SolvaRexWin.OBWSkeletonModel oBWSkeletonModel2 = new Framework.SolvaRexWin.OBWSkeletonModel();
-					ProtoReader.NoteObject(oBWSkeletonModel2, t);
-					s = oBWSkeletonModel2;
+					s = new Framework.SolvaRexWin.OBWSkeletonModel();
+					ProtoReader.NoteObject(s, t);
 				}
 				// A null string leaves the property at whatever value it already had, so a
 				// caller-supplied instance keeps its value instead of being cleared.
@@ -54,14 +52,13 @@ public sealed partial class ProtobufSerializer : TypeModel
 			{
 				if (s == null)
 				{
-					Framework.SolvaRexWin.OBWSkeletonModel oBWSkeletonModel3 = new Framework.SolvaRexWin.OBWSkeletonModel();
-					ProtoReader.NoteObject(oBWSkeletonModel3, t);
-					s = oBWSkeletonModel3;
+					s = new Framework.SolvaRexWin.OBWSkeletonModel();
+					ProtoReader.NoteObject(s, t);
 				}
-				string text2 = t.ReadString();
-				if (text2 != null)
+				string text = t.ReadString();
+				if (text != null)
 				{
-					s.AtlasPath = text2;
+					s.AtlasPath = text;
 				}
 				continue;
 			}
@@ -69,14 +66,13 @@ public sealed partial class ProtobufSerializer : TypeModel
 			{
 				if (s == null)
 				{
-					Framework.SolvaRexWin.OBWSkeletonModel oBWSkeletonModel4 = new Framework.SolvaRexWin.OBWSkeletonModel();
-					ProtoReader.NoteObject(oBWSkeletonModel4, t);
-					s = oBWSkeletonModel4;
+					s = new Framework.SolvaRexWin.OBWSkeletonModel();
+					ProtoReader.NoteObject(s, t);
 				}
-				string text3 = t.ReadString();
-				if (text3 != null)
+				string text = t.ReadString();
+				if (text != null)
 				{
-					s.JsonPath = text3;
+					s.JsonPath = text;
 				}
 				continue;
 			}
@@ -84,14 +80,13 @@ public sealed partial class ProtobufSerializer : TypeModel
 			{
 				if (s == null)
 				{
-					Framework.SolvaRexWin.OBWSkeletonModel oBWSkeletonModel5 = new Framework.SolvaRexWin.OBWSkeletonModel();
-					ProtoReader.NoteObject(oBWSkeletonModel5, t);
-					s = oBWSkeletonModel5;
+					s = new Framework.SolvaRexWin.OBWSkeletonModel();
+					ProtoReader.NoteObject(s, t);
 				}
-				string text4 = t.ReadString();
-				if (text4 != null)
+				string text = t.ReadString();
+				if (text != null)
 				{
-					s.AnimationName = text4;
+					s.AnimationName = text;
 				}
 				continue;
 			}
@@ -99,9 +94,8 @@ public sealed partial class ProtobufSerializer : TypeModel
 			{
 				if (s == null)
 				{
-					Framework.SolvaRexWin.OBWSkeletonModel oBWSkeletonModel6 = new Framework.SolvaRexWin.OBWSkeletonModel();
-					ProtoReader.NoteObject(oBWSkeletonModel6, t);
-					s = oBWSkeletonModel6;
+					s = new Framework.SolvaRexWin.OBWSkeletonModel();
+					ProtoReader.NoteObject(s, t);
 				}
 				// Scale travels as a 4-byte fixed32 float. Reading it with another wire type would
 				// misalign every later field.
@@ -113,9 +107,8 @@ public sealed partial class ProtobufSerializer : TypeModel
 			// non-null however the fields are ordered.
 			if (s == null)
 			{
-				Framework.SolvaRexWin.OBWSkeletonModel oBWSkeletonModel7 = new Framework.SolvaRexWin.OBWSkeletonModel();
-				ProtoReader.NoteObject(oBWSkeletonModel7, t);
-				s = oBWSkeletonModel7;
+				s = new Framework.SolvaRexWin.OBWSkeletonModel();
+				ProtoReader.NoteObject(s, t);
 			}
 			// Unknown fields are skipped rather than rejected. This lets data written by a model
 			// with extra fields still load.
@@ -125,9 +118,8 @@ public sealed partial class ProtobufSerializer : TypeModel
 		// constructor defaults.
 		if (s == null)
 		{
-			Framework.SolvaRexWin.OBWSkeletonModel oBWSkeletonModel8 = new Framework.SolvaRexWin.OBWSkeletonModel();
-			ProtoReader.NoteObject(oBWSkeletonModel8, t);
-			s = oBWSkeletonModel8;
+			s = new Framework.SolvaRexWin.OBWSkeletonModel();
+			ProtoReader.NoteObject(s, t);
 		}
 		return s;
 	}
@@ -163,9 +155,8 @@ public sealed partial class ProtobufSerializer : TypeModel
 			{
 				if (s == null)
 				{
-					Framework.SolvaRexWin.OBWToggleModel oBWToggleModel = new Framework.SolvaRexWin.OBWToggleModel();
-					ProtoReader.NoteObject(oBWToggleModel, t);
-					s = oBWToggleModel;
+					s = new Framework.SolvaRexWin.OBWToggleModel();
+					ProtoReader.NoteObject(s, t);
 				}
 				s.Active = t.ReadBoolean();
 				continue;
@@ -173,17 +164,15 @@ public sealed partial class ProtobufSerializer : TypeModel
 			}
 			if (s == null)
 			{
-				Framework.SolvaRexWin.OBWToggleModel oBWToggleModel2 = new Framework.SolvaRexWin.OBWToggleModel();
-				ProtoReader.NoteObject(oBWToggleModel2, t);
-				s = oBWToggleModel2;
+				s = new Framework.SolvaRexWin.OBWToggleModel();
+				ProtoReader.NoteObject(s, t);
 			}
 			t.SkipField();
 		}
 		if (s == null)
 		{
-			Framework.SolvaRexWin.OBWToggleModel oBWToggleModel3 = new Framework.SolvaRexWin.OBWToggleModel();
-			ProtoReader.NoteObject(oBWToggleModel3, t);
-			s = oBWToggleModel3;
+			s = new Framework.SolvaRexWin.OBWToggleModel();
+			ProtoReader.NoteObject(s, t);
 		}
 		return s;
 	}
