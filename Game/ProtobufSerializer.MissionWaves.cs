@@ -76,9 +76,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                     // subtype. A null value casts to null, and the subtype reader then creates the
                     // instance.
                     DropTableDataMissionContentGenerator subtypeVal = (DropTableDataMissionContentGenerator)value;
-                    SubItemToken token1 = ProtoReader.StartSubItem(source);
+                    SubItemToken token = ProtoReader.StartSubItem(source);
                     DropTableDataMissionContentGenerator subtypeResult = ReadDropTableDataMissionContentGenerator(subtypeVal, source);
-                    ProtoReader.EndSubItem(token1, source);
+                    ProtoReader.EndSubItem(token, source);
                     // The subtype reader may return a new object, so the result replaces value.
                     // Later fields, such as field 1 items, are then read into the subtype
                     // instance.
@@ -411,9 +411,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         value = (DropTableData<StarLord.Data.MissionWaveGenerator>)ProtoReader.Merge(source, value, subtypeNew);
                     }
                     DropTableDataMissionWaveGenerator subtypeVal = (DropTableDataMissionWaveGenerator)value;
-                    SubItemToken token1 = ProtoReader.StartSubItem(source);
+                    SubItemToken token = ProtoReader.StartSubItem(source);
                     DropTableDataMissionWaveGenerator subtypeResult = ReadDropTableDataMissionWaveGenerator(subtypeVal, source);
-                    ProtoReader.EndSubItem(token1, source);
+                    ProtoReader.EndSubItem(token, source);
                     value = subtypeResult;
                     continue;
                 }
