@@ -42,7 +42,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         // ends the loop.
         while((fieldNumber = t.ReadFieldHeader()) > 0)
         {
-            string _;
+            string value;
             switch(fieldNumber)
             {
                 case 1:
@@ -51,16 +51,16 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     // NoteObject straight away, so the reader can track the object before any of
                     // its fields are assigned.
                     if(s == null) ProtoReader.NoteObject(s = new global::StarLord.Data.ConditionData(), t);
-                    _ = t.ReadString();
+                    value = t.ReadString();
                     // A null read leaves the existing value untouched instead of overwriting it
                     // with null.
-                    if(_ != null) s.DescriptionScript = _;
+                    if(value != null) s.DescriptionScript = value;
                 }break;
                 case 2:
                 {
                     if(s == null) ProtoReader.NoteObject(s = new global::StarLord.Data.ConditionData(), t);
-                    _ = t.ReadString();
-                    if(_ != null) s.Script = _;
+                    value = t.ReadString();
+                    if(value != null) s.Script = value;
                 }break;
                 // Unknown field numbers are skipped rather than rejected, so data holding fields
                 // this reader does not know still loads.
