@@ -117,7 +117,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         // Floats are always assigned, including 0, because a present field always
                         // carries a value.
                         float val_t = t.ReadSingle();
-                        s.EffectiveRatio = (System.Single)val_t;
+                        s.EffectiveRatio = val_t;
                         continue;
                     }
                 case 7:
@@ -129,7 +129,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                             s = newObj;
                         }
                         float val_t = t.ReadSingle();
-                        s.ResistRatio = (System.Single)val_t;
+                        s.ResistRatio = val_t;
                         continue;
                     }
                 case 8:
@@ -155,7 +155,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                             s = newObj;
                         }
                         float val_t = t.ReadSingle();
-                        s.TextureOffset = (System.Single)val_t;
+                        s.TextureOffset = val_t;
                         continue;
                     }
                 case 10:
@@ -172,7 +172,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.EndSubItem(token, t);
                         Framework.Data.Color3Data val_l = val_t;
                         if (val_l != null) {
-                            s.ColorInt = (Framework.Data.Color3Data)val_l;
+                            s.ColorInt = val_l;
                         }
                         continue;
                     }
@@ -190,7 +190,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.EndSubItem(token, t);
                         Framework.Data.Color3Data val_l = val_t;
                         if (val_l != null) {
-                            s.ColorExt = (Framework.Data.Color3Data)val_l;
+                            s.ColorExt = val_l;
                         }
                         continue;
                     }
@@ -287,7 +287,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoReader.NoteObject(newObj, t);
             s = newObj;
         }
-        return (StarLord.Data.ElementData)s;
+        return s;
     }
     /// <summary>
     /// ControllerData has no serialized members, so only the exact-type check is done and nothing
@@ -295,7 +295,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void WriteControllerData(StarLord.Data.ControllerData s, ProtoBuf.ProtoWriter t)
     {
-        StarLord.Data.ControllerData typed = (StarLord.Data.ControllerData)s;
+        StarLord.Data.ControllerData typed = s;
         if ((typed.GetType() != typeof(StarLord.Data.ControllerData)))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(StarLord.Data.ControllerData), typed.GetType());
@@ -324,7 +324,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoReader.NoteObject(newObj, t);
             s = newObj;
         }
-        return (StarLord.Data.ControllerData)s;
+        return s;
     }
     /// <summary>
     /// Each FireInterface is written as its own field-1 entry, wrapped in a length-prefixed
@@ -333,7 +333,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void WriteFireInterfaceData(StarLord.Data.FireInterfaceData s, ProtoBuf.ProtoWriter t)
     {
-        StarLord.Data.FireInterfaceData typed = (StarLord.Data.FireInterfaceData)s;
+        StarLord.Data.FireInterfaceData typed = s;
         if ((typed.GetType() != typeof(StarLord.Data.FireInterfaceData)))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(StarLord.Data.FireInterfaceData), typed.GetType());
@@ -396,11 +396,11 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             int field = t.FieldNumber;
             do
             {
-                SubItemToken subObj = ProtoBuf.ProtoReader.StartSubItem(t);
+                SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(t);
                 // null is passed so that each entry becomes a new FireInterface. Existing items
                 // are never merged into; new items are appended after them.
                 orig.Add(ReadFireInterface(null, t));
-                ProtoBuf.ProtoReader.EndSubItem(subObj, t);
+                ProtoBuf.ProtoReader.EndSubItem(token, t);
             } while (t.TryReadFieldHeader(field));
             list = (list == orig) ? null : orig;
             if (list != null) {
@@ -413,7 +413,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoReader.NoteObject(newObj, t);
             s = newObj;
         }
-        return (StarLord.Data.FireInterfaceData)s;
+        return s;
     }
     /// <summary>
     /// Vector and Rotation are written only when they are not null. UseMuzzle is always written,
@@ -421,7 +421,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void WriteFireInterface(StarLord.Data.FireInterface s, ProtoBuf.ProtoWriter t)
     {
-        StarLord.Data.FireInterface typed = (StarLord.Data.FireInterface)s;
+        StarLord.Data.FireInterface typed = s;
         if ((typed.GetType() != typeof(StarLord.Data.FireInterface)))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(StarLord.Data.FireInterface), typed.GetType());
@@ -523,14 +523,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoReader.NoteObject(newObj, t);
             s = newObj;
         }
-        return (StarLord.Data.FireInterface)s;
+        return s;
     }
     /// <summary>
     /// MoveData has no serialized members. Only the exact-type check runs.
     /// </summary>
     private static void WriteMoveData(StarLord.Data.MoveData s, ProtoBuf.ProtoWriter t)
     {
-        StarLord.Data.MoveData typed = (StarLord.Data.MoveData)s;
+        StarLord.Data.MoveData typed = s;
         if ((typed.GetType() != typeof(StarLord.Data.MoveData)))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(StarLord.Data.MoveData), typed.GetType());
@@ -558,7 +558,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoReader.NoteObject(newObj, t);
             s = newObj;
         }
-        return (StarLord.Data.MoveData)s;
+        return s;
     }
     /// <summary>
     /// Field numbers 8 and 12 are not written here. Reference-type members are written only when
@@ -567,7 +567,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void WritePilotData(StarLord.Data.PilotData s, ProtoBuf.ProtoWriter t)
     {
-        StarLord.Data.PilotData typed = (StarLord.Data.PilotData)s;
+        StarLord.Data.PilotData typed = s;
         if ((typed.GetType() != typeof(StarLord.Data.PilotData)))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(StarLord.Data.PilotData), typed.GetType());
