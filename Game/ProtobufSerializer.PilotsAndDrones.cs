@@ -7,7 +7,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     private static global::StarLord.Data.PilotData ReadPilotData(global::StarLord.Data.PilotData s, ProtoBuf.ProtoReader t) {
         // Declared outside the loop and assigned only in the field-22 branch. If field 22 repeats,
         // the last value read wins.
-        global::VoiceType af = default(global::VoiceType);
+        global::VoiceType voiceType = default(global::VoiceType);
         int fieldNumber;
         // ReadFieldHeader returns 0 at the end of the message or of the current sub-item, which
         // ends the loop. Any positive field number is dispatched by the switch below.
@@ -107,22 +107,21 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                         // pass. If field 6 appears again after other fields, it comes back through
                         // the switch and is appended to the same list.
                         do {
-                            global::System.Collections.Generic.List<SolvaRexData.GameDataReference<StarLord.Data.ShotTypeData>> subvs = list;
                             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(t);
                             // Each entry is read into a fresh object (null is passed in), so
                             // entries never share or reuse an instance. The result is cast back
                             // from the base reference type, and a runtime type that does not match
                             // would throw here.
-                            global::SolvaRexData.GameDataReference<StarLord.Data.ShotTypeData> subvs0 = (SolvaRexData.GameDataReference<StarLord.Data.ShotTypeData>)ReadGameDataReference(null, t);
+                            global::SolvaRexData.GameDataReference<StarLord.Data.ShotTypeData> entry = (SolvaRexData.GameDataReference<StarLord.Data.ShotTypeData>)ReadGameDataReference(null, t);
                             ProtoBuf.ProtoReader.EndSubItem(token, t);
-                            subvs.Add(subvs0);
+                            list.Add(entry);
                         } while (t.TryReadFieldHeader(expectedField));
                         // The snapshot check decides whether the property needs assigning. If the
                         // object already held a list, the entries were appended to that same list
                         // in place, so the assignment is skipped. Only a freshly created list is
                         // stored. Because the loop above always adds at least one entry, a stored
                         // new list is never empty.
-                        list = ((object)list == (object)snapshot) ? null : list;
+                        list = (list == snapshot) ? null : list;
                         if (list != null) {
                             s.ShotType = list;
                         }
@@ -274,31 +273,31 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                     // undefined voice.
                     switch (voiceValue) {
                         case 0:
-                            af = global::VoiceType.NONE;
+                            voiceType = global::VoiceType.NONE;
                             break;
                         case 1:
-                            af = global::VoiceType.SAMURAI;
+                            voiceType = global::VoiceType.SAMURAI;
                             break;
                         case 2:
-                            af = global::VoiceType.MAD_SCIENTIST;
+                            voiceType = global::VoiceType.MAD_SCIENTIST;
                             break;
                         case 3:
-                            af = global::VoiceType.MUSCLE_LADY;
+                            voiceType = global::VoiceType.MUSCLE_LADY;
                             break;
                         case 4:
-                            af = global::VoiceType.GENTLEMAN;
+                            voiceType = global::VoiceType.GENTLEMAN;
                             break;
                         case 5:
-                            af = global::VoiceType.CHILD;
+                            voiceType = global::VoiceType.CHILD;
                             break;
                         case 6:
-                            af = global::VoiceType.ROBOT;
+                            voiceType = global::VoiceType.ROBOT;
                             break;
                         default:
                             t.ThrowEnumException(typeof(global::VoiceType), voiceValue);
                             break;
                     }
-                    s.VoiceType = af;
+                    s.VoiceType = voiceType;
                     break;
                 case 23:
                     if (s == null) {
@@ -348,15 +347,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                         }
                         int expectedField = t.FieldNumber;
                         do {
-                            global::System.Collections.Generic.List<global::StarLord.Data.ConditionCallData> subvs = list;
                             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(t);
-                            global::StarLord.Data.ConditionCallData subvs0 = ReadConditionCallData(null, t);
+                            global::StarLord.Data.ConditionCallData entry = ReadConditionCallData(null, t);
                             ProtoBuf.ProtoReader.EndSubItem(token, t);
-                            subvs.Add(subvs0);
+                            list.Add(entry);
                         } while (t.TryReadFieldHeader(expectedField));
                         // Same rule as the shot type list. An existing list is extended in place
                         // and keeps its identity, and only a new list is assigned to the property.
-                        list = ((object)list == (object)snapshot) ? null : list;
+                        list = (list == snapshot) ? null : list;
                         if (list != null) {
                             s.AvailableConditions = list;
                         }
@@ -712,16 +710,15 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                         }
                         int expectedField = t.FieldNumber;
                         do {
-                            global::System.Collections.Generic.List<global::StarLord.Data.SpawnTypeData> subvs = vs;
                             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(t);
-                            global::StarLord.Data.SpawnTypeData subvs0 = ReadSpawnTypeData(null, t);
+                            global::StarLord.Data.SpawnTypeData entry = ReadSpawnTypeData(null, t);
                             ProtoBuf.ProtoReader.EndSubItem(token, t);
-                            subvs.Add(subvs0);
+                            vs.Add(entry);
                         } while (t.TryReadFieldHeader(expectedField));
                         // An existing spawn point list is appended to, never cleared. Reading into
                         // a populated object therefore adds these entries after the ones already
                         // there.
-                        vs = ((object)vs == (object)snapshot) ? null : vs;
+                        vs = (vs == snapshot) ? null : vs;
                         if (vs != null) {
                             s.SpawnPoint = vs;
                         }
