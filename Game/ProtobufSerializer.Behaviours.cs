@@ -104,7 +104,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         // appended in place, so the property is only set when a fresh list was
                         // built here. An instance with a null list gets the new one; one with a
                         // list keeps it, now holding old items followed by those read.
-                        _value = (object)_value == (object)_list ? null : _list;
+                        _value = _value == _list ? null : _list;
                         if (_value != null) s.Arguments = _value;
                     }
                     break;
@@ -183,7 +183,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                             ProtoReader.EndSubItem(_token, reader);
                             _list.Add(_item);
                         } while (reader.TryReadFieldHeader(_field));
-                        _value = (object)_value == (object)_list ? null : _list;
+                        _value = _value == _list ? null : _list;
                         if (_value != null) s.Strings = _value;
                     }
                     break;
@@ -203,7 +203,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                             ProtoReader.EndSubItem(_token, reader);
                             _list.Add(_item);
                         } while (reader.TryReadFieldHeader(_field));
-                        _value = (object)_value == (object)_list ? null : _list;
+                        _value = _value == _list ? null : _list;
                         if (_value != null) s.Colors = _value;
                     }
                     break;
@@ -310,7 +310,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                             ProtoReader.EndSubItem(_token, reader);
                             _list.Add(_item);
                         } while (reader.TryReadFieldHeader(_field));
-                        _value = (object)_value == (object)_list ? null : _list;
+                        _value = _value == _list ? null : _list;
                         if (_value != null) s.AdditionalMoves = _value;
                     }
                     break;
@@ -588,7 +588,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                             ProtoReader.EndSubItem(_token, reader);
                             _list.Add(_item);
                         } while (reader.TryReadFieldHeader(_field));
-                        _value = (object)_value == (object)_list ? null : _list;
+                        _value = _value == _list ? null : _list;
                         if (_value != null) s.EntTypes = _value;
                     }
                     break;
