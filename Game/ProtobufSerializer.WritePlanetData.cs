@@ -10,7 +10,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
     private static void WritePlanetData(global::StarLord.Data.PlanetData s, global::ProtoBuf.ProtoWriter t) {
         // Only the exact PlanetData type is accepted; a subclass throws here rather than being
         // written without the fields it adds.
-        if ((object)s.GetType() != (object)typeof(global::StarLord.Data.PlanetData)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::StarLord.Data.PlanetData), s.GetType());
+        if (s.GetType() != typeof(global::StarLord.Data.PlanetData)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::StarLord.Data.PlanetData), s.GetType());
         if (s.Name != null) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, t);
             global::ProtoBuf.ProtoWriter.WriteString(s.Name, t);
