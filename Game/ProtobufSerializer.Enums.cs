@@ -10,37 +10,37 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 /// </summary>
 private static global::Framework.AssetManagement.Patch.PackageInfo ReadPackageInfo(global::Framework.AssetManagement.Patch.PackageInfo s, global::ProtoBuf.ProtoReader t)
 {
-int x;
+int fieldNumber;
 // ReadFieldHeader returns 0 at the end of the message, so the loop runs until the stream holds no
 // more fields for this record; a field number of 0 is never dispatched.
-while( (x = t.ReadFieldHeader()) > 0)
-switch(x)
+while( (fieldNumber = t.ReadFieldHeader()) > 0)
+switch(fieldNumber)
 {
 default:
 // Unknown field numbers are skipped rather than rejected, so data written with extra fields still
 // loads. The instance is still created first, so a record made only of unknown fields yields an
 // object, not null.
-if(s == null) { var tmp = new global::Framework.AssetManagement.Patch.PackageInfo(); global::ProtoBuf.ProtoReader.NoteObject(tmp, t); s = tmp; } t.SkipField();
+if(s == null) { s = new global::Framework.AssetManagement.Patch.PackageInfo(); global::ProtoBuf.ProtoReader.NoteObject(s, t); } t.SkipField();
 break;
 case 1: {
 // A null string leaves Name unchanged, so an existing value on a passed-in instance survives; an
 // empty string replaces it.
-if(s == null) { var tmp = new global::Framework.AssetManagement.Patch.PackageInfo(); global::ProtoBuf.ProtoReader.NoteObject(tmp, t); s = tmp; } var val = t.ReadString(); if(val != null) s.Name = val; break; }
+if(s == null) { s = new global::Framework.AssetManagement.Patch.PackageInfo(); global::ProtoBuf.ProtoReader.NoteObject(s, t); } var val = t.ReadString(); if(val != null) s.Name = val; break; }
 case 2:
 // Each case creates the instance lazily before assigning. NoteObject registers the new object with
 // the reader right after construction, before any field is set, and every creation path must keep
 // that order.
-if(s == null) { var tmp = new global::Framework.AssetManagement.Patch.PackageInfo(); global::ProtoBuf.ProtoReader.NoteObject(tmp, t); s = tmp; } s.Version = t.ReadInt32();
+if(s == null) { s = new global::Framework.AssetManagement.Patch.PackageInfo(); global::ProtoBuf.ProtoReader.NoteObject(s, t); } s.Version = t.ReadInt32();
 break;
 case 3:
 // The package kind travels as a raw varint. Only 0 and 1 are accepted; any other number throws, so
 // adding a PackageType member needs a new case here and in the matching writer.
-if(s == null) { var tmp = new global::Framework.AssetManagement.Patch.PackageInfo(); global::ProtoBuf.ProtoReader.NoteObject(tmp, t); s = tmp; } int w = t.ReadInt32(); switch(w)
+if(s == null) { s = new global::Framework.AssetManagement.Patch.PackageInfo(); global::ProtoBuf.ProtoReader.NoteObject(s, t); } int typeNumber = t.ReadInt32(); switch(typeNumber)
 {
 case 0: s.Type = global::Framework.AssetManagement.Patch.PackageType.App; break;
 case 1: s.Type = global::Framework.AssetManagement.Patch.PackageType.Config; break;
 // The throw aborts the whole record, so no partially read PackageInfo is returned for a bad kind.
-default: t.ThrowEnumException(typeof (global::Framework.AssetManagement.Patch.PackageType), w);
+default: t.ThrowEnumException(typeof (global::Framework.AssetManagement.Patch.PackageType), typeNumber);
 break;
 }
 break;
@@ -48,7 +48,7 @@ break;
 // An empty message, with no fields at all, still returns a new PackageInfo and never null when s
 // came in null. A passed-in instance is returned as it is, with only the fields present in the
 // stream overwritten.
-if(s == null) { var tmp = new global::Framework.AssetManagement.Patch.PackageInfo(); global::ProtoBuf.ProtoReader.NoteObject(tmp, t); s = tmp; }
+if(s == null) { s = new global::Framework.AssetManagement.Patch.PackageInfo(); global::ProtoBuf.ProtoReader.NoteObject(s, t); }
 return s;
 }
 /// <summary>
