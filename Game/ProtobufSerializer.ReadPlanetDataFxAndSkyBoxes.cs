@@ -178,13 +178,13 @@ public sealed partial class ProtobufSerializer : TypeModel
                     // Consecutive field-19 headers are read by this inner loop; TryReadFieldHeader
                     // only consumes the next header when its number matches, otherwise leaving it
                     // for the outer switch.
-                    int replaceFieldEnvironments = source.FieldNumber;
+                    int environmentsField = source.FieldNumber;
                     do
                     {
                         // ReadString is called once per element, so an empty string on the wire
                         // yields an empty entry, never a skipped one.
                         newEnvironments.Add(source.ReadString());
-                    } while (source.TryReadFieldHeader(replaceFieldEnvironments));
+                    } while (source.TryReadFieldHeader(environmentsField));
                     // Repeated entries are appended to any list already on the object rather than
                     // replacing it, so reading into a pre-filled PlanetData grows the list; a null
                     // result here means the list was extended in place and needs no reassignment.
@@ -202,11 +202,11 @@ public sealed partial class ProtobufSerializer : TypeModel
                     {
                         newSequence = new System.Collections.Generic.List<string>();
                     }
-                    int replaceFieldSequence = source.FieldNumber;
+                    int sequenceField = source.FieldNumber;
                     do
                     {
                         newSequence.Add(source.ReadString());
-                    } while (source.TryReadFieldHeader(replaceFieldSequence));
+                    } while (source.TryReadFieldHeader(sequenceField));
                     // Same in-place rule as Environments: appended entries follow any entries the
                     // object already held, in wire order.
                     newSequence = object.ReferenceEquals(oldSequence, newSequence) ? null : newSequence;
@@ -253,11 +253,11 @@ public sealed partial class ProtobufSerializer : TypeModel
                     {
                         newAdditionalGameObject = new System.Collections.Generic.List<string>();
                     }
-                    int replaceFieldAdditionalGameObject = source.FieldNumber;
+                    int additionalGameObjectField = source.FieldNumber;
                     do
                     {
                         newAdditionalGameObject.Add(source.ReadString());
-                    } while (source.TryReadFieldHeader(replaceFieldAdditionalGameObject));
+                    } while (source.TryReadFieldHeader(additionalGameObjectField));
                     // Same in-place rule as Environments; AdditionalGameObject entries and
                     // AdditionalProbabilities values are read independently, so nothing here keeps
                     // the two lists the same length.
@@ -282,11 +282,11 @@ public sealed partial class ProtobufSerializer : TypeModel
                     {
                         // Repeated form: each value has its own field-26 header, and the loop
                         // consumes consecutive headers with the same number.
-                        int replaceFieldAdditionalProbabilities = source.FieldNumber;
+                        int additionalProbabilitiesField = source.FieldNumber;
                         do
                         {
                             newAdditionalProbabilities.Add(source.ReadInt32());
-                        } while (source.TryReadFieldHeader(replaceFieldAdditionalProbabilities));
+                        } while (source.TryReadFieldHeader(additionalProbabilitiesField));
                     }
                     else
                     {
