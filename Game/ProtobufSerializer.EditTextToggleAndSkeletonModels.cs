@@ -453,9 +453,8 @@ public sealed partial class ProtobufSerializer : TypeModel
 				{
 					if (s == null)
 					{
-						Framework.SolvaRexWin.OBWEditTextModel oBWEditTextModel = new Framework.SolvaRexWin.OBWEditTextModel();
-						ProtoReader.NoteObject(oBWEditTextModel, t);
-						s = oBWEditTextModel;
+						s = new Framework.SolvaRexWin.OBWEditTextModel();
+						ProtoReader.NoteObject(s, t);
 					}
 					string text = t.ReadString();
 					if (text != null)
@@ -468,9 +467,8 @@ public sealed partial class ProtobufSerializer : TypeModel
 				{
 					if (s == null)
 					{
-						Framework.SolvaRexWin.OBWEditTextModel oBWEditTextModel2 = new Framework.SolvaRexWin.OBWEditTextModel();
-						ProtoReader.NoteObject(oBWEditTextModel2, t);
-						s = oBWEditTextModel2;
+						s = new Framework.SolvaRexWin.OBWEditTextModel();
+						ProtoReader.NoteObject(s, t);
 					}
 					string text2 = t.ReadString();
 					if (text2 != null)
@@ -483,9 +481,8 @@ public sealed partial class ProtobufSerializer : TypeModel
 				{
 					if (s == null)
 					{
-						Framework.SolvaRexWin.OBWEditTextModel oBWEditTextModel3 = new Framework.SolvaRexWin.OBWEditTextModel();
-						ProtoReader.NoteObject(oBWEditTextModel3, t);
-						s = oBWEditTextModel3;
+						s = new Framework.SolvaRexWin.OBWEditTextModel();
+						ProtoReader.NoteObject(s, t);
 					}
 					string text3 = t.ReadString();
 					if (text3 != null)
@@ -498,9 +495,8 @@ public sealed partial class ProtobufSerializer : TypeModel
 				{
 					if (s == null)
 					{
-						Framework.SolvaRexWin.OBWEditTextModel oBWEditTextModel4 = new Framework.SolvaRexWin.OBWEditTextModel();
-						ProtoReader.NoteObject(oBWEditTextModel4, t);
-						s = oBWEditTextModel4;
+						s = new Framework.SolvaRexWin.OBWEditTextModel();
+						ProtoReader.NoteObject(s, t);
 					}
 					string text4 = t.ReadString();
 					if (text4 != null)
@@ -513,9 +509,8 @@ public sealed partial class ProtobufSerializer : TypeModel
 				{
 					if (s == null)
 					{
-						Framework.SolvaRexWin.OBWEditTextModel oBWEditTextModel5 = new Framework.SolvaRexWin.OBWEditTextModel();
-						ProtoReader.NoteObject(oBWEditTextModel5, t);
-						s = oBWEditTextModel5;
+						s = new Framework.SolvaRexWin.OBWEditTextModel();
+						ProtoReader.NoteObject(s, t);
 					}
 					s.TextSize = t.ReadInt32();
 					continue;
@@ -524,9 +519,8 @@ public sealed partial class ProtobufSerializer : TypeModel
 				{
 					if (s == null)
 					{
-						Framework.SolvaRexWin.OBWEditTextModel oBWEditTextModel6 = new Framework.SolvaRexWin.OBWEditTextModel();
-						ProtoReader.NoteObject(oBWEditTextModel6, t);
-						s = oBWEditTextModel6;
+						s = new Framework.SolvaRexWin.OBWEditTextModel();
+						ProtoReader.NoteObject(s, t);
 					}
 					// Enum fields are read as raw Int32 and mapped through a switch. An unknown
 					// code throws rather than storing an undefined enum value, so data using a
@@ -553,9 +547,8 @@ public sealed partial class ProtobufSerializer : TypeModel
 				{
 					if (s == null)
 					{
-						Framework.SolvaRexWin.OBWEditTextModel oBWEditTextModel7 = new Framework.SolvaRexWin.OBWEditTextModel();
-						ProtoReader.NoteObject(oBWEditTextModel7, t);
-						s = oBWEditTextModel7;
+						s = new Framework.SolvaRexWin.OBWEditTextModel();
+						ProtoReader.NoteObject(s, t);
 					}
 					string text5 = t.ReadString();
 					if (text5 != null)
@@ -568,9 +561,8 @@ public sealed partial class ProtobufSerializer : TypeModel
 				{
 					if (s == null)
 					{
-						Framework.SolvaRexWin.OBWEditTextModel oBWEditTextModel8 = new Framework.SolvaRexWin.OBWEditTextModel();
-						ProtoReader.NoteObject(oBWEditTextModel8, t);
-						s = oBWEditTextModel8;
+						s = new Framework.SolvaRexWin.OBWEditTextModel();
+						ProtoReader.NoteObject(s, t);
 					}
 					string text6 = t.ReadString();
 					if (text6 != null)
@@ -583,9 +575,8 @@ public sealed partial class ProtobufSerializer : TypeModel
 				{
 					if (s == null)
 					{
-						Framework.SolvaRexWin.OBWEditTextModel oBWEditTextModel9 = new Framework.SolvaRexWin.OBWEditTextModel();
-						ProtoReader.NoteObject(oBWEditTextModel9, t);
-						s = oBWEditTextModel9;
+						s = new Framework.SolvaRexWin.OBWEditTextModel();
+						ProtoReader.NoteObject(s, t);
 					}
 					string text7 = t.ReadString();
 					if (text7 != null)
@@ -598,9 +589,8 @@ public sealed partial class ProtobufSerializer : TypeModel
 				{
 					if (s == null)
 					{
-						Framework.SolvaRexWin.OBWEditTextModel oBWEditTextModel10 = new Framework.SolvaRexWin.OBWEditTextModel();
-						ProtoReader.NoteObject(oBWEditTextModel10, t);
-						s = oBWEditTextModel10;
+						s = new Framework.SolvaRexWin.OBWEditTextModel();
+						ProtoReader.NoteObject(s, t);
 					}
 					int num3 = t.ReadInt32();
 					switch (num3)
@@ -624,9 +614,8 @@ public sealed partial class ProtobufSerializer : TypeModel
 				{
 					if (s == null)
 					{
-						Framework.SolvaRexWin.OBWEditTextModel oBWEditTextModel11 = new Framework.SolvaRexWin.OBWEditTextModel();
-						ProtoReader.NoteObject(oBWEditTextModel11, t);
-						s = oBWEditTextModel11;
+						s = new Framework.SolvaRexWin.OBWEditTextModel();
+						ProtoReader.NoteObject(s, t);
 					}
 					s.EffectX = t.ReadSingle();
 					continue;
@@ -635,9 +624,8 @@ public sealed partial class ProtobufSerializer : TypeModel
 				{
 					if (s == null)
 					{
-						Framework.SolvaRexWin.OBWEditTextModel oBWEditTextModel12 = new Framework.SolvaRexWin.OBWEditTextModel();
-						ProtoReader.NoteObject(oBWEditTextModel12, t);
-						s = oBWEditTextModel12;
+						s = new Framework.SolvaRexWin.OBWEditTextModel();
+						ProtoReader.NoteObject(s, t);
 					}
 					s.EffectY = t.ReadSingle();
 					continue;
@@ -646,9 +634,8 @@ public sealed partial class ProtobufSerializer : TypeModel
 				{
 					if (s == null)
 					{
-						Framework.SolvaRexWin.OBWEditTextModel oBWEditTextModel13 = new Framework.SolvaRexWin.OBWEditTextModel();
-						ProtoReader.NoteObject(oBWEditTextModel13, t);
-						s = oBWEditTextModel13;
+						s = new Framework.SolvaRexWin.OBWEditTextModel();
+						ProtoReader.NoteObject(s, t);
 					}
 					// The codes here must mirror the writer's InputType switch: 0 Password, 1
 					// Multiline, 2 None.
@@ -674,9 +661,8 @@ public sealed partial class ProtobufSerializer : TypeModel
 				{
 					if (s == null)
 					{
-						Framework.SolvaRexWin.OBWEditTextModel oBWEditTextModel14 = new Framework.SolvaRexWin.OBWEditTextModel();
-						ProtoReader.NoteObject(oBWEditTextModel14, t);
-						s = oBWEditTextModel14;
+						s = new Framework.SolvaRexWin.OBWEditTextModel();
+						ProtoReader.NoteObject(s, t);
 					}
 					// The codes here must mirror the writer's KeyboardType switch one to one. For
 					// example, 7 maps to None and 8 throws.
@@ -717,9 +703,8 @@ public sealed partial class ProtobufSerializer : TypeModel
 				{
 					if (s == null)
 					{
-						Framework.SolvaRexWin.OBWEditTextModel oBWEditTextModel15 = new Framework.SolvaRexWin.OBWEditTextModel();
-						ProtoReader.NoteObject(oBWEditTextModel15, t);
-						s = oBWEditTextModel15;
+						s = new Framework.SolvaRexWin.OBWEditTextModel();
+						ProtoReader.NoteObject(s, t);
 					}
 					int num6 = t.ReadInt32();
 					switch (num6)
@@ -752,9 +737,8 @@ public sealed partial class ProtobufSerializer : TypeModel
 				{
 					if (s == null)
 					{
-						Framework.SolvaRexWin.OBWEditTextModel oBWEditTextModel16 = new Framework.SolvaRexWin.OBWEditTextModel();
-						ProtoReader.NoteObject(oBWEditTextModel16, t);
-						s = oBWEditTextModel16;
+						s = new Framework.SolvaRexWin.OBWEditTextModel();
+						ProtoReader.NoteObject(s, t);
 					}
 					string text8 = t.ReadString();
 					if (text8 != null)
@@ -767,9 +751,8 @@ public sealed partial class ProtobufSerializer : TypeModel
 				{
 					if (s == null)
 					{
-						Framework.SolvaRexWin.OBWEditTextModel oBWEditTextModel17 = new Framework.SolvaRexWin.OBWEditTextModel();
-						ProtoReader.NoteObject(oBWEditTextModel17, t);
-						s = oBWEditTextModel17;
+						s = new Framework.SolvaRexWin.OBWEditTextModel();
+						ProtoReader.NoteObject(s, t);
 					}
 					s.MaxLine = t.ReadInt32();
 					continue;
@@ -778,9 +761,8 @@ public sealed partial class ProtobufSerializer : TypeModel
 				{
 					if (s == null)
 					{
-						Framework.SolvaRexWin.OBWEditTextModel oBWEditTextModel18 = new Framework.SolvaRexWin.OBWEditTextModel();
-						ProtoReader.NoteObject(oBWEditTextModel18, t);
-						s = oBWEditTextModel18;
+						s = new Framework.SolvaRexWin.OBWEditTextModel();
+						ProtoReader.NoteObject(s, t);
 					}
 					s.MaxCharacters = t.ReadInt32();
 					continue;
@@ -789,9 +771,8 @@ public sealed partial class ProtobufSerializer : TypeModel
 				{
 					if (s == null)
 					{
-						Framework.SolvaRexWin.OBWEditTextModel oBWEditTextModel19 = new Framework.SolvaRexWin.OBWEditTextModel();
-						ProtoReader.NoteObject(oBWEditTextModel19, t);
-						s = oBWEditTextModel19;
+						s = new Framework.SolvaRexWin.OBWEditTextModel();
+						ProtoReader.NoteObject(s, t);
 					}
 					int num7 = t.ReadInt32();
 					switch (num7)
@@ -816,9 +797,8 @@ public sealed partial class ProtobufSerializer : TypeModel
 				// same as in the other readers.
 				if (s == null)
 				{
-					Framework.SolvaRexWin.OBWEditTextModel oBWEditTextModel20 = new Framework.SolvaRexWin.OBWEditTextModel();
-					ProtoReader.NoteObject(oBWEditTextModel20, t);
-					s = oBWEditTextModel20;
+					s = new Framework.SolvaRexWin.OBWEditTextModel();
+					ProtoReader.NoteObject(s, t);
 				}
 				t.SkipField();
 				// Returns to the top of the loop to read the next header. Falling through would
@@ -827,9 +807,8 @@ public sealed partial class ProtobufSerializer : TypeModel
 			}
 			if (s == null)
 			{
-				Framework.SolvaRexWin.OBWEditTextModel oBWEditTextModel21 = new Framework.SolvaRexWin.OBWEditTextModel();
-				ProtoReader.NoteObject(oBWEditTextModel21, t);
-				s = oBWEditTextModel21;
+				s = new Framework.SolvaRexWin.OBWEditTextModel();
+				ProtoReader.NoteObject(s, t);
 			}
 			return s;
 		}
